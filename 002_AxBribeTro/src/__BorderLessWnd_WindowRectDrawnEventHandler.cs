@@ -1,0 +1,5 @@
+namespace AxBribeTro {
+    
+    
+    public delegate void __BorderLessWnd_WindowRectDrawnEventHandler(object sender, __BorderLessWnd_WindowRectDrawnEvent e);
+}

@@ -1,0 +1,5 @@
+namespace AxBribeTro {
+    
+    
+    public delegate void __BorderWnd_WindowRightClick2EventHandler(object sender, __BorderWnd_WindowRightClick2Event e);
+}

@@ -1,0 +1,5 @@
+namespace AxBribeTro {
+    
+    
+    public delegate void __CameraDialog_PtzAbsolutePositionningEventHandler(object sender, __CameraDialog_PtzAbsolutePositionningEvent e);
+}

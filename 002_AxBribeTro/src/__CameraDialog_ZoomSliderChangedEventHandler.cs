@@ -1,0 +1,5 @@
+namespace AxBribeTro {
+    
+    
+    public delegate void __CameraDialog_ZoomSliderChangedEventHandler(object sender, __CameraDialog_ZoomSliderChangedEvent e);
+}

@@ -1,0 +1,5 @@
+namespace AxBribeTro {
+    
+    
+    public delegate void __CameraSelectDialog_ButtonClickedEventHandler(object sender, __CameraSelectDialog_ButtonClickedEvent e);
+}

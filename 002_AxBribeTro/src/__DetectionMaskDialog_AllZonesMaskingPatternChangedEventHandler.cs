@@ -1,0 +1,5 @@
+namespace AxBribeTro {
+    
+    
+    public delegate void __DetectionMaskDialog_AllZonesMaskingPatternChangedEventHandler(object sender, __DetectionMaskDialog_AllZonesMaskingPatternChangedEvent e);
+}

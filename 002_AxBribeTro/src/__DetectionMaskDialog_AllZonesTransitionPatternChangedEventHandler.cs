@@ -1,0 +1,5 @@
+namespace AxBribeTro {
+    
+    
+    public delegate void __DetectionMaskDialog_AllZonesTransitionPatternChangedEventHandler(object sender, __DetectionMaskDialog_AllZonesTransitionPatternChangedEvent e);
+}

@@ -1,0 +1,5 @@
+namespace AxBribeTro {
+    
+    
+    public delegate void __DetectionMaskDialog_DimensionZonesModeChangedEventHandler(object sender, __DetectionMaskDialog_DimensionZonesModeChangedEvent e);
+}

@@ -1,0 +1,5 @@
+namespace AxBribeTro {
+    
+    
+    public delegate void __DetectionMaskDialog_PtzAbsolutePositionningEventHandler(object sender, __DetectionMaskDialog_PtzAbsolutePositionningEvent e);
+}

@@ -1,0 +1,5 @@
+namespace AxBribeTro {
+    
+    
+    public delegate void __DetectionMaskDialog_SwitchZoneOrderEventHandler(object sender, __DetectionMaskDialog_SwitchZoneOrderEvent e);
+}

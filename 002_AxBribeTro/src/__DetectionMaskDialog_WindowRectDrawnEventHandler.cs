@@ -1,0 +1,5 @@
+namespace AxBribeTro {
+    
+    
+    public delegate void __DetectionMaskDialog_WindowRectDrawnEventHandler(object sender, __DetectionMaskDialog_WindowRectDrawnEvent e);
+}

@@ -1,0 +1,5 @@
+namespace AxBribeTro {
+    
+    
+    public delegate void __DetectionMaskDialog_WindowRightClickEventHandler(object sender, __DetectionMaskDialog_WindowRightClickEvent e);
+}

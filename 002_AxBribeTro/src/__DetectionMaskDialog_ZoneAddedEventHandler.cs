@@ -1,0 +1,5 @@
+namespace AxBribeTro {
+    
+    
+    public delegate void __DetectionMaskDialog_ZoneAddedEventHandler(object sender, __DetectionMaskDialog_ZoneAddedEvent e);
+}

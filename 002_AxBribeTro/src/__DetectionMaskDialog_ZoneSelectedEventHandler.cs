@@ -1,0 +1,5 @@
+namespace AxBribeTro {
+    
+    
+    public delegate void __DetectionMaskDialog_ZoneSelectedEventHandler(object sender, __DetectionMaskDialog_ZoneSelectedEvent e);
+}

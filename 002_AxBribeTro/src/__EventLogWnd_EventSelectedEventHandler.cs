@@ -1,0 +1,5 @@
+namespace AxBribeTro {
+    
+    
+    public delegate void __EventLogWnd_EventSelectedEventHandler(object sender, __EventLogWnd_EventSelectedEvent e);
+}

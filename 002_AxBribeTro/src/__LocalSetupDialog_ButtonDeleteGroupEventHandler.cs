@@ -1,0 +1,5 @@
+namespace AxBribeTro {
+    
+    
+    public delegate void __LocalSetupDialog_ButtonDeleteGroupEventHandler(object sender, __LocalSetupDialog_ButtonDeleteGroupEvent e);
+}

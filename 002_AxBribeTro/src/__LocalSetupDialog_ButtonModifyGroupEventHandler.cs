@@ -1,0 +1,5 @@
+namespace AxBribeTro {
+    
+    
+    public delegate void __LocalSetupDialog_ButtonModifyGroupEventHandler(object sender, __LocalSetupDialog_ButtonModifyGroupEvent e);
+}

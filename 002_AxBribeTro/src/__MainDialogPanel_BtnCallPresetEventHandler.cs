@@ -1,0 +1,5 @@
+namespace AxBribeTro {
+    
+    
+    public delegate void __MainDialogPanel_BtnCallPresetEventHandler(object sender, __MainDialogPanel_BtnCallPresetEvent e);
+}

@@ -1,0 +1,5 @@
+namespace AxBribeTro {
+    
+    
+    public delegate void __MainDialogPanel_BtnManualEventHandler(object sender, __MainDialogPanel_BtnManualEvent e);
+}

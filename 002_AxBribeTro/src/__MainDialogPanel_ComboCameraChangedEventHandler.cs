@@ -1,0 +1,5 @@
+namespace AxBribeTro {
+    
+    
+    public delegate void __MainDialogPanel_ComboCameraChangedEventHandler(object sender, __MainDialogPanel_ComboCameraChangedEvent e);
+}

@@ -1,0 +1,5 @@
+namespace AxBribeTro {
+    
+    
+    public delegate void __MainDialog_ComboServerChangedEventHandler(object sender, __MainDialog_ComboServerChangedEvent e);
+}

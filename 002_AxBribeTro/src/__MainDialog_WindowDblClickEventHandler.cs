@@ -1,0 +1,5 @@
+namespace AxBribeTro {
+    
+    
+    public delegate void __MainDialog_WindowDblClickEventHandler(object sender, __MainDialog_WindowDblClickEvent e);
+}

@@ -1,0 +1,5 @@
+namespace AxBribeTro {
+    
+    
+    public delegate void __MainVideoWnd_CameraRightClickEventHandler(object sender, __MainVideoWnd_CameraRightClickEvent e);
+}

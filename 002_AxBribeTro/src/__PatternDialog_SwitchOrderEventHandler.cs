@@ -1,0 +1,5 @@
+namespace AxBribeTro {
+    
+    
+    public delegate void __PatternDialog_SwitchOrderEventHandler(object sender, __PatternDialog_SwitchOrderEvent e);
+}

@@ -1,0 +1,5 @@
+namespace AxBribeTro {
+    
+    
+    public delegate void __PlaybackDialog_CameraButtonClickedEventHandler(object sender, __PlaybackDialog_CameraButtonClickedEvent e);
+}

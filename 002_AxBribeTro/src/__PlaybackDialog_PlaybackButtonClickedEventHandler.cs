@@ -1,0 +1,5 @@
+namespace AxBribeTro {
+    
+    
+    public delegate void __PlaybackDialog_PlaybackButtonClickedEventHandler(object sender, __PlaybackDialog_PlaybackButtonClickedEvent e);
+}

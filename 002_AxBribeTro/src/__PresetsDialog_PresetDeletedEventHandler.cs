@@ -1,0 +1,5 @@
+namespace AxBribeTro {
+    
+    
+    public delegate void __PresetsDialog_PresetDeletedEventHandler(object sender, __PresetsDialog_PresetDeletedEvent e);
+}

@@ -1,0 +1,5 @@
+namespace AxBribeTro {
+    
+    
+    public delegate void __ProfileDialog_PatternChangedEventHandler(object sender, __ProfileDialog_PatternChangedEvent e);
+}

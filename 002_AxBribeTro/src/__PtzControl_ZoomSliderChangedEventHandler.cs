@@ -1,0 +1,5 @@
+namespace AxBribeTro {
+    
+    
+    public delegate void __PtzControl_ZoomSliderChangedEventHandler(object sender, __PtzControl_ZoomSliderChangedEvent e);
+}

@@ -1,0 +1,5 @@
+namespace AxBribeTro {
+    
+    
+    public delegate void __RecordingDialog_ButtonClickedEventHandler(object sender, __RecordingDialog_ButtonClickedEvent e);
+}

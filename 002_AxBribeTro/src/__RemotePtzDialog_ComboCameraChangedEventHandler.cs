@@ -1,0 +1,5 @@
+namespace AxBribeTro {
+    
+    
+    public delegate void __RemotePtzDialog_ComboCameraChangedEventHandler(object sender, __RemotePtzDialog_ComboCameraChangedEvent e);
+}

@@ -1,0 +1,5 @@
+namespace AxBribeTro {
+    
+    
+    public delegate void __SplitVideoWnd_CameraClickEventHandler(object sender, __SplitVideoWnd_CameraClickEvent e);
+}

@@ -1,0 +1,5 @@
+namespace AxBribeTro {
+    
+    
+    public delegate void __SplitVideoWnd_CameraRightClickEventHandler(object sender, __SplitVideoWnd_CameraRightClickEvent e);
+}

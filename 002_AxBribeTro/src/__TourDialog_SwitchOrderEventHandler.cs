@@ -1,0 +1,5 @@
+namespace AxBribeTro {
+    
+    
+    public delegate void __TourDialog_SwitchOrderEventHandler(object sender, __TourDialog_SwitchOrderEvent e);
+}

@@ -1,0 +1,5 @@
+namespace AxBribeTro {
+    
+    
+    public delegate void __WizardDialog_CameraChangedEventHandler(object sender, __WizardDialog_CameraChangedEvent e);
+}

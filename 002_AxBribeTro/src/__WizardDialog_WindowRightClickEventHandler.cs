@@ -1,0 +1,5 @@
+namespace AxBribeTro {
+    
+    
+    public delegate void __WizardDialog_WindowRightClickEventHandler(object sender, __WizardDialog_WindowRightClickEvent e);
+}

@@ -1,0 +1,5 @@
+namespace AxBribeTro {
+    
+    
+    public delegate void __bridgeDialog_ButtonTestModeEventHandler(object sender, __bridgeDialog_ButtonTestModeEvent e);
+}

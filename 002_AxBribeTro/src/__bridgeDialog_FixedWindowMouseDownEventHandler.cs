@@ -1,0 +1,5 @@
+namespace AxBribeTro {
+    
+    
+    public delegate void __bridgeDialog_FixedWindowMouseDownEventHandler(object sender, __bridgeDialog_FixedWindowMouseDownEvent e);
+}

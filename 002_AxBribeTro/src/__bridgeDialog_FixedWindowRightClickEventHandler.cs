@@ -1,0 +1,5 @@
+namespace AxBribeTro {
+    
+    
+    public delegate void __bridgeDialog_FixedWindowRightClickEventHandler(object sender, __bridgeDialog_FixedWindowRightClickEvent e);
+}

@@ -1,0 +1,5 @@
+namespace AxBribeTro {
+    
+    
+    public delegate void __bridgeDialog_PointAddedEventHandler(object sender, __bridgeDialog_PointAddedEvent e);
+}

@@ -1,0 +1,5 @@
+namespace AxBribeTro {
+    
+    
+    public delegate void __bridgeDialog_PointDeletedEventHandler(object sender, __bridgeDialog_PointDeletedEvent e);
+}

@@ -1,0 +1,5 @@
+namespace AxBribeTro {
+    
+    
+    public delegate void __bridgeDialog_PtzWindowRectDrawnEventHandler(object sender, __bridgeDialog_PtzWindowRectDrawnEvent e);
+}

@@ -1,0 +1,35 @@
+namespace BribeTro
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Coclass for a combo whose items each carry a check mark, addressed by index.
+    /// </summary>
+    [ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("BribeTro.__SmallCheckCombo\0\0"), Guid("873AAC31-7A43-4B1E-9501-B02439309A9C"), TypeLibType(TypeLibTypeFlags.FControl)]
+    [ComImport]
+    public class SmallCheckComboClass : SmallCheckCombo, _SmallCheckCombo, __SmallCheckCombo_Event
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x6003000C)]
+        public virtual extern void AddItem([In, MarshalAs(UnmanagedType.BStr)] string oStr);
+        [DispId(0x6003000B), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void Clear();
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60030012)]
+        public virtual extern void DisplayCBDrop();
+        /// <summary>
+        /// The index is zero- or one-based by native convention; the shown code does not say which,
+        /// so match how items were added.
+        /// </summary>
+        [DispId(0x6003000D), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern bool GetCheck([In] int nIndex);
+        /// <summary>
+        /// Redraw is explicit, which suggests changes such as SetCheck do not always repaint on
+        /// their own.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60030011)]
+        public virtual extern void Redraw();
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x6003000E)]
+        public virtual extern void SetCheck([In] int nIndex, [In] bool bCheck);
+    }
+}

@@ -1,0 +1,10 @@
+using System.Runtime.InteropServices;
+
+namespace BribeTro
+{
+    /// <summary>
+    /// Matches __EmailSettingsDialog.ButtonCancel with no arguments.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void __EmailSettingsDialog_ButtonCancelEventHandler();
+}

@@ -1,0 +1,10 @@
+using System.Runtime.InteropServices;
+
+namespace BribeTro
+{
+    /// <summary>
+    /// Ends motion begun by the start-up-right handler.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void __GeneralDialog_PTZStopUpRightEventHandler();
+}

@@ -1,0 +1,10 @@
+namespace BribeTro
+{
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Handler for accepting the tour dialog.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void __TourDialog_ButtonAcceptEventHandler();
+}

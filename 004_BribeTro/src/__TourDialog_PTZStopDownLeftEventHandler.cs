@@ -1,0 +1,10 @@
+namespace BribeTro
+{
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Handler for stopping movement down and left.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void __TourDialog_PTZStopDownLeftEventHandler();
+}

@@ -1,0 +1,10 @@
+namespace BribeTro
+{
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Handler for stopping the zoom in.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void __TourDialog_PTZStopZoomInEventHandler();
+}

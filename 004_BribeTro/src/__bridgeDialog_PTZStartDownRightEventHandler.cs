@@ -1,0 +1,10 @@
+using System.Runtime.InteropServices;
+
+namespace BribeTro
+{
+	/// <summary>
+	/// Takes no arguments. It is paired with the matching down-right stop event.
+	/// </summary>
+	[ComVisible(false)]
+	public delegate void __bridgeDialog_PTZStartDownRightEventHandler();
+}

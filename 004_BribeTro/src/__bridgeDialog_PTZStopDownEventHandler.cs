@@ -1,0 +1,10 @@
+using System.Runtime.InteropServices;
+
+namespace BribeTro
+{
+	/// <summary>
+	/// Takes no arguments. It ends the movement begun by the down start event.
+	/// </summary>
+	[ComVisible(false)]
+	public delegate void __bridgeDialog_PTZStopDownEventHandler();
+}

@@ -1,0 +1,240 @@
+using ClientInterface;
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
+
+namespace ValneRel2
+{
+	public partial class LocalSetupForm : Form
+	{
+		/// <summary>
+		/// Child control that shows the lists and checkboxes and raises the button events handled
+		/// below.
+		/// </summary>
+		private LocalSetupDlg UILocalSetupDlg;
+
+		private Container components = null;
+
+		/// <summary>
+		/// SetInstalledPath copies up to 260 bytes here, so this must point at a buffer at least
+		/// that large.
+		/// </summary>
+		protected unsafe sbyte* m_pInstalledPath;
+
+		protected bool m_bSelectedAccept;
+
+		/// <summary>
+		/// Working copy that all edits go into. Cancel leaves its changes in place, so callers must
+		/// check bSelectedAccept before using it.
+		/// </summary>
+		protected unsafe CConfigClientSystem* m_pConfigTemp;
+
+		protected string m_oMsgDeleteServer1;
+
+		protected string m_oMsgDeleteServer2;
+
+		protected string m_oMsgDeleteGroup1;
+
+		protected string m_oMsgDeleteGroup2;
+
+		private void InitializeComponent()
+		{
+			System.ComponentModel.ComponentResourceManager componentResourceManager = new System.ComponentModel.ComponentResourceManager(typeof(LocalSetupForm));
+			this.UILocalSetupDlg = new LocalSetupDlg();
+			((Control)this).SuspendLayout();
+			((Control)this.UILocalSetupDlg).Location = new System.Drawing.Point(0, 0);
+			((Control)this.UILocalSetupDlg).Name = "UILocalSetupDlg";
+			((Control)this.UILocalSetupDlg).Size = new System.Drawing.Size(430, 379);
+			((Control)this.UILocalSetupDlg).TabIndex = 0;
+			this.UILocalSetupDlg.ButtonDeleteGroup += new SimpleEventHandler(UILocalSetupDlg_ButtonDeleteGroup);
+			this.UILocalSetupDlg.ButtonCancel += new EventHandler(UILocalSetupDlg_ButtonCancel);
+			this.UILocalSetupDlg.ButtonAddServer += new EventHandler(UILocalSetupDlg_ButtonAddServer);
+			this.UILocalSetupDlg.ButtonAddGroup += new EventHandler(UILocalSetupDlg_ButtonAddGroup);
+			this.UILocalSetupDlg.ButtonModifyGroup += new SimpleEventHandler(UILocalSetupDlg_ButtonModifyGroup);
+			this.UILocalSetupDlg.ButtonAccept += new EventHandler(UILocalSetupDlg_ButtonAccept);
+			this.UILocalSetupDlg.ButtonDeleteServer += new SimpleEventHandler(UILocalSetupDlg_ButtonDeleteServer);
+			this.UILocalSetupDlg.ButtonModifyServer += new SimpleEventHandler(UILocalSetupDlg_ButtonModifyServer);
+			this.UILocalSetupDlg.SwitchOrderServer += new SimpleEventHandler(UILocalSetupDlg_SwitchOrderServer);
+			this.UILocalSetupDlg.SwitchOrderGroup += new SimpleEventHandler(UILocalSetupDlg_SwitchOrderGroup);
+			((ContainerControl)this).AutoScaleMode = AutoScaleMode.None;
+			((Control)this).ClientSize = new System.Drawing.Size(442, 391);
+			((Control)this).Controls.Add((Control)(object)this.UILocalSetupDlg);
+			((Form)this).FormBorderStyle = FormBorderStyle.FixedDialog;
+			((Form)this).Icon = (System.Drawing.Icon)componentResourceManager.GetObject("$this.Icon");
+			((Form)this).MaximizeBox = false;
+			((Form)this).MinimizeBox = false;
+			((Control)this).Name = "LocalSetupForm";
+			((Form)this).ShowInTaskbar = false;
+			((Form)this).StartPosition = FormStartPosition.CenterParent;
+			((Control)this).Text = "LocalSetupForm";
+			((Form)this).Load += new EventHandler(LocalSetupForm_Load);
+			((Control)this).ResumeLayout(false);
+		}
+
+		private void LocalSetupForm_Load(object sender, EventArgs e)
+		{
+			((Control)this.UILocalSetupDlg).Location = new System.Drawing.Point(0, 0);
+			((Control)this.UILocalSetupDlg).Size = new System.Drawing.Size(((Control)this).Width, ((Control)this).Height);
+			LoadOemSkin();
+			// Starts false so that closing the window without Accept counts as a cancel.
+			m_bSelectedAccept = false;
+			UILocalSetupDlg.EnableGroupsButton(true);
+			FillUserInterface();
+		}
+
+		public unsafe void SetInstalledPath(sbyte* pPath)
+		{
+			Module1.strcpy_s(m_pInstalledPath, 260u, pPath);
+		}
+
+		public unsafe void SetOriginalConfig(CConfigClientSystem* pConfigClientSystem)
+		{
+			// Copies into the working config, so the caller's original stays untouched while the
+			// dialog is open.
+			Module1.CopyConfigTo(pConfigClientSystem, m_pConfigTemp);
+		}
+
+		/// <summary>
+		/// Hands out the form's own working config, not a copy.
+		/// </summary>
+		public unsafe void GetModifiedConfig(CConfigClientSystem** pConfigClientSystem)
+		{
+			*pConfigClientSystem = m_pConfigTemp;
+		}
+
+		/// <summary>
+		/// Marshalled as a one-byte bool for native callers.
+		/// </summary>
+		[return: MarshalAsAttribute(UnmanagedType.U1)]
+		public bool bSelectedAccept()
+		{
+			return m_bSelectedAccept;
+		}
+
+		protected unsafe void LoadOemSkin()
+		{
+			string text = null;
+			string pInstalledPath = null;
+			string value = null;
+			text = null;
+			text = new string(m_pInstalledPath);
+			// Captions are read from "<installed path>\Captions\ClientSetup.ini". For example,
+			// "C:\App" gives the folder "C:\App\Captions".
+			text = text + "\\Captions";
+			CGlobalUtils.ReadIniFileS(ref value, "LABELS", "LB_WINDOW_TITLE", "Client Setup", text, "ClientSetup.ini");
+			((Control)this).Text = value;
+			CGlobalUtils.ReadIniFileS(ref m_oMsgDeleteServer1, "MESSAGES", "MSG_DELETE_SERVER1", "Delete Server", text, "ClientSetup.ini");
+			CGlobalUtils.ReadIniFileS(ref m_oMsgDeleteServer2, "MESSAGES", "MSG_DELETE_SERVER2", "Are you sure you want to delete the selected server?", text, "ClientSetup.ini");
+			CGlobalUtils.ReadIniFileS(ref m_oMsgDeleteGroup1, "MESSAGES", "MSG_DELETE_GROUP1", "Delete Group", text, "ClientSetup.ini");
+			CGlobalUtils.ReadIniFileS(ref m_oMsgDeleteGroup2, "MESSAGES", "MSG_DELETE_GROUP2", "Are you sure you want to delete the selected group?", text, "ClientSetup.ini");
+			pInstalledPath = new string(m_pInstalledPath);
+			UILocalSetupDlg.LoadOemSkin(pInstalledPath);
+		}
+
+		/// <summary>
+		/// Only the two checkboxes are copied here. Server and group edits already went into the
+		/// working config through the button handlers.
+		/// </summary>
+		protected unsafe void RefreshFromUserInterface()
+		{
+			bool flag = true;
+			bool alwaysOnTopCheck = UILocalSetupDlg.GetAlwaysOnTopCheck();
+			Module1.SetAlwaysOnTop(m_pConfigTemp, alwaysOnTopCheck);
+			// A checked video box maps to interface mode 0, an unchecked one to mode 1.
+			if (UILocalSetupDlg.GetShowVideoCheck() == flag)
+			{
+				Module1.SetInterfaceMode(m_pConfigTemp, 0);
+			}
+			else
+			{
+				Module1.SetInterfaceMode(m_pConfigTemp, 1);
+			}
+		}
+
+		protected void ShowHourglass()
+		{
+			((Control)this).UseWaitCursor = true;
+			((Control)this).Cursor = Cursors.WaitCursor;
+		}
+
+		protected void HideHourglass()
+		{
+			((Control)this).Cursor = Cursors.Default;
+			((Control)this).UseWaitCursor = false;
+		}
+
+		private void UILocalSetupDlg_ButtonAccept(object sender, EventArgs e)
+		{
+			ShowHourglass();
+			RefreshFromUserInterface();
+			m_bSelectedAccept = true;
+			((Form)this).Close();
+		}
+
+		private unsafe void UILocalSetupDlg_ButtonAddGroup(object sender, EventArgs e)
+		{
+			// The current count is one past the last existing index, so the dialog gets a slot
+			// after every existing group.
+			int nGroupSelected = Module1.GetGroupCount(m_pConfigTemp);
+			OpenGroupDialog(nGroupSelected);
+		}
+
+		private void UILocalSetupDlg_ButtonCancel(object sender, EventArgs e)
+		{
+			ShowHourglass();
+			m_bSelectedAccept = false;
+			((Form)this).Close();
+		}
+
+		private unsafe void UILocalSetupDlg_ButtonDeleteGroup(object sender, SimpleEventArgs e)
+		{
+			int nGroupSelected = (int)e.nParam1;
+			bool num = UILocalSetupDlg.ShowMessageBox(m_oMsgDeleteGroup1, m_oMsgDeleteGroup2, 1L);
+			if (num)
+			{
+				// The config changes only after the user confirms, and the lists are then refilled
+				// so that the shown indices match it again.
+				Module1.DeleteGroup(m_pConfigTemp, nGroupSelected);
+				FillUserInterface();
+			}
+		}
+
+		private unsafe void UILocalSetupDlg_ButtonDeleteServer(object sender, SimpleEventArgs e)
+		{
+			int nServerSelected = (int)e.nParam1;
+			bool num = UILocalSetupDlg.ShowMessageBox(m_oMsgDeleteServer1, m_oMsgDeleteServer2, 1L);
+			if (num)
+			{
+				Module1.DeleteServer(m_pConfigTemp, nServerSelected);
+				FillUserInterface();
+			}
+		}
+
+		private void UILocalSetupDlg_ButtonModifyGroup(object sender, SimpleEventArgs e)
+		{
+			int nGroupSelected = (int)e.nParam1;
+			OpenGroupDialog(nGroupSelected);
+		}
+
+		protected override void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool disposing)
+		{
+			// On the finalizer path only the base class releases its resources. Managed components
+			// are left alone.
+			if (!disposing)
+			{
+				base.Dispose(false);
+				return;
+			}
+			try
+			{
+				ReleaseComponents();
+			}
+			finally
+			{
+				base.Dispose(true);
+			}
+		}
+	}
+}

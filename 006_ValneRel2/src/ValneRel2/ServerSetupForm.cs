@@ -1,0 +1,194 @@
+using ClientInterface;
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
+
+namespace ValneRel2
+{
+	public class ServerSetupForm : Form
+	{
+		private ServerSetupDlg UIServerSetupDlg;
+
+		private Container components = null;
+
+		protected bool m_bSelectedAccept;
+
+		protected string m_sInstalledPath;
+
+		protected string m_sServerName;
+
+		protected string m_sAddress;
+
+		protected bool m_bLocalOrRemote;
+
+		protected int m_nPort;
+
+		/// <summary>
+		/// The flag is set only after setup finishes. If InitializeComponent or a field assignment
+		/// throws, the finally block disposes the half-built form.
+		/// </summary>
+		public ServerSetupForm()
+		{
+			bool disposing = false;
+			try
+			{
+				this.InitializeComponent();
+				m_bSelectedAccept = false;
+				m_sInstalledPath = "";
+				m_sServerName = "";
+				m_sAddress = "";
+				m_bLocalOrRemote = false;
+				// Default port, kept until SetOriginalConfig supplies the server's own.
+				m_nPort = 9393;
+				disposing = true;
+			}
+			finally
+			{
+				if (!disposing)
+				{
+					base.Dispose(true);
+				}
+			}
+		}
+
+		private void InitializeComponent()
+		{
+			System.ComponentModel.ComponentResourceManager componentResourceManager = new System.ComponentModel.ComponentResourceManager(typeof(ServerSetupForm));
+			this.UIServerSetupDlg = new ServerSetupDlg();
+			((Control)this).SuspendLayout();
+			((Control)this.UIServerSetupDlg).Location = new System.Drawing.Point(0, 0);
+			((Control)this.UIServerSetupDlg).Name = "UIServerSetupDlg";
+			((Control)this.UIServerSetupDlg).Size = new System.Drawing.Size(304, 261);
+			((Control)this.UIServerSetupDlg).TabIndex = 0;
+			this.UIServerSetupDlg.ButtonAccept += new EventHandler(UIServerSetupDlg_ButtonAccept);
+			this.UIServerSetupDlg.ButtonCancel += new EventHandler(UIServerSetupDlg_ButtonCancel);
+			((ContainerControl)this).AutoScaleMode = AutoScaleMode.None;
+			((Control)this).ClientSize = new System.Drawing.Size(316, 273);
+			((Control)this).Controls.Add((Control)(object)this.UIServerSetupDlg);
+			((Form)this).Icon = (System.Drawing.Icon)componentResourceManager.GetObject("$this.Icon");
+			((Control)this).Name = "ServerSetupForm";
+			((Form)this).ShowInTaskbar = false;
+			((Form)this).StartPosition = FormStartPosition.CenterParent;
+			((Control)this).Text = "ServerSetupForm";
+			((Form)this).Load += new EventHandler(ServerSetupForm_Load);
+			((Control)this).ResumeLayout(false);
+		}
+
+		[return: MarshalAsAttribute(UnmanagedType.U1)]
+		public bool bSelectedAccept()
+		{
+			return m_bSelectedAccept;
+		}
+
+		public unsafe void SetInstalledPath(sbyte* pPath)
+		{
+			m_sInstalledPath = new string(pPath);
+		}
+
+		public unsafe void SetOriginalConfig(sbyte* pServerName, sbyte* pAddress, [MarshalAsAttribute(UnmanagedType.U1)] bool bLocalOrRemote, int nPort)
+		{
+			m_sServerName = new string(pServerName);
+			m_sAddress = new string(pAddress);
+			m_bLocalOrRemote = bLocalOrRemote;
+			m_nPort = nPort;
+		}
+
+		/// <summary>
+		/// The names are copied into caller buffers whose sizes are given by the Dim arguments. The
+		/// flag and port are written through the pointers.
+		/// </summary>
+		public unsafe void GetModifiedConfig(sbyte* pServerName, int nServerNameDim, sbyte* pAddress, int nAddressDim, bool* bLocalOrRemote, int* nPort)
+		{
+			CGlobalUtils.StringToCharPtr(pServerName, nServerNameDim, m_sServerName);
+			CGlobalUtils.StringToCharPtr(pAddress, nAddressDim, m_sAddress);
+			*bLocalOrRemote = m_bLocalOrRemote;
+			*nPort = m_nPort;
+		}
+
+		private void ServerSetupForm_Load(object sender, EventArgs e)
+		{
+			((Control)this.UIServerSetupDlg).Location = new System.Drawing.Point(0, 0);
+			((Control)this.UIServerSetupDlg).Size = new System.Drawing.Size(((Control)this).Width, ((Control)this).Height);
+			LoadOemSkin();
+			// Reset on every load so that closing without Accept reports a cancel.
+			m_bSelectedAccept = false;
+			FillUserInterface();
+		}
+
+		protected void LoadOemSkin()
+		{
+			string text = null;
+			string captionsPath = null;
+			captionsPath = m_sInstalledPath + "\\Captions";
+			text = "";
+			CGlobalUtils.ReadIniFileS(ref text, "LABELS", "LB_SERVER_WINDOW_TITLE", "Servers Configuration", captionsPath, "ClientSetup.ini");
+			((Control)this).Text = text;
+			UIServerSetupDlg.LoadOemSkin(m_sInstalledPath);
+		}
+
+		protected void RefreshFromUserInterface()
+		{
+			m_sServerName = UIServerSetupDlg.GetServerName();
+			m_sAddress = UIServerSetupDlg.GetAddress();
+			m_bLocalOrRemote = UIServerSetupDlg.GetLocalOrRemote();
+			// The dialog's port value is cast to int. FillUserInterface widens it back to long.
+			m_nPort = (int)UIServerSetupDlg.GetServerPort();
+		}
+
+		protected void FillUserInterface()
+		{
+			UIServerSetupDlg.SetServerName(m_sServerName);
+			UIServerSetupDlg.SetAddress(m_sAddress);
+			UIServerSetupDlg.SetLocalOrRemote(m_bLocalOrRemote);
+			UIServerSetupDlg.SetServerPort((long)m_nPort);
+		}
+
+		protected void ShowHourglass()
+		{
+			((Control)this).UseWaitCursor = true;
+			((Control)this).Cursor = Cursors.WaitCursor;
+		}
+
+		private void UIServerSetupDlg_ButtonAccept(object sender, EventArgs e)
+		{
+			ShowHourglass();
+			RefreshFromUserInterface();
+			m_bSelectedAccept = true;
+			((Form)this).Close();
+		}
+
+		private void UIServerSetupDlg_ButtonCancel(object sender, EventArgs e)
+		{
+			ShowHourglass();
+			m_bSelectedAccept = false;
+			((Form)this).Close();
+		}
+
+		/// <summary>
+		/// With disposing false only the base class is disposed. The components container is left
+		/// for the true path.
+		/// </summary>
+		protected override void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool disposing)
+		{
+			if (!disposing)
+			{
+				base.Dispose(false);
+				return;
+			}
+			try
+			{
+				Container container = components;
+				if (container != null)
+				{
+					container.Dispose();
+				}
+			}
+			finally
+			{
+				base.Dispose(true);
+			}
+		}
+	}
+}
