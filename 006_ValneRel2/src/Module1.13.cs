@@ -2,8 +2,6 @@ using System;
 using ClientInterface;
 using System.Data.OleDb;
 using System.Windows.Forms;
-using InterfaceTrack3Lib;
-using BribeTroLib;
 
 partial class Module1
 {

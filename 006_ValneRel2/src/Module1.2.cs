@@ -1,4 +1,6 @@
 using System;
+using MessageBuffer = std.MessageBuffer;
+using NativeValue = std.NativeValue;
 
 internal partial class Module1
 {

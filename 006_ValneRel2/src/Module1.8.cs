@@ -6,22 +6,6 @@ using System.Security;
 internal partial class Module1
 {
     /// <summary>
-    /// memset
-    /// </summary>
-    [DllImport("msvcrt.dll", EntryPoint = "memset", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [SuppressUnmanagedCodeSecurity]
-    public static unsafe extern void* memset(void* p0, int p1, uint p2);
-
-    /// <summary>
-    /// memcpy
-    /// </summary>
-    [DllImport("msvcrt.dll", EntryPoint = "memcpy", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    [SuppressUnmanagedCodeSecurity]
-    public static unsafe extern void* memcpy(void* p0, void* p1, uint p2);
-
-    /// <summary>
     /// Draws two vertical bars into the Y plane, columns 6–9 and 16–19 over rows 4–23, with rows
     /// dwWidth bytes apart. The frame must be at least 20 wide and 24 high. Only zero sizes and a
     /// null buffer are rejected.

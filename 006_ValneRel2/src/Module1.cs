@@ -44,10 +44,10 @@ internal unsafe partial class Module1
 	internal static int ThreadCount;
 
 	/// <summary>
-	/// No DllImport names a library here, unlike most declarations in this class. No DLL search or
-	/// load applies, and the entry point must resolve within this assembly's own image.
+	/// Imported from msvcr100.dll like the declarations around it.
 	/// </summary>
-	[System.Runtime.CompilerServices.MethodImplAttribute(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport("msvcr100.dll", CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+	[System.Runtime.CompilerServices.MethodImplAttribute(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public static extern void* _getFiberPtrId();
 
@@ -64,7 +64,8 @@ internal unsafe partial class Module1
 	/// __security_init_cookie sets the stack-cookie value. It has to run before any function that
 	/// checks the cookie returns, or that check compares against a different value and fails.
 	/// </summary>
-	[System.Runtime.CompilerServices.MethodImplAttribute(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport("msvcr100.dll", CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+	[System.Runtime.CompilerServices.MethodImplAttribute(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public static extern void __security_init_cookie();
 
@@ -241,10 +242,10 @@ internal unsafe partial class Module1
 	public static extern int tolower(int p0);
 
 	/// <summary>
-	/// AllocateBlock is declared like _getFiberPtrId: it has no DllImport and the entry point is
-	/// bound inside this image.
+	/// AllocateBlock is imported from msvcr100.dll like _getFiberPtrId.
 	/// </summary>
-	[System.Runtime.CompilerServices.MethodImplAttribute(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport("msvcr100.dll", CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+	[System.Runtime.CompilerServices.MethodImplAttribute(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public static extern void* AllocateBlock(uint p0);
 
@@ -352,7 +353,8 @@ internal unsafe partial class Module1
 	[SuppressUnmanagedCodeSecurity]
 	public static extern int InterlockedIncrement(int* p0);
 
-	[System.Runtime.CompilerServices.MethodImplAttribute(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport("KERNEL32.DLL", CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+	[System.Runtime.CompilerServices.MethodImplAttribute(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public static extern void _com_issue_error(int p0);
 

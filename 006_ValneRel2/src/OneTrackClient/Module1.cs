@@ -425,9 +425,9 @@ namespace OneTrackClient
             pUInit = (sbyte*)pYV12 + dwWidthHeight + dwUVSwapCnt;
             pVSwap = (sbyte*)pYV12c + dwWidthHeight;
 
-            Module1.memcpy((sbyte*)pYV12c, (sbyte*)pYV12, (uint)dwWidthHeight);
-            Module1.memcpy((sbyte*)pUSwap, (sbyte*)pVInit, (uint)dwUVSwapCnt);
-            Module1.memcpy((sbyte*)pVSwap, (sbyte*)pUInit, (uint)dwUVSwapCnt);
+            global::Module1.memcpy((sbyte*)pYV12c, (sbyte*)pYV12, (uint)dwWidthHeight);
+            global::Module1.memcpy((sbyte*)pUSwap, (sbyte*)pVInit, (uint)dwUVSwapCnt);
+            global::Module1.memcpy((sbyte*)pVSwap, (sbyte*)pUInit, (uint)dwUVSwapCnt);
         }
 
         /// <summary>
@@ -475,9 +475,9 @@ namespace OneTrackClient
             pUInit = (sbyte*)pYV12b + dwWidthHeight + dwUVSwapCnt;
             pVSwap = (sbyte*)pYV12c + dwWidthHeight;
 
-            Module1.memcpy((sbyte*)pYV12c, (sbyte*)pYV12b, (uint)dwWidthHeight);
-            Module1.memcpy((sbyte*)pUSwap, (sbyte*)pVInit, (uint)dwUVSwapCnt);
-            Module1.memcpy((sbyte*)pVSwap, (sbyte*)pUInit, (uint)dwUVSwapCnt);
+            global::Module1.memcpy((sbyte*)pYV12c, (sbyte*)pYV12b, (uint)dwWidthHeight);
+            global::Module1.memcpy((sbyte*)pUSwap, (sbyte*)pVInit, (uint)dwUVSwapCnt);
+            global::Module1.memcpy((sbyte*)pVSwap, (sbyte*)pUInit, (uint)dwUVSwapCnt);
 
             // Runs after the copies so the conversion works on pYV12c alone.
             Module1.YV12btoYV12(pYV12c, nWidth, nHeight);
@@ -520,13 +520,13 @@ namespace OneTrackClient
         {
             // Width*Height*3/2 bytes: the Y plane plus two quarter-size chroma planes, e.g. 460800
             // for 640x480. The product is computed in int before the cast to uint.
-            Module1.memcpy((sbyte*)pYV12bOut, (sbyte*)pYV12bIn, (uint)(Width * Height + Width * Height / 2));
+            global::Module1.memcpy((sbyte*)pYV12bOut, (sbyte*)pYV12bIn, (uint)(Width * Height + Width * Height / 2));
         }
 
         unsafe internal static void YV12toYV12(byte* pYV12Out, byte* pYV12In, int Width, int Height)
         {
 
-            Module1.memcpy((sbyte*)pYV12Out, (sbyte*)pYV12In, (uint)(Width * Height + Width * Height / 2));
+            global::Module1.memcpy((sbyte*)pYV12Out, (sbyte*)pYV12In, (uint)(Width * Height + Width * Height / 2));
         }
 
         /// <summary>
@@ -536,19 +536,19 @@ namespace OneTrackClient
         unsafe internal static void Rgb16toRgb16(byte* pRGB16Out, byte* pRGB16In, int Width, int Height)
         {
 
-            Module1.memcpy((sbyte*)pRGB16Out, (sbyte*)pRGB16In, (uint)(Width * Height * 2));
+            global::Module1.memcpy((sbyte*)pRGB16Out, (sbyte*)pRGB16In, (uint)(Width * Height * 2));
         }
 
         unsafe internal static void Rgb24toRgb24(byte* pRGB24Out, byte* pRGB24In, int Width, int Height)
         {
 
-            Module1.memcpy((sbyte*)pRGB24Out, (sbyte*)pRGB24In, (uint)(Width * Height * 3));
+            global::Module1.memcpy((sbyte*)pRGB24Out, (sbyte*)pRGB24In, (uint)(Width * Height * 3));
         }
 
         unsafe internal static void Rgb32toRgb32(byte* pRGB32Out, byte* pRGB32In, int Width, int Height)
         {
 
-            Module1.memcpy((sbyte*)pRGB32Out, (sbyte*)pRGB32In, (uint)(Width * Height * 4));
+            global::Module1.memcpy((sbyte*)pRGB32Out, (sbyte*)pRGB32In, (uint)(Width * Height * 4));
         }
 
         unsafe internal static void Rgb24toRgb24Reverse(byte* pRGB24Out, byte* pRGB24In, int Width, int Height)
