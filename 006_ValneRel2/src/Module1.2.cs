@@ -613,10 +613,10 @@ internal partial class Module1
     /// </summary>
     internal unsafe static void SetRelayPath(CAudioRelay* b, sbyte* pPath)
     {
-        if (WaitForSingleObject(*((int*)((byte*)b + 392)), uint.MaxValue) == 0)
+        if (WaitForSingleObject((void*)*((int*)((byte*)b + 392)), uint.MaxValue) == 0)
         {
             CopyRelayPath((PathBuffer*)((byte*)b + 65), pPath);
-            ReleaseSemaphore(*((int*)((byte*)b + 392)), 1, 0);
+            ReleaseSemaphore((void*)*((int*)((byte*)b + 392)), 1, (int*)0);
         }
     }
 
@@ -757,7 +757,7 @@ internal partial class Module1
     internal unsafe static void DisableCameraStreaming(CCameraInstance* b)
     {
         int _locked;
-        if (WaitForSingleObject(*((int*)((byte*)b + 188)), 10000) == 0)
+        if (WaitForSingleObject((void*)*((int*)((byte*)b + 188)), 10000) == 0)
         {
             _locked = 1;
         }
@@ -770,13 +770,13 @@ internal partial class Module1
             return;
         }
         *((bool*)b + 193) = false;
-        ReleaseSemaphore(*((int*)((byte*)b + 188)), 1, 0);
+        ReleaseSemaphore((void*)*((int*)((byte*)b + 188)), 1, (int*)0);
     }
 
     internal unsafe static void EnableCameraStreaming(CCameraInstance* b)
     {
         int _locked;
-        if (WaitForSingleObject(*((int*)((byte*)b + 188)), 10000) == 0)
+        if (WaitForSingleObject((void*)*((int*)((byte*)b + 188)), 10000) == 0)
         {
             _locked = 1;
         }
@@ -789,7 +789,7 @@ internal partial class Module1
             return;
         }
         *((bool*)b + 193) = true;
-        ReleaseSemaphore(*((int*)((byte*)b + 188)), 1, 0);
+        ReleaseSemaphore((void*)*((int*)((byte*)b + 188)), 1, (int*)0);
     }
 
     /// <summary>
@@ -806,25 +806,25 @@ internal partial class Module1
             *((bool*)b + 194) = false;
             if ((*((int*)((byte*)b + 232))) != 0)
             {
-                SetEvent(*((int*)((byte*)b + 232)));
+                SetEvent((void*)*((int*)((byte*)b + 232)));
             }
             if ((*((int*)((byte*)b + 236))) != 0)
             {
-                WaitForSingleObject(*((int*)((byte*)b + 236)), uint.MaxValue);
+                WaitForSingleObject((void*)*((int*)((byte*)b + 236)), uint.MaxValue);
             }
             if ((*((int*)((byte*)b + 236))) != 0)
             {
-                CloseHandle(*((int*)((byte*)b + 236)));
+                CloseHandle((void*)*((int*)((byte*)b + 236)));
                 *((int*)((byte*)b + 236)) = 0;
             }
             if ((*((int*)((byte*)b + 232))) != 0)
             {
-                CloseHandle(*((int*)((byte*)b + 232)));
+                CloseHandle((void*)*((int*)((byte*)b + 232)));
                 *((int*)((byte*)b + 232)) = 0;
             }
             if ((*((int*)((byte*)b + 228))) != 0)
             {
-                CloseHandle(*((int*)((byte*)b + 228)));
+                CloseHandle((void*)*((int*)((byte*)b + 228)));
                 *((int*)((byte*)b + 228)) = 0;
             }
             // The client is stopped and the windows are cleared only after the handle at 236 has
@@ -841,7 +841,7 @@ internal partial class Module1
     internal unsafe static void SetCameraActive(CCameraInstance* b, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool bEnable)
     {
         int _locked;
-        if (WaitForSingleObject(*((int*)((byte*)b + 188)), 10000) == 0)
+        if (WaitForSingleObject((void*)*((int*)((byte*)b + 188)), 10000) == 0)
         {
             _locked = 1;
         }
@@ -861,7 +861,7 @@ internal partial class Module1
         {
             ShutdownCameraInstance(b);
         }
-        ReleaseSemaphore(*((int*)((byte*)b + 188)), 1, 0);
+        ReleaseSemaphore((void*)*((int*)((byte*)b + 188)), 1, (int*)0);
     }
 
     internal unsafe static void AddDisplayWindow(CCameraInstance* b, NativeWindowHandle* hWnd)
@@ -871,7 +871,7 @@ internal partial class Module1
             return;
         }
         int _locked;
-        if (WaitForSingleObject(*((int*)((byte*)b + 188)), 10000) == 0)
+        if (WaitForSingleObject((void*)*((int*)((byte*)b + 188)), 10000) == 0)
         {
             _locked = 1;
         }
@@ -884,7 +884,7 @@ internal partial class Module1
             return;
         }
         AddWindow((CDisplayWindowList*)((byte*)b + 8), hWnd);
-        ReleaseSemaphore(*((int*)((byte*)b + 188)), 1, 0);
+        ReleaseSemaphore((void*)*((int*)((byte*)b + 188)), 1, (int*)0);
     }
 
     internal unsafe static void RemoveDisplayWindow(CCameraInstance* b, NativeWindowHandle* hWnd)
@@ -894,7 +894,7 @@ internal partial class Module1
             return;
         }
         int _locked;
-        if (WaitForSingleObject(*((int*)((byte*)b + 188)), 10000) == 0)
+        if (WaitForSingleObject((void*)*((int*)((byte*)b + 188)), 10000) == 0)
         {
             _locked = 1;
         }
@@ -907,7 +907,7 @@ internal partial class Module1
             return;
         }
         RemoveWindow((CDisplayWindowList*)((byte*)b + 8), hWnd);
-        ReleaseSemaphore(*((int*)((byte*)b + 188)), 1, 0);
+        ReleaseSemaphore((void*)*((int*)((byte*)b + 188)), 1, (int*)0);
     }
 
     internal unsafe static void SetDisplayWindowVisible(CCameraInstance* b, int nIndex, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool bVisible)
@@ -917,7 +917,7 @@ internal partial class Module1
             return;
         }
         int _locked;
-        if (WaitForSingleObject(*((int*)((byte*)b + 188)), 10000) == 0)
+        if (WaitForSingleObject((void*)*((int*)((byte*)b + 188)), 10000) == 0)
         {
             _locked = 1;
         }
@@ -930,7 +930,7 @@ internal partial class Module1
             return;
         }
         SetWindowVisible((CDisplayWindowList*)((byte*)b + 8), nIndex, bVisible);
-        ReleaseSemaphore(*((int*)((byte*)b + 188)), 1, 0);
+        ReleaseSemaphore((void*)*((int*)((byte*)b + 188)), 1, (int*)0);
     }
 
     internal unsafe static void SetDisplayWindowEnabled(CCameraInstance* b, int nIndex, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool bEnable)
@@ -940,7 +940,7 @@ internal partial class Module1
             return;
         }
         int _locked;
-        if (WaitForSingleObject(*((int*)((byte*)b + 188)), 10000) == 0)
+        if (WaitForSingleObject((void*)*((int*)((byte*)b + 188)), 10000) == 0)
         {
             _locked = 1;
         }
@@ -953,7 +953,7 @@ internal partial class Module1
             return;
         }
         SetWindowEnabled((CDisplayWindowList*)((byte*)b + 8), nIndex, bEnable);
-        ReleaseSemaphore(*((int*)((byte*)b + 188)), 1, 0);
+        ReleaseSemaphore((void*)*((int*)((byte*)b + 188)), 1, (int*)0);
     }
 
     internal unsafe static void ClearDisplayWindows(CCameraInstance* b)
@@ -963,7 +963,7 @@ internal partial class Module1
             return;
         }
         int _locked;
-        if (WaitForSingleObject(*((int*)((byte*)b + 188)), 10000) == 0)
+        if (WaitForSingleObject((void*)*((int*)((byte*)b + 188)), 10000) == 0)
         {
             _locked = 1;
         }
@@ -976,7 +976,7 @@ internal partial class Module1
             return;
         }
         ClearWindows((CDisplayWindowList*)((byte*)b + 8));
-        ReleaseSemaphore(*((int*)((byte*)b + 188)), 1, 0);
+        ReleaseSemaphore((void*)*((int*)((byte*)b + 188)), 1, (int*)0);
     }
 
     internal unsafe static void UpdateDisplayWindows(CCameraInstance* b)
@@ -986,7 +986,7 @@ internal partial class Module1
             return;
         }
         int _locked;
-        if (WaitForSingleObject(*((int*)((byte*)b + 188)), 10000) == 0)
+        if (WaitForSingleObject((void*)*((int*)((byte*)b + 188)), 10000) == 0)
         {
             _locked = 1;
         }
@@ -999,7 +999,7 @@ internal partial class Module1
             return;
         }
         UpdateWindows((CDisplayWindowList*)((byte*)b + 8));
-        ReleaseSemaphore(*((int*)((byte*)b + 188)), 1, 0);
+        ReleaseSemaphore((void*)*((int*)((byte*)b + 188)), 1, (int*)0);
     }
 
     internal unsafe static void ResetDisplayWindows(CCameraInstance* b)
@@ -1009,7 +1009,7 @@ internal partial class Module1
             return;
         }
         int _locked;
-        if (WaitForSingleObject(*((int*)((byte*)b + 188)), 10000) == 0)
+        if (WaitForSingleObject((void*)*((int*)((byte*)b + 188)), 10000) == 0)
         {
             _locked = 1;
         }
@@ -1022,7 +1022,7 @@ internal partial class Module1
             return;
         }
         InvalidateAllWindows((CDisplayWindowList*)((byte*)b + 8));
-        ReleaseSemaphore(*((int*)((byte*)b + 188)), 1, 0);
+        ReleaseSemaphore((void*)*((int*)((byte*)b + 188)), 1, (int*)0);
     }
 
     /// <summary>
@@ -1037,7 +1037,7 @@ internal partial class Module1
             return;
         }
         int _locked;
-        if (WaitForSingleObject(*((int*)((byte*)b + 188)), 10000) == 0)
+        if (WaitForSingleObject((void*)*((int*)((byte*)b + 188)), 10000) == 0)
         {
             _locked = 1;
         }
@@ -1064,7 +1064,7 @@ internal partial class Module1
             RenderFrame((CDisplayWindowList*)((byte*)b + 8), pFrame, width, height, 2);
         }
         *((bool*)b + 184) = bOverloaded;
-        ReleaseSemaphore(*((int*)((byte*)b + 188)), 1, 0);
+        ReleaseSemaphore((void*)*((int*)((byte*)b + 188)), 1, (int*)0);
     }
 
     /// <summary>
@@ -1179,7 +1179,7 @@ internal partial class Module1
         if (nNewState == 0)
         {
             int _locked;
-            if (WaitForSingleObject(*((int*)((byte*)b + 188)), 10000) == 0)
+            if (WaitForSingleObject((void*)*((int*)((byte*)b + 188)), 10000) == 0)
             {
                 _locked = 1;
             }
@@ -1192,7 +1192,7 @@ internal partial class Module1
                 return;
             }
             InvalidateAllWindows((CDisplayWindowList*)((byte*)b + 8));
-            ReleaseSemaphore(*((int*)((byte*)b + 188)), 1, 0);
+            ReleaseSemaphore((void*)*((int*)((byte*)b + 188)), 1, (int*)0);
         }
     }
 

@@ -55,21 +55,21 @@ internal partial class Module1 {
         // Every access to the server's shared state is bracketed by the semaphore whose handle
         // sits at offset 2700. The wait is unbounded (uint.MaxValue), and a result other than 0
         // means the lock was not taken, so nothing is touched and nothing is released.
-        if (WaitForSingleObject(*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
+        if (WaitForSingleObject((void*)*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
             *(int*)((byte*)b + 1832) = (int)pStatusManager;
             // The new status manager is stored in the instance and passed to the connection
             // manager while the lock is still held, so both see the same manager.
             SetStatusManager((CConnectionManager*)((byte*)b + 248), pStatusManager);
             // Releases by exactly one count on every path that acquired the lock. A missing
             // release would block every later caller forever because the waits have no timeout.
-            ReleaseSemaphore(*(int*)((byte*)b + 2700), 1, 0);
+            ReleaseSemaphore((void*)*(int*)((byte*)b + 2700), 1, (int*)0);
         }
     }
 
     internal static unsafe void SetAudioRelayPath(CServerInstance* b, sbyte* pPath) {
-        if (WaitForSingleObject(*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
+        if (WaitForSingleObject((void*)*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
             SetRelayPath((CAudioRelay*)((byte*)b + 1836), pPath);
-            ReleaseSemaphore(*(int*)((byte*)b + 2700), 1, 0);
+            ReleaseSemaphore((void*)*(int*)((byte*)b + 2700), 1, (int*)0);
         }
     }
 
@@ -80,7 +80,7 @@ internal partial class Module1 {
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool ReleaseCameraSlots(CServerInstance* b) {
         int num;
-        if (WaitForSingleObject(*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
+        if (WaitForSingleObject((void*)*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
             num = 1;
         }
         else {
@@ -100,7 +100,7 @@ internal partial class Module1 {
                 }
                 i++;
             }
-            ReleaseSemaphore(*(int*)((byte*)b + 2700), 1, 0);
+            ReleaseSemaphore((void*)*(int*)((byte*)b + 2700), 1, (int*)0);
             result = true;
         }
         return result;
@@ -109,7 +109,7 @@ internal partial class Module1 {
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool SetCameraEnabled(CServerInstance* b, int nCamNo, [MarshalAs(UnmanagedType.U1)] bool bEnable) {
         int num;
-        if (WaitForSingleObject(*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
+        if (WaitForSingleObject((void*)*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
             num = 1;
         }
         else {
@@ -126,7 +126,7 @@ internal partial class Module1 {
             if (*(int*)((byte*)b + 16 + nCamNo * 4) != 0) {
                 SetCameraActive((CCameraInstance*)*(int*)((byte*)b + 16 + nCamNo * 4), bEnable);
             }
-            ReleaseSemaphore(*(int*)((byte*)b + 2700), 1, 0);
+            ReleaseSemaphore((void*)*(int*)((byte*)b + 2700), 1, (int*)0);
             result = true;
         }
         return result;
@@ -205,7 +205,7 @@ internal partial class Module1 {
     /// </summary>
     internal static unsafe int GetCameraCount(CServerInstance* b) {
         int num;
-        if (WaitForSingleObject(*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
+        if (WaitForSingleObject((void*)*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
             num = 1;
         }
         else {
@@ -217,7 +217,7 @@ internal partial class Module1 {
         }
         else {
             int num2 = GetMaxCameraIndex((CVstSystemConnectionWrapper*)((byte*)b + 4));
-            ReleaseSemaphore(*(int*)((byte*)b + 2700), 1, 0);
+            ReleaseSemaphore((void*)*(int*)((byte*)b + 2700), 1, (int*)0);
             result = num2 + 1;
         }
         return result;
@@ -226,7 +226,7 @@ internal partial class Module1 {
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool GetCameraDetails(CServerInstance* b, int nCamNo, sbyte* pCameraName, int nDim, bool* bEnabled, bool* bAbsolute, int* nType, bool* bUseCameraPresets) {
         int num;
-        if (WaitForSingleObject(*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
+        if (WaitForSingleObject((void*)*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
             num = 1;
         }
         else {
@@ -238,7 +238,7 @@ internal partial class Module1 {
         }
         else {
             bool flag = GetWrapperCameraInfo((CVstSystemConnectionWrapper*)((byte*)b + 4), nCamNo, pCameraName, nDim, bEnabled, bAbsolute, nType, bUseCameraPresets);
-            ReleaseSemaphore(*(int*)((byte*)b + 2700), 1, 0);
+            ReleaseSemaphore((void*)*(int*)((byte*)b + 2700), 1, (int*)0);
             result = flag;
         }
         return result;
@@ -247,7 +247,7 @@ internal partial class Module1 {
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsCameraAvailable(CServerInstance* b, int nCamNo) {
         int num;
-        if (WaitForSingleObject(*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
+        if (WaitForSingleObject((void*)*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
             num = 1;
         }
         else {
@@ -259,7 +259,7 @@ internal partial class Module1 {
         }
         else {
             bool flag = CheckCameraAvailable(b, nCamNo);
-            ReleaseSemaphore(*(int*)((byte*)b + 2700), 1, 0);
+            ReleaseSemaphore((void*)*(int*)((byte*)b + 2700), 1, (int*)0);
             result = flag;
         }
         return result;
@@ -268,7 +268,7 @@ internal partial class Module1 {
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool ReadConnectionSettings(CServerInstance* b, bool* bLocalServer, sbyte* pAddress, int nAddressDim, int* nPort, sbyte* pUsername, int nUsernameDim, sbyte* pPassword, int nPasswordDim) {
         int num;
-        if (WaitForSingleObject(*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
+        if (WaitForSingleObject((void*)*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
             num = 1;
         }
         else {
@@ -280,7 +280,7 @@ internal partial class Module1 {
         }
         else {
             GetWrapperConnectionSettings((CVstSystemConnectionWrapper*)((byte*)b + 4), bLocalServer, pAddress, nAddressDim, nPort, pUsername, nUsernameDim, pPassword, nPasswordDim);
-            ReleaseSemaphore(*(int*)((byte*)b + 2700), 1, 0);
+            ReleaseSemaphore((void*)*(int*)((byte*)b + 2700), 1, (int*)0);
             result = true;
         }
         return result;
@@ -288,7 +288,7 @@ internal partial class Module1 {
 
     internal static unsafe int GetCameraState(CServerInstance* b, int nCamNo) {
         int num;
-        if (WaitForSingleObject(*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
+        if (WaitForSingleObject((void*)*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
             num = 1;
         }
         else {
@@ -300,7 +300,7 @@ internal partial class Module1 {
         }
         else {
             int num2 = GetWrapperCameraState((CVstSystemConnectionWrapper*)((byte*)b + 4), nCamNo);
-            ReleaseSemaphore(*(int*)((byte*)b + 2700), 1, 0);
+            ReleaseSemaphore((void*)*(int*)((byte*)b + 2700), 1, (int*)0);
             result = num2;
         }
         return result;
@@ -309,7 +309,7 @@ internal partial class Module1 {
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool GetPresetName(CServerInstance* b, int nCamNo, int nPresetNo, sbyte* pPresetName, int nDim) {
         int num;
-        if (WaitForSingleObject(*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
+        if (WaitForSingleObject((void*)*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
             num = 1;
         }
         else {
@@ -321,7 +321,7 @@ internal partial class Module1 {
         }
         else {
             bool flag = GetWrapperPresetName((CVstSystemConnectionWrapper*)((byte*)b + 4), nCamNo, nPresetNo, pPresetName, nDim);
-            ReleaseSemaphore(*(int*)((byte*)b + 2700), 1, 0);
+            ReleaseSemaphore((void*)*(int*)((byte*)b + 2700), 1, (int*)0);
             result = flag;
         }
         return result;
@@ -330,7 +330,7 @@ internal partial class Module1 {
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool GetOutputName(CServerInstance* b, int nOutputNo, sbyte* pOutputName, int nDim) {
         int num;
-        if (WaitForSingleObject(*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
+        if (WaitForSingleObject((void*)*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
             num = 1;
         }
         else {
@@ -342,7 +342,7 @@ internal partial class Module1 {
         }
         else {
             bool flag = GetWrapperOutputName((CVstSystemConnectionWrapper*)((byte*)b + 4), nOutputNo, pOutputName, nDim);
-            ReleaseSemaphore(*(int*)((byte*)b + 2700), 1, 0);
+            ReleaseSemaphore((void*)*(int*)((byte*)b + 2700), 1, (int*)0);
             result = flag;
         }
         return result;
@@ -355,7 +355,7 @@ internal partial class Module1 {
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool SetAlarmOutput(CServerInstance* b, int nAlarmPinNo, int nAlarmPinType, [MarshalAs(UnmanagedType.U1)] bool bState) {
         int num;
-        if (WaitForSingleObject(*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
+        if (WaitForSingleObject((void*)*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
             num = 1;
         }
         else {
@@ -367,7 +367,7 @@ internal partial class Module1 {
         }
         else {
             int num2 = SetWrapperAlarmOutput((CVstSystemConnectionWrapper*)((byte*)b + 4), nAlarmPinNo, nAlarmPinType, bState);
-            ReleaseSemaphore(*(int*)((byte*)b + 2700), 1, 0);
+            ReleaseSemaphore((void*)*(int*)((byte*)b + 2700), 1, (int*)0);
             int num3;
             if (num2 == 0) {
                 num3 = 1;
@@ -383,7 +383,7 @@ internal partial class Module1 {
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool GetIoState(CServerInstance* b, uint* nOutputLow, uint* nOutputHi, uint* nInputLow, uint* nInputHi) {
         int num;
-        if (WaitForSingleObject(*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
+        if (WaitForSingleObject((void*)*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
             num = 1;
         }
         else {
@@ -395,7 +395,7 @@ internal partial class Module1 {
         }
         else {
             bool flag = GetWrapperIoState((CVstSystemConnectionWrapper*)((byte*)b + 4), nOutputLow, nOutputHi, nInputLow, nInputHi);
-            ReleaseSemaphore(*(int*)((byte*)b + 2700), 1, 0);
+            ReleaseSemaphore((void*)*(int*)((byte*)b + 2700), 1, (int*)0);
             result = flag;
         }
         return result;
@@ -403,7 +403,7 @@ internal partial class Module1 {
 
     internal static unsafe void AttachCameraWindow(CServerInstance* b, int nCamNo, NativeWindowHandle* hWnd) {
         int num;
-        if (WaitForSingleObject(*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
+        if (WaitForSingleObject((void*)*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
             num = 1;
         }
         else {
@@ -413,13 +413,13 @@ internal partial class Module1 {
             if (*(int*)((byte*)b + 16 + nCamNo * 4) != 0) {
                 AddDisplayWindow((CCameraInstance*)*(int*)((byte*)b + 16 + nCamNo * 4), hWnd);
             }
-            ReleaseSemaphore(*(int*)((byte*)b + 2700), 1, 0);
+            ReleaseSemaphore((void*)*(int*)((byte*)b + 2700), 1, (int*)0);
         }
     }
 
     internal static unsafe void DetachCameraWindow(CServerInstance* b, int nCamNo, NativeWindowHandle* hWnd) {
         int num;
-        if (WaitForSingleObject(*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
+        if (WaitForSingleObject((void*)*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
             num = 1;
         }
         else {
@@ -429,13 +429,13 @@ internal partial class Module1 {
             if (*(int*)((byte*)b + 16 + nCamNo * 4) != 0) {
                 RemoveDisplayWindow((CCameraInstance*)*(int*)((byte*)b + 16 + nCamNo * 4), hWnd);
             }
-            ReleaseSemaphore(*(int*)((byte*)b + 2700), 1, 0);
+            ReleaseSemaphore((void*)*(int*)((byte*)b + 2700), 1, (int*)0);
         }
     }
 
     internal static unsafe void SetOverlayVisibility(CServerInstance* b, int nCamNo, int nIndex, [MarshalAs(UnmanagedType.U1)] bool bVisible) {
         int num;
-        if (WaitForSingleObject(*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
+        if (WaitForSingleObject((void*)*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
             num = 1;
         }
         else {
@@ -445,13 +445,13 @@ internal partial class Module1 {
             if (*(int*)((byte*)b + 16 + nCamNo * 4) != 0) {
                 SetDisplayWindowVisible((CCameraInstance*)*(int*)((byte*)b + 16 + nCamNo * 4), nIndex, bVisible);
             }
-            ReleaseSemaphore(*(int*)((byte*)b + 2700), 1, 0);
+            ReleaseSemaphore((void*)*(int*)((byte*)b + 2700), 1, (int*)0);
         }
     }
 
     internal static unsafe void SetOverlayEnabled(CServerInstance* b, int nCamNo, int nIndex, [MarshalAs(UnmanagedType.U1)] bool bEnable) {
         int num;
-        if (WaitForSingleObject(*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
+        if (WaitForSingleObject((void*)*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
             num = 1;
         }
         else {
@@ -461,7 +461,7 @@ internal partial class Module1 {
             if (*(int*)((byte*)b + 16 + nCamNo * 4) != 0) {
                 SetDisplayWindowEnabled((CCameraInstance*)*(int*)((byte*)b + 16 + nCamNo * 4), nIndex, bEnable);
             }
-            ReleaseSemaphore(*(int*)((byte*)b + 2700), 1, 0);
+            ReleaseSemaphore((void*)*(int*)((byte*)b + 2700), 1, (int*)0);
         }
     }
 
@@ -471,7 +471,7 @@ internal partial class Module1 {
     /// </summary>
     internal static unsafe void StopAllCameras(CServerInstance* b) {
         int num;
-        if (WaitForSingleObject(*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
+        if (WaitForSingleObject((void*)*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
             num = 1;
         }
         else {
@@ -485,13 +485,13 @@ internal partial class Module1 {
                 }
                 i++;
             }
-            ReleaseSemaphore(*(int*)((byte*)b + 2700), 1, 0);
+            ReleaseSemaphore((void*)*(int*)((byte*)b + 2700), 1, (int*)0);
         }
     }
 
     internal static unsafe void StartAllCameras(CServerInstance* b) {
         int num;
-        if (WaitForSingleObject(*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
+        if (WaitForSingleObject((void*)*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
             num = 1;
         }
         else {
@@ -505,13 +505,13 @@ internal partial class Module1 {
                 }
                 i++;
             }
-            ReleaseSemaphore(*(int*)((byte*)b + 2700), 1, 0);
+            ReleaseSemaphore((void*)*(int*)((byte*)b + 2700), 1, (int*)0);
         }
     }
 
     internal static unsafe void SetCameraFlag(CServerInstance* b, int nCamNo, int nEnable) {
         int num;
-        if (WaitForSingleObject(*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
+        if (WaitForSingleObject((void*)*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
             num = 1;
         }
         else {
@@ -521,13 +521,13 @@ internal partial class Module1 {
             if (*(int*)((byte*)b + 16 + nCamNo * 4) != 0) {
                 SetCameraEnabled((CCameraInstance*)*(int*)((byte*)b + 16 + nCamNo * 4), nEnable);
             }
-            ReleaseSemaphore(*(int*)((byte*)b + 2700), 1, 0);
+            ReleaseSemaphore((void*)*(int*)((byte*)b + 2700), 1, (int*)0);
         }
     }
 
     internal static unsafe void SetCameraDirection(CServerInstance* b, int nCamNo, byte nDirection) {
         int num;
-        if (WaitForSingleObject(*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
+        if (WaitForSingleObject((void*)*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
             num = 1;
         }
         else {
@@ -537,13 +537,13 @@ internal partial class Module1 {
             if (*(int*)((byte*)b + 16 + nCamNo * 4) != 0) {
                 MoveCamera((CCameraInstance*)*(int*)((byte*)b + 16 + nCamNo * 4), nDirection);
             }
-            ReleaseSemaphore(*(int*)((byte*)b + 2700), 1, 0);
+            ReleaseSemaphore((void*)*(int*)((byte*)b + 2700), 1, (int*)0);
         }
     }
 
     internal static unsafe void StopCameraMovement(CServerInstance* b, int nCamNo) {
         int num;
-        if (WaitForSingleObject(*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
+        if (WaitForSingleObject((void*)*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
             num = 1;
         }
         else {
@@ -553,13 +553,13 @@ internal partial class Module1 {
             if (*(int*)((byte*)b + 16 + nCamNo * 4) != 0) {
                 StopCameraMove((CCameraInstance*)*(int*)((byte*)b + 16 + nCamNo * 4));
             }
-            ReleaseSemaphore(*(int*)((byte*)b + 2700), 1, 0);
+            ReleaseSemaphore((void*)*(int*)((byte*)b + 2700), 1, (int*)0);
         }
     }
 
     internal static unsafe void GoToCameraPreset(CServerInstance* b, int nCamNo, int nPresetNo) {
         int num;
-        if (WaitForSingleObject(*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
+        if (WaitForSingleObject((void*)*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
             num = 1;
         }
         else {
@@ -569,13 +569,13 @@ internal partial class Module1 {
             if (*(int*)((byte*)b + 16 + nCamNo * 4) != 0) {
                 GoToPreset((CCameraInstance*)*(int*)((byte*)b + 16 + nCamNo * 4), nPresetNo);
             }
-            ReleaseSemaphore(*(int*)((byte*)b + 2700), 1, 0);
+            ReleaseSemaphore((void*)*(int*)((byte*)b + 2700), 1, (int*)0);
         }
     }
 
     internal static unsafe void SetCameraPosition(CServerInstance* b, int nCamNo, float nPanPos, float nTiltPos, float nZoomPos, [MarshalAs(UnmanagedType.U1)] bool bPan, [MarshalAs(UnmanagedType.U1)] bool bTilt, [MarshalAs(UnmanagedType.U1)] bool bZoom) {
         int num;
-        if (WaitForSingleObject(*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
+        if (WaitForSingleObject((void*)*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
             num = 1;
         }
         else {
@@ -585,13 +585,13 @@ internal partial class Module1 {
             if (*(int*)((byte*)b + 16 + nCamNo * 4) != 0) {
                 SetPanTiltZoom((CCameraInstance*)*(int*)((byte*)b + 16 + nCamNo * 4), nPanPos, nTiltPos, nZoomPos, bPan, bTilt, bZoom);
             }
-            ReleaseSemaphore(*(int*)((byte*)b + 2700), 1, 0);
+            ReleaseSemaphore((void*)*(int*)((byte*)b + 2700), 1, (int*)0);
         }
     }
 
     internal static unsafe void SetCameraTrackArea(CServerInstance* b, int nCamNo, int nTrackType, int nX1, int nY1, int nX2, int nY2, int nImageWidth, int nImageHeight) {
         int num;
-        if (WaitForSingleObject(*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
+        if (WaitForSingleObject((void*)*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
             num = 1;
         }
         else {
@@ -601,13 +601,13 @@ internal partial class Module1 {
             if (*(int*)((byte*)b + 16 + nCamNo * 4) != 0) {
                 TrackObjectRegion((CCameraInstance*)*(int*)((byte*)b + 16 + nCamNo * 4), nTrackType, nX1, nY1, nX2, nY2, nImageWidth, nImageHeight);
             }
-            ReleaseSemaphore(*(int*)((byte*)b + 2700), 1, 0);
+            ReleaseSemaphore((void*)*(int*)((byte*)b + 2700), 1, (int*)0);
         }
     }
 
     internal static unsafe void MoveCameraTo(CServerInstance* b, int nCamNo, float nX, float nY, float nZ, [MarshalAs(UnmanagedType.U1)] bool bMoveX, [MarshalAs(UnmanagedType.U1)] bool bMoveY, [MarshalAs(UnmanagedType.U1)] bool bMoveZ) {
         int num;
-        if (WaitForSingleObject(*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
+        if (WaitForSingleObject((void*)*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
             num = 1;
         }
         else {
@@ -619,13 +619,13 @@ internal partial class Module1 {
                 // slot object and its index.
                 MoveCameraPosition((CCameraInstance*)*(int*)((byte*)b + 16 + nCamNo * 4), nCamNo, nX, nY, nZ, bMoveX, bMoveY, bMoveZ);
             }
-            ReleaseSemaphore(*(int*)((byte*)b + 2700), 1, 0);
+            ReleaseSemaphore((void*)*(int*)((byte*)b + 2700), 1, (int*)0);
         }
     }
 
     internal static unsafe void SetTrackingQuad(CServerInstance* b, int nCamNo, int nCoordType, int nTrackType, float nX1, float nY1, float nZ1, float nX2, float nY2, float nZ2, float nX3, float nY3, float nZ3, float nX4, float nY4, float nZ4, int nImageWidth, int nImageHeight) {
         int num;
-        if (WaitForSingleObject(*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
+        if (WaitForSingleObject((void*)*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
             num = 1;
         }
         else {
@@ -635,13 +635,13 @@ internal partial class Module1 {
             if (*(int*)((byte*)b + 16 + nCamNo * 4) != 0) {
                 SetFourPointCalibration((CCameraInstance*)*(int*)((byte*)b + 16 + nCamNo * 4), nCamNo, nCoordType, nTrackType, nX1, nY1, nZ1, nX2, nY2, nZ2, nX3, nY3, nZ3, nX4, nY4, nZ4, nImageWidth, nImageHeight);
             }
-            ReleaseSemaphore(*(int*)((byte*)b + 2700), 1, 0);
+            ReleaseSemaphore((void*)*(int*)((byte*)b + 2700), 1, (int*)0);
         }
     }
 
     internal static unsafe void SetManualMode(CServerInstance* b, int nCamNo, [MarshalAs(UnmanagedType.U1)] bool bManualMode) {
         int num;
-        if (WaitForSingleObject(*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
+        if (WaitForSingleObject((void*)*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
             num = 1;
         }
         else {
@@ -651,13 +651,13 @@ internal partial class Module1 {
             if (*(int*)((byte*)b + 16 + nCamNo * 4) != 0) {
                 SetManualMode((CCameraInstance*)*(int*)((byte*)b + 16 + nCamNo * 4), bManualMode);
             }
-            ReleaseSemaphore(*(int*)((byte*)b + 2700), 1, 0);
+            ReleaseSemaphore((void*)*(int*)((byte*)b + 2700), 1, (int*)0);
         }
     }
 
     internal static unsafe void SendMenuCommand(CServerInstance* b, int nCamNo, int nMenuCommand) {
         int num;
-        if (WaitForSingleObject(*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
+        if (WaitForSingleObject((void*)*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
             num = 1;
         }
         else {
@@ -667,13 +667,13 @@ internal partial class Module1 {
             if (*(int*)((byte*)b + 16 + nCamNo * 4) != 0) {
                 SendMenuCommand((CCameraInstance*)*(int*)((byte*)b + 16 + nCamNo * 4), nMenuCommand);
             }
-            ReleaseSemaphore(*(int*)((byte*)b + 2700), 1, 0);
+            ReleaseSemaphore((void*)*(int*)((byte*)b + 2700), 1, (int*)0);
         }
     }
 
     internal static unsafe void SendRawCommand(CServerInstance* b, int nCamNo, int nLenCommand) {
         int num;
-        if (WaitForSingleObject(*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
+        if (WaitForSingleObject((void*)*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
             num = 1;
         }
         else {
@@ -683,13 +683,13 @@ internal partial class Module1 {
             if (*(int*)((byte*)b + 16 + nCamNo * 4) != 0) {
                 SendLensCommand((CCameraInstance*)*(int*)((byte*)b + 16 + nCamNo * 4), nLenCommand);
             }
-            ReleaseSemaphore(*(int*)((byte*)b + 2700), 1, 0);
+            ReleaseSemaphore((void*)*(int*)((byte*)b + 2700), 1, (int*)0);
         }
     }
 
     internal static unsafe void QueryCameraPosition(CServerInstance* b, int nCamNo, float* nPanPos, float* nTiltPos, float* nZoomPos, [MarshalAs(UnmanagedType.U1)] bool bForceRequest) {
         int num;
-        if (WaitForSingleObject(*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
+        if (WaitForSingleObject((void*)*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
             num = 1;
         }
         else {
@@ -699,7 +699,7 @@ internal partial class Module1 {
             if (*(int*)((byte*)b + 16 + nCamNo * 4) != 0) {
                 GetCameraPosition((CCameraInstance*)*(int*)((byte*)b + 16 + nCamNo * 4), nPanPos, nTiltPos, nZoomPos, bForceRequest);
             }
-            ReleaseSemaphore(*(int*)((byte*)b + 2700), 1, 0);
+            ReleaseSemaphore((void*)*(int*)((byte*)b + 2700), 1, (int*)0);
         }
     }
 
@@ -712,7 +712,7 @@ internal partial class Module1 {
         bool result;
         bool flag = false;
         int num;
-        if (WaitForSingleObject(*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
+        if (WaitForSingleObject((void*)*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
             num = 1;
         }
         else {
@@ -725,7 +725,7 @@ internal partial class Module1 {
             if (*(int*)((byte*)b + 16 + nCamNo * 4) != 0) {
                 flag = IsPtzBusy((CCameraInstance*)*(int*)((byte*)b + 16 + nCamNo * 4));
             }
-            ReleaseSemaphore(*(int*)((byte*)b + 2700), 1, 0);
+            ReleaseSemaphore((void*)*(int*)((byte*)b + 2700), 1, (int*)0);
             result = flag;
         }
         return result;

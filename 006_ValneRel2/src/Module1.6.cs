@@ -38,7 +38,7 @@ internal partial class Module1
 		*((int*)(b)) = (int)0;
 		*((int*)((uint)b + 4)) = (int)0;
 		*((int*)((uint)b + 8)) = (int)0;
-		*((int*)((uint)b + 8)) = CreateSemaphoreW(0, 1, 1, 0);
+		*((int*)((uint)b + 8)) = (int)CreateSemaphoreW((_SECURITY_ATTRIBUTES*)0, 1, 1, (char*)0);
 		return b;
 	}
 	internal static unsafe void DisposeEventLogger(CVstEventLogger2* b)
@@ -48,12 +48,12 @@ internal partial class Module1
 		ResetEventSource(b);
 		if ( *((int*)((uint)b + 4)) != 0)
 		{
-			delete(*((int*)((uint)b + 4)));
+			delete((void*)*((int*)((uint)b + 4)));
 		}
 		*((int*)((uint)b + 4)) = (int)0;
 		if ( *((int*)((uint)b + 8)) != 0)
 		{
-			CloseHandle(*((int*)((uint)b + 8)));
+			CloseHandle((void*)*((int*)((uint)b + 8)));
 		}
 		*((int*)((uint)b + 8)) = (int)0;
 	}
@@ -61,26 +61,26 @@ internal partial class Module1
 	{
 		// The source handle is released and cleared under the lock so a writer never reports
 		// through a released handle.
-		if (WaitForSingleObject(*((int*)((uint)b + 8)), uint.MaxValue) == 0u)
+		if (WaitForSingleObject((void*)*((int*)((uint)b + 8)), uint.MaxValue) == 0u)
 		{
 			if ( *((int*)(b)) != 0)
 			{
-				DeregisterEventSource(*((int*)(b)));
+				DeregisterEventSource((void*)*((int*)(b)));
 			}
 			*((int*)(b)) = (int)0;
-			ReleaseSemaphore(*((int*)((uint)b + 8)), 1, 0);
+			ReleaseSemaphore((void*)*((int*)((uint)b + 8)), 1, (int*)0);
 		}
 	}
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static unsafe bool WriteInfoEvent(CVstEventLogger2* b, sbyte* pStr)
 	{
 		bool d;
-		if (WaitForSingleObject(*((int*)((uint)b + 8)), uint.MaxValue) == 0u)
+		if (WaitForSingleObject((void*)*((int*)((uint)b + 8)), uint.MaxValue) == 0u)
 		{
 			// Type 4 is EVENTLOG_INFORMATION_TYPE. The semaphore is released before the result is
 			// checked, and only a return of 1 counts as success.
 			int e = ReportLogEvent(b, 4, pStr);
-			ReleaseSemaphore(*((int*)((uint)b + 8)), 1, 0);
+			ReleaseSemaphore((void*)*((int*)((uint)b + 8)), 1, (int*)0);
 			int f;
 			if (e == 1)
 			{
@@ -102,11 +102,11 @@ internal partial class Module1
 	internal static unsafe bool WriteWarningEvent(CVstEventLogger2* b, sbyte* pStr)
 	{
 		bool d;
-		if (WaitForSingleObject(*((int*)((uint)b + 8)), uint.MaxValue) == 0u)
+		if (WaitForSingleObject((void*)*((int*)((uint)b + 8)), uint.MaxValue) == 0u)
 		{
 			// Type 2 is EVENTLOG_WARNING_TYPE; success only when ReportLogEvent returns 1.
 			int e = ReportLogEvent(b, 2, pStr);
-			ReleaseSemaphore(*((int*)((uint)b + 8)), 1, 0);
+			ReleaseSemaphore((void*)*((int*)((uint)b + 8)), 1, (int*)0);
 			int f;
 			if (e == 1)
 			{
@@ -128,11 +128,11 @@ internal partial class Module1
 	internal static unsafe bool WriteErrorEvent(CVstEventLogger2* b, sbyte* pStr)
 	{
 		bool d;
-		if (WaitForSingleObject(*((int*)((uint)b + 8)), uint.MaxValue) == 0u)
+		if (WaitForSingleObject((void*)*((int*)((uint)b + 8)), uint.MaxValue) == 0u)
 		{
 			// Type 1 is EVENTLOG_ERROR_TYPE; success only when ReportLogEvent returns 1.
 			int e = ReportLogEvent(b, 1, pStr);
-			ReleaseSemaphore(*((int*)((uint)b + 8)), 1, 0);
+			ReleaseSemaphore((void*)*((int*)((uint)b + 8)), 1, (int*)0);
 			int f;
 			if (e == 1)
 			{
@@ -166,8 +166,8 @@ internal partial class Module1
 		}
 		if ( *((int*)((uint)b + 4)) != 0)
 		{
-			memset( *((int*)((uint)b + 4)), 0, 520u);
-			strcpy_s( *((int*)((uint)b + 4)), 520u, lpszApp);
+			memset( (void*)*((int*)((uint)b + 4)), 0, 520u);
+			strcpy_s( (sbyte*)*((int*)((uint)b + 4)), 520u, lpszApp);
 		}
 	}
 	internal static unsafe sbyte* FindLastChar(sbyte* _Str, int _Ch)
@@ -306,7 +306,7 @@ internal partial class Module1
 	{
 		int d;
 		// Waits without limit for the list semaphore before replacing the extra display window.
-		if (WaitForSingleObject(*((int*)((uint)b + 100)), uint.MaxValue) == 0u)
+		if (WaitForSingleObject((void*)*((int*)((uint)b + 100)), uint.MaxValue) == 0u)
 		{
 			d = 1;
 		}
@@ -319,12 +319,12 @@ internal partial class Module1
 			return;
 		}
 		*((int*)((uint)b + 88)) = (int)hWnd;
-		ReleaseSemaphore(*((int*)((uint)b + 100)), 1, 0);
+		ReleaseSemaphore((void*)*((int*)((uint)b + 100)), 1, (int*)0);
 	}
 	internal static unsafe void SetWindowVisible(CDisplayWindowList* b, int nIndex, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool bVisible)
 	{
 		int d;
-		if (WaitForSingleObject(*((int*)((uint)b + 100)), uint.MaxValue) == 0u)
+		if (WaitForSingleObject((void*)*((int*)((uint)b + 100)), uint.MaxValue) == 0u)
 		{
 			d = 1;
 		}
@@ -343,12 +343,12 @@ internal partial class Module1
 			*((bool*)((uint)b + 77)) = bVisible;
 			SetListItem((CLinkedList*)((uint)b + 4), nIndex, (void*)((uint)b + 56));
 		}
-		ReleaseSemaphore(*((int*)((uint)b + 100)), 1, 0);
+		ReleaseSemaphore((void*)*((int*)((uint)b + 100)), 1, (int*)0);
 	}
 	internal static unsafe void SetWindowEnabled(CDisplayWindowList* b, int nIndex, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool bEnable)
 	{
 		int d;
-		if (WaitForSingleObject(*((int*)((uint)b + 100)), uint.MaxValue) == 0u)
+		if (WaitForSingleObject((void*)*((int*)((uint)b + 100)), uint.MaxValue) == 0u)
 		{
 			d = 1;
 		}
@@ -366,14 +366,14 @@ internal partial class Module1
 		{
 			EnableVideoWindow( *((int*)((uint)b + 84)), bEnable);
 		}
-		ReleaseSemaphore(*((int*)((uint)b + 100)), 1, 0);
+		ReleaseSemaphore((void*)*((int*)((uint)b + 100)), 1, (int*)0);
 	}
 	internal static unsafe void RenderFrame(CDisplayWindowList* b, byte* pFrame, int width, int height, int nFrameFormat)
 	{
 		int x;
 		// Waits at most 10 s here, unlike the unbounded waits elsewhere; on timeout the frame is
 		// dropped without drawing.
-		if (WaitForSingleObject(*((int*)((uint)b + 100)), 10000u) == 0u)
+		if (WaitForSingleObject((void*)*((int*)((uint)b + 100)), 10000u) == 0u)
 		{
 			x = 1;
 		}
@@ -472,7 +472,7 @@ internal partial class Module1
 		{
 			DrawFrameToWindow(b, (sbyte*)pFrame, (uint)width, (uint)height, 0u, 0u, 640u, 480u,  *((int*)((uint)b + 88)));
 		}
-		ReleaseSemaphore(*((int*)((uint)b + 100)), 1, 0);
+		ReleaseSemaphore((void*)*((int*)((uint)b + 100)), 1, (int*)0);
 	}
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static unsafe bool DownsampleFrame(CDisplayWindowList* b, byte* pFrame, int width, int height, int nFrameFormat)
@@ -486,20 +486,20 @@ internal partial class Module1
 		switch (d)
 		{
 		case 0:
-			Rgb16Downsample12(pFrame,  *((int*)((uint)b + 96)), width, height);
+			Rgb16Downsample12(pFrame,  (byte*)*((int*)((uint)b + 96)), width, height);
 			break;
 		case 1:
-			Rgb24Downsample12(pFrame,  *((int*)((uint)b + 96)), width, height);
+			Rgb24Downsample12(pFrame,  (byte*)*((int*)((uint)b + 96)), width, height);
 			break;
 		case 2:
-			Rgb32Downsample12(pFrame,  *((int*)((uint)b + 96)), width, height);
+			Rgb32Downsample12(pFrame,  (byte*)*((int*)((uint)b + 96)), width, height);
 			break;
 		case 3:
 		case 4:
 		case 5:
 			break;
 		case 6:
-			Downsample12(pFrame,  *((int*)((uint)b + 96)), width, height, true);
+			Downsample12(pFrame,  (byte*)*((int*)((uint)b + 96)), width, height, true);
 			break;
 		}
 		bool e = true;
@@ -547,7 +547,7 @@ internal partial class Module1
 	internal static unsafe void InvalidateAllWindows(CDisplayWindowList* b)
 	{
 		int f;
-		if (WaitForSingleObject(*((int*)((uint)b + 100)), 10000u) == 0u)
+		if (WaitForSingleObject((void*)*((int*)((uint)b + 100)), 10000u) == 0u)
 		{
 			f = 1;
 		}
@@ -570,7 +570,7 @@ internal partial class Module1
 				InvalidateVideoWindow( *((int*)((uint)b + 84)));
 			}
 		}
-		ReleaseSemaphore(*((int*)((uint)b + 100)), 1, 0);
+		ReleaseSemaphore((void*)*((int*)((uint)b + 100)), 1, (int*)0);
 	}
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static unsafe bool IsSentryReady(std.ax.sentry* b)

@@ -195,7 +195,7 @@ internal partial class Module1 {
 	/// </summary>
 	internal static unsafe void UpdatePath(CMultiServerInstance* instance, sbyte* pPath) {
 		int locked;
-		if(WaitForSingleObject(*(int*)((nint)instance + 44160), uint.MaxValue) == 0) {
+		if(WaitForSingleObject((void*)*(int*)((nint)instance + 44160), uint.MaxValue) == 0) {
 			locked = 1;
 		} else {
 			locked = 0;
@@ -207,13 +207,13 @@ internal partial class Module1 {
 			CopyRelayPath((PathBuffer*)instance, pPath);
 			SetStatusLogPath((CStatusManager*)((nint)instance + 35612), pPath);
 			RefreshStatusLog((CStatusManager*)((nint)instance + 35612));
-			ReleaseSemaphore(*(int*)((nint)instance + 44160), 1, 0);
+			ReleaseSemaphore((void*)*(int*)((nint)instance + 44160), 1, (int*)0);
 		}
 	}
 
 	internal static unsafe void ResetAll(CMultiServerInstance* instance) {
 		int locked;
-		if(WaitForSingleObject(*(int*)((nint)instance + 44160), uint.MaxValue) == 0) {
+		if(WaitForSingleObject((void*)*(int*)((nint)instance + 44160), uint.MaxValue) == 0) {
 			locked = 1;
 		} else {
 			locked = 0;
@@ -221,7 +221,7 @@ internal partial class Module1 {
 		if(locked == 0) {
 		} else {
 			ResetState(instance);
-			ReleaseSemaphore(*(int*)((nint)instance + 44160), 1, 0);
+			ReleaseSemaphore((void*)*(int*)((nint)instance + 44160), 1, (int*)0);
 		}
 	}
 
@@ -254,7 +254,7 @@ internal partial class Module1 {
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static unsafe bool AddServer(CMultiServerInstance* instance, sbyte* pServerName, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]bool bLocalServer, sbyte* pAddress, int nPort, sbyte* pUsername, sbyte* pPassword) {
 		int locked;
-		if(WaitForSingleObject(*(int*)((nint)instance + 44160), uint.MaxValue) == 0) {
+		if(WaitForSingleObject((void*)*(int*)((nint)instance + 44160), uint.MaxValue) == 0) {
 			locked = 1;
 		} else {
 			locked = 0;
@@ -264,7 +264,7 @@ internal partial class Module1 {
 			result = false;
 		} else {
 			bool added = AddServerUnlocked(instance, pServerName, bLocalServer, pAddress, nPort, pUsername, pPassword);
-			ReleaseSemaphore(*(int*)((nint)instance + 44160), 1, 0);
+			ReleaseSemaphore((void*)*(int*)((nint)instance + 44160), 1, (int*)0);
 			result = added;
 		}
 		return result;
@@ -307,7 +307,7 @@ internal partial class Module1 {
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static unsafe bool AddCamera(CMultiServerInstance* instance, int nServerNo, int nCamNo) {
 		int locked;
-		if(WaitForSingleObject(*(int*)((nint)instance + 44160), uint.MaxValue) == 0) {
+		if(WaitForSingleObject((void*)*(int*)((nint)instance + 44160), uint.MaxValue) == 0) {
 			locked = 1;
 		} else {
 			locked = 0;
@@ -317,7 +317,7 @@ internal partial class Module1 {
 			result = false;
 		} else {
 			bool added = AddCameraUnlocked(instance, nServerNo, nCamNo);
-			ReleaseSemaphore(*(int*)((nint)instance + 44160), 1, 0);
+			ReleaseSemaphore((void*)*(int*)((nint)instance + 44160), 1, (int*)0);
 			result = added;
 		}
 		return result;
@@ -349,7 +349,7 @@ internal partial class Module1 {
 	/// </summary>
 	internal static unsafe void ClearCameras(CMultiServerInstance* instance) {
 		int locked;
-		if(WaitForSingleObject(*(int*)((nint)instance + 44160), uint.MaxValue) == 0) {
+		if(WaitForSingleObject((void*)*(int*)((nint)instance + 44160), uint.MaxValue) == 0) {
 			locked = 1;
 		} else {
 			locked = 0;
@@ -365,7 +365,7 @@ internal partial class Module1 {
 			SetStatusNumber((CStatusManager*)((nint)instance + 35612), 0, false);
 			*(int*)((nint)instance + 272) = 0;
 			*(int*)((nint)instance + 276) = 0;
-			ReleaseSemaphore(*(int*)((nint)instance + 44160), 1, 0);
+			ReleaseSemaphore((void*)*(int*)((nint)instance + 44160), 1, (int*)0);
 		}
 	}
 
@@ -376,7 +376,7 @@ internal partial class Module1 {
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static unsafe bool AddServerEntry(CMultiServerInstance* instance, sbyte* pServerName, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]bool bLocalServer, sbyte* pAddress, int nPort, sbyte* pUsername, sbyte* pPassword) {
 		int locked;
-		if(WaitForSingleObject(*(int*)((nint)instance + 44160), uint.MaxValue) == 0) {
+		if(WaitForSingleObject((void*)*(int*)((nint)instance + 44160), uint.MaxValue) == 0) {
 			locked = 1;
 		} else {
 			locked = 0;
@@ -386,7 +386,7 @@ internal partial class Module1 {
 		if(locked == 0) {
 			added = false;
 		} else if(*(int*)((nint)instance + 272) >= 16) {
-			ReleaseSemaphore(*(int*)((nint)instance + 44160), 1, 0);
+			ReleaseSemaphore((void*)*(int*)((nint)instance + 44160), 1, (int*)0);
 			added = false;
 		} else {
 			element = (stServerElement*)((nint)instance + 16924 + *(int*)((nint)instance + 272) * 1032);
@@ -397,7 +397,7 @@ internal partial class Module1 {
 			CopyToShortBuffer((CameraSlot*)((nint)element + 520), pUsername);
 			CopyToShortBuffer((CameraSlot*)((nint)element + 776), pPassword);
 			*(int*)((nint)instance + 272) = *(int*)((nint)instance + 272) + 1;
-			ReleaseSemaphore(*(int*)((nint)instance + 44160), 1, 0);
+			ReleaseSemaphore((void*)*(int*)((nint)instance + 44160), 1, (int*)0);
 			added = true;
 		}
 		return added;
@@ -409,7 +409,7 @@ internal partial class Module1 {
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static unsafe bool AddCameraEntry(CMultiServerInstance* instance, int nServerNo, int nCamNo) {
 		int locked;
-		if(WaitForSingleObject(*(int*)((nint)instance + 44160), uint.MaxValue) == 0) {
+		if(WaitForSingleObject((void*)*(int*)((nint)instance + 44160), uint.MaxValue) == 0) {
 			locked = 1;
 		} else {
 			locked = 0;
@@ -418,14 +418,14 @@ internal partial class Module1 {
 		if(locked == 0) {
 			result = false;
 		} else if(nServerNo >= *(int*)((nint)instance + 272) || *(int*)((nint)instance + 276) >= 16) {
-			ReleaseSemaphore(*(int*)((nint)instance + 44160), 1, 0);
+			ReleaseSemaphore((void*)*(int*)((nint)instance + 44160), 1, (int*)0);
 			result = false;
 		} else {
 			stCameraElement* element = (stCameraElement*)((nint)instance + 33436 + *(int*)((nint)instance + 276) * 8);
 			*(int*)element = nServerNo;
 			*(int*)((nint)element + 4) = nCamNo;
 			*(int*)((nint)instance + 276) = *(int*)((nint)instance + 276) + 1;
-			ReleaseSemaphore(*(int*)((nint)instance + 44160), 1, 0);
+			ReleaseSemaphore((void*)*(int*)((nint)instance + 44160), 1, (int*)0);
 			result = true;
 		}
 		return result;
@@ -438,7 +438,7 @@ internal partial class Module1 {
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static unsafe bool SetCameraEnabled(CMultiServerInstance* instance, int nCamIdx, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]bool bEnable) {
 		int locked;
-		if(WaitForSingleObject(*(int*)((nint)instance + 44160), uint.MaxValue) == 0) {
+		if(WaitForSingleObject((void*)*(int*)((nint)instance + 44160), uint.MaxValue) == 0) {
 			locked = 1;
 		} else {
 			locked = 0;
@@ -454,10 +454,10 @@ internal partial class Module1 {
 			if(*(int*)((nint)instance + 33564 + serverNo * 4) != 0) {
 				enabled = SetCameraEnabled((CServerInstance*)(*(int*)((nint)instance + 33564 + serverNo * 4)), camNo, bEnable);
 			}
-			ReleaseSemaphore(*(int*)((nint)instance + 44160), 1, 0);
+			ReleaseSemaphore((void*)*(int*)((nint)instance + 44160), 1, (int*)0);
 			result = enabled;
 		} else {
-			ReleaseSemaphore(*(int*)((nint)instance + 44160), 1, 0);
+			ReleaseSemaphore((void*)*(int*)((nint)instance + 44160), 1, (int*)0);
 			result = false;
 		}
 		return result;
@@ -465,7 +465,7 @@ internal partial class Module1 {
 
 	internal static unsafe void SetServerEnabled(CMultiServerInstance* instance, int nServerNo, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]bool bEnable) {
 		int locked;
-		if(WaitForSingleObject(*(int*)((nint)instance + 44160), uint.MaxValue) == 0) {
+		if(WaitForSingleObject((void*)*(int*)((nint)instance + 44160), uint.MaxValue) == 0) {
 			locked = 1;
 		} else {
 			locked = 0;
@@ -477,14 +477,14 @@ internal partial class Module1 {
 			if(nServerNo >= 0 && nServerNo < 256 && *(int*)((nint)instance + 33564 + nServerNo * 4) != 0) {
 				EnableServerConnection(*(int*)((nint)instance + 33564 + nServerNo * 4), bEnable);
 			}
-			ReleaseSemaphore(*(int*)((nint)instance + 44160), 1, 0);
+			ReleaseSemaphore((void*)*(int*)((nint)instance + 44160), 1, (int*)0);
 		}
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static unsafe bool GetCameraInfo(CMultiServerInstance* instance, int nCamIdx, int* nCamNo, bool* bLocalServer, sbyte* pAddress, int nAddressDim, int* nPort, sbyte* pUsername, int nUsernameDim, sbyte* pPassword, int nPasswordDim) {
 		int locked;
-		if(WaitForSingleObject(*(int*)((nint)instance + 44160), uint.MaxValue) == 0) {
+		if(WaitForSingleObject((void*)*(int*)((nint)instance + 44160), uint.MaxValue) == 0) {
 			locked = 1;
 		} else {
 			locked = 0;
@@ -493,7 +493,7 @@ internal partial class Module1 {
 		if(locked == 0) {
 			result = false;
 		} else if(nCamIdx >= *(int*)((nint)instance + 268)) {
-			ReleaseSemaphore(*(int*)((nint)instance + 44160), 1, 0);
+			ReleaseSemaphore((void*)*(int*)((nint)instance + 44160), 1, (int*)0);
 			result = false;
 		} else {
 			bool found;
@@ -504,7 +504,7 @@ internal partial class Module1 {
 				GetConnectionParameters((CServerInstance*)(*(int*)((nint)instance + 33564 + serverNo * 4)), bLocalServer, pAddress, nAddressDim, nPort, pUsername, nUsernameDim, pPassword, nPasswordDim);
 				found = true;
 			}
-			ReleaseSemaphore(*(int*)((nint)instance + 44160), 1, 0);
+			ReleaseSemaphore((void*)*(int*)((nint)instance + 44160), 1, (int*)0);
 			result = found;
 		}
 		return result;
@@ -517,7 +517,7 @@ internal partial class Module1 {
 	/// </summary>
 	internal static unsafe void RefreshState(CMultiServerInstance* instance) {
 		int locked;
-		if(WaitForSingleObject(*(int*)((nint)instance + 44160), uint.MaxValue) == 0) {
+		if(WaitForSingleObject((void*)*(int*)((nint)instance + 44160), uint.MaxValue) == 0) {
 			locked = 1;
 		} else {
 			locked = 0;
@@ -536,7 +536,7 @@ internal partial class Module1 {
 			} else {
 				ApplyStates(instance);
 			}
-			ReleaseSemaphore(*(int*)((nint)instance + 44160), 1, 0);
+			ReleaseSemaphore((void*)*(int*)((nint)instance + 44160), 1, (int*)0);
 		}
 	}
 
@@ -570,7 +570,7 @@ internal partial class Module1 {
 
 	internal static unsafe void ClearState(CMultiServerInstance* instance) {
 		int locked;
-		if(WaitForSingleObject(*(int*)((nint)instance + 44160), uint.MaxValue) == 0) {
+		if(WaitForSingleObject((void*)*(int*)((nint)instance + 44160), uint.MaxValue) == 0) {
 			locked = 1;
 		} else {
 			locked = 0;
@@ -578,7 +578,7 @@ internal partial class Module1 {
 		if(locked == 0) {
 		} else {
 			StopServers(instance);
-			ReleaseSemaphore(*(int*)((nint)instance + 44160), 1, 0);
+			ReleaseSemaphore((void*)*(int*)((nint)instance + 44160), 1, (int*)0);
 		}
 	}
 
@@ -589,14 +589,14 @@ internal partial class Module1 {
 	/// </summary>
 	internal static unsafe void ApplyEnableState(CMultiServerInstance* instance) {
 		int locked;
-		if(WaitForSingleObject(*(int*)((nint)instance + 44160), uint.MaxValue) == 0) {
+		if(WaitForSingleObject((void*)*(int*)((nint)instance + 44160), uint.MaxValue) == 0) {
 			locked = 1;
 		} else {
 			locked = 0;
 		}
 		if(locked == 0) {
 		} else if(*(sbyte*)((nint)instance + 260) == 0) {
-			ReleaseSemaphore(*(int*)((nint)instance + 44160), 1, 0);
+			ReleaseSemaphore((void*)*(int*)((nint)instance + 44160), 1, (int*)0);
 		} else {
 			*(sbyte*)((nint)instance + 282) = 0;
 			*(sbyte*)((nint)instance + 281) = 1;
@@ -608,7 +608,7 @@ internal partial class Module1 {
 				mode = 0;
 			}
 			for(index = 0; index < *(int*)((nint)instance + 264); ++index) SetAutoReconnectMode((CServerInstance*)(*(int*)((nint)instance + 33564 + index * 4)), mode);
-			ReleaseSemaphore(*(int*)((nint)instance + 44160), 1, 0);
+			ReleaseSemaphore((void*)*(int*)((nint)instance + 44160), 1, (int*)0);
 		}
 	}
 
@@ -637,20 +637,20 @@ internal partial class Module1 {
 	/// </summary>
 	internal static unsafe void DeactivateServers(CMultiServerInstance* instance) {
 		int locked;
-		if(WaitForSingleObject(*(int*)((nint)instance + 44160), uint.MaxValue) == 0) {
+		if(WaitForSingleObject((void*)*(int*)((nint)instance + 44160), uint.MaxValue) == 0) {
 			locked = 1;
 		} else {
 			locked = 0;
 		}
 		if(locked == 0) {
 		} else if(*(sbyte*)((nint)instance + 260) == 0) {
-			ReleaseSemaphore(*(int*)((nint)instance + 44160), 1, 0);
+			ReleaseSemaphore((void*)*(int*)((nint)instance + 44160), 1, (int*)0);
 		} else {
 			*(sbyte*)((nint)instance + 282) = 0;
 			*(sbyte*)((nint)instance + 281) = 0;
 			for(int index = 0; index < *(int*)((nint)instance + 264); ++index) ClearConnectionState((CServerInstance*)(*(int*)((nint)instance + 33564 + index * 4)));
 			ApplyStateIfNeeded(instance);
-			ReleaseSemaphore(*(int*)((nint)instance + 44160), 1, 0);
+			ReleaseSemaphore((void*)*(int*)((nint)instance + 44160), 1, (int*)0);
 		}
 	}
 
@@ -659,21 +659,21 @@ internal partial class Module1 {
 	/// </summary>
 	internal static unsafe void ActivateServers(CMultiServerInstance* instance) {
 		int locked;
-		if(WaitForSingleObject(*(int*)((nint)instance + 44160), uint.MaxValue) == 0) {
+		if(WaitForSingleObject((void*)*(int*)((nint)instance + 44160), uint.MaxValue) == 0) {
 			locked = 1;
 		} else {
 			locked = 0;
 		}
 		if(locked == 0) {
 		} else if(*(sbyte*)((nint)instance + 260) == 0) {
-			ReleaseSemaphore(*(int*)((nint)instance + 44160), 1, 0);
+			ReleaseSemaphore((void*)*(int*)((nint)instance + 44160), 1, (int*)0);
 		} else {
 			if(*(sbyte*)((nint)instance + 280) == 0) {
 				*(sbyte*)((nint)instance + 281) = 0;
 				*(sbyte*)((nint)instance + 282) = 0;
 				for(int index = 0; index < *(int*)((nint)instance + 264); ++index) ApplyConnectionSettings((CServerInstance*)(*(int*)((nint)instance + 33564 + index * 4)));
 			}
-			ReleaseSemaphore(*(int*)((nint)instance + 44160), 1, 0);
+			ReleaseSemaphore((void*)*(int*)((nint)instance + 44160), 1, (int*)0);
 		}
 	}
 
@@ -684,7 +684,7 @@ internal partial class Module1 {
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static unsafe bool IsActive(CMultiServerInstance* instance) {
 		int locked;
-		if(WaitForSingleObject(*(int*)((nint)instance + 44160), uint.MaxValue) == 0) {
+		if(WaitForSingleObject((void*)*(int*)((nint)instance + 44160), uint.MaxValue) == 0) {
 			locked = 1;
 		} else {
 			locked = 0;
@@ -693,7 +693,7 @@ internal partial class Module1 {
 		if(locked == 0) {
 			result = false;
 		} else if(*(sbyte*)((nint)instance + 260) == 0) {
-			ReleaseSemaphore(*(int*)((nint)instance + 44160), 1, 0);
+			ReleaseSemaphore((void*)*(int*)((nint)instance + 44160), 1, (int*)0);
 			result = false;
 		} else {
 			active = false;
@@ -704,7 +704,7 @@ internal partial class Module1 {
 			} else {
 				active = IsConnectionReady((CServerInstance*)(*(int*)((nint)instance + 33564)));
 			}
-			ReleaseSemaphore(*(int*)((nint)instance + 44160), 1, 0);
+			ReleaseSemaphore((void*)*(int*)((nint)instance + 44160), 1, (int*)0);
 			result = active;
 		}
 		return result;
@@ -713,7 +713,7 @@ internal partial class Module1 {
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static unsafe bool IsLocalMode(CMultiServerInstance* instance) {
 		int locked;
-		if(WaitForSingleObject(*(int*)((nint)instance + 44160), uint.MaxValue) == 0) {
+		if(WaitForSingleObject((void*)*(int*)((nint)instance + 44160), uint.MaxValue) == 0) {
 			locked = 1;
 		} else {
 			locked = 0;
@@ -723,7 +723,7 @@ internal partial class Module1 {
 			result = false;
 		} else {
 			bool mode = *(sbyte*)((nint)instance + 280) != 0;
-			ReleaseSemaphore(*(int*)((nint)instance + 44160), 1, 0);
+			ReleaseSemaphore((void*)*(int*)((nint)instance + 44160), 1, (int*)0);
 			result = mode;
 		}
 		return result;
@@ -735,7 +735,7 @@ internal partial class Module1 {
 	/// </summary>
 	internal static unsafe void GetServerName(CMultiServerInstance* instance, int nServerNo, sbyte* pServerName, int nDim) {
 		int locked;
-		if(WaitForSingleObject(*(int*)((nint)instance + 44160), uint.MaxValue) == 0) {
+		if(WaitForSingleObject((void*)*(int*)((nint)instance + 44160), uint.MaxValue) == 0) {
 			locked = 1;
 		} else {
 			locked = 0;
@@ -744,17 +744,17 @@ internal partial class Module1 {
 		} else {
 			*pServerName = 0;
 			if(*(sbyte*)((nint)instance + 260) == 0 || nServerNo >= *(int*)((nint)instance + 264)) {
-				ReleaseSemaphore(*(int*)((nint)instance + 44160), 1, 0);
+				ReleaseSemaphore((void*)*(int*)((nint)instance + 44160), 1, (int*)0);
 			} else {
 				GetServerName((CServerInstance*)(*(int*)((nint)instance + 33564 + nServerNo * 4)), pServerName, nDim);
-				ReleaseSemaphore(*(int*)((nint)instance + 44160), 1, 0);
+				ReleaseSemaphore((void*)*(int*)((nint)instance + 44160), 1, (int*)0);
 			}
 		}
 	}
 
 	internal static unsafe void GetServerVersion(CMultiServerInstance* instance, int nServerNo, sbyte* pServerVersion, int nDim) {
 		int locked;
-		if(WaitForSingleObject(*(int*)((nint)instance + 44160), uint.MaxValue) == 0) {
+		if(WaitForSingleObject((void*)*(int*)((nint)instance + 44160), uint.MaxValue) == 0) {
 			locked = 1;
 		} else {
 			locked = 0;
@@ -763,27 +763,27 @@ internal partial class Module1 {
 		} else {
 			*pServerVersion = 0;
 			if(*(sbyte*)((nint)instance + 260) == 0 || nServerNo >= *(int*)((nint)instance + 264)) {
-				ReleaseSemaphore(*(int*)((nint)instance + 44160), 1, 0);
+				ReleaseSemaphore((void*)*(int*)((nint)instance + 44160), 1, (int*)0);
 			} else {
 				GetServerVersion((CServerInstance*)(*(int*)((nint)instance + 33564 + nServerNo * 4)), pServerVersion, nDim);
-				ReleaseSemaphore(*(int*)((nint)instance + 44160), 1, 0);
+				ReleaseSemaphore((void*)*(int*)((nint)instance + 44160), 1, (int*)0);
 			}
 		}
 	}
 
 	internal static unsafe void GetServerTimeZone(CMultiServerInstance* instance, int nServerNo, _TIME_ZONE_INFORMATION* pServerTimeZoneInfo) {
 		int locked;
-		if(WaitForSingleObject(*(int*)((nint)instance + 44160), uint.MaxValue) == 0) {
+		if(WaitForSingleObject((void*)*(int*)((nint)instance + 44160), uint.MaxValue) == 0) {
 			locked = 1;
 		} else {
 			locked = 0;
 		}
 		if(locked == 0) {
 		} else if(*(sbyte*)((nint)instance + 260) == 0 || nServerNo >= *(int*)((nint)instance + 264)) {
-			ReleaseSemaphore(*(int*)((nint)instance + 44160), 1, 0);
+			ReleaseSemaphore((void*)*(int*)((nint)instance + 44160), 1, (int*)0);
 		} else {
 			GetServerTimeZone((CServerInstance*)(*(int*)((nint)instance + 33564 + nServerNo * 4)), pServerTimeZoneInfo);
-			ReleaseSemaphore(*(int*)((nint)instance + 44160), 1, 0);
+			ReleaseSemaphore((void*)*(int*)((nint)instance + 44160), 1, (int*)0);
 		}
 	}
 
@@ -793,7 +793,7 @@ internal partial class Module1 {
 	/// </summary>
 	internal static unsafe int GetCameraCount(CMultiServerInstance* instance) {
 		int locked;
-		if(WaitForSingleObject(*(int*)((nint)instance + 44160), uint.MaxValue) == 0) {
+		if(WaitForSingleObject((void*)*(int*)((nint)instance + 44160), uint.MaxValue) == 0) {
 			locked = 1;
 		} else {
 			locked = 0;
@@ -818,7 +818,7 @@ internal partial class Module1 {
 			} else {
 				count = GetCameraCount((CServerInstance*)(*(int*)((nint)instance + 33564)));
 			}
-			ReleaseSemaphore(*(int*)((nint)instance + 44160), 1, 0);
+			ReleaseSemaphore((void*)*(int*)((nint)instance + 44160), 1, (int*)0);
 			result = count;
 		}
 		return result;
@@ -830,7 +830,7 @@ internal partial class Module1 {
 	/// </summary>
 	internal static unsafe int GetCameraStatus(CMultiServerInstance* instance, int nCamIdx) {
 		int locked;
-		if(WaitForSingleObject(*(int*)((nint)instance + 44160), uint.MaxValue) == 0) {
+		if(WaitForSingleObject((void*)*(int*)((nint)instance + 44160), uint.MaxValue) == 0) {
 			locked = 1;
 		} else {
 			locked = 0;
@@ -839,14 +839,14 @@ internal partial class Module1 {
 		if(locked == 0) {
 			result = 0;
 		} else if(*(sbyte*)((nint)instance + 260) == 0 || nCamIdx >= *(int*)((nint)instance + 268)) {
-			ReleaseSemaphore(*(int*)((nint)instance + 44160), 1, 0);
+			ReleaseSemaphore((void*)*(int*)((nint)instance + 44160), 1, (int*)0);
 			result = 0;
 		} else {
 			int status, camNo;
 			int serverNo = *(int*)((nint)instance + 16796 + nCamIdx * 8);
 			camNo = *(int*)((nint)instance + 16796 + nCamIdx * 8 + 4);
 			status = GetServerCameraStatus(*(int*)((nint)instance + 33564 + serverNo * 4), camNo);
-			ReleaseSemaphore(*(int*)((nint)instance + 44160), 1, 0);
+			ReleaseSemaphore((void*)*(int*)((nint)instance + 44160), 1, (int*)0);
 			result = status;
 		}
 		return result;
@@ -855,7 +855,7 @@ internal partial class Module1 {
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static unsafe bool GetCameraDetails(CMultiServerInstance* instance, int nCamIdx, sbyte* pServerName, int nServerNameDim, int* nCamNo, bool* bLocalServer, sbyte* pAddress, int nAddressDim, int* nPort, sbyte* pUsername, int nUsernameDim, sbyte* pPassword, int nPasswordDim) {
 		int locked;
-		if(WaitForSingleObject(*(int*)((nint)instance + 44160), uint.MaxValue) == 0) {
+		if(WaitForSingleObject((void*)*(int*)((nint)instance + 44160), uint.MaxValue) == 0) {
 			locked = 1;
 		} else {
 			locked = 0;
@@ -864,7 +864,7 @@ internal partial class Module1 {
 		if(locked == 0) {
 			result = false;
 		} else if(*(sbyte*)((nint)instance + 260) == 0 || nCamIdx >= *(int*)((nint)instance + 268)) {
-			ReleaseSemaphore(*(int*)((nint)instance + 44160), 1, 0);
+			ReleaseSemaphore((void*)*(int*)((nint)instance + 44160), 1, (int*)0);
 			result = false;
 		} else {
 			int serverNo = *(int*)((nint)instance + 16796 + nCamIdx * 8);
@@ -875,7 +875,7 @@ internal partial class Module1 {
 				strcpy_s(pServerName, (uint)nServerNameDim, (sbyte*)((nint)instance + 284 + serverNo * 1032));
 			}
 			ReadConnectionSettings((CServerInstance*)(*(int*)((nint)instance + 33564 + serverNo * 4)), bLocalServer, pAddress, nAddressDim, nPort, pUsername, nUsernameDim, pPassword, nPasswordDim);
-			ReleaseSemaphore(*(int*)((nint)instance + 44160), 1, 0);
+			ReleaseSemaphore((void*)*(int*)((nint)instance + 44160), 1, (int*)0);
 			result = true;
 		}
 		return result;
@@ -883,7 +883,7 @@ internal partial class Module1 {
 
 	internal static unsafe int GetCameraState(CMultiServerInstance* instance, int nCamIdx) {
 		int locked;
-		if(WaitForSingleObject(*(int*)((nint)instance + 44160), uint.MaxValue) == 0) {
+		if(WaitForSingleObject((void*)*(int*)((nint)instance + 44160), uint.MaxValue) == 0) {
 			locked = 1;
 		} else {
 			locked = 0;
@@ -892,14 +892,14 @@ internal partial class Module1 {
 		if(locked == 0) {
 			result = 0;
 		} else if(*(sbyte*)((nint)instance + 260) == 0 || nCamIdx >= *(int*)((nint)instance + 268)) {
-			ReleaseSemaphore(*(int*)((nint)instance + 44160), 1, 0);
+			ReleaseSemaphore((void*)*(int*)((nint)instance + 44160), 1, (int*)0);
 			result = 0;
 		} else {
 			int state, camNo;
 			int serverNo = *(int*)((nint)instance + 16796 + nCamIdx * 8);
 			camNo = *(int*)((nint)instance + 16796 + nCamIdx * 8 + 4);
 			state = GetCameraState((CServerInstance*)(*(int*)((nint)instance + 33564 + serverNo * 4)), camNo);
-			ReleaseSemaphore(*(int*)((nint)instance + 44160), 1, 0);
+			ReleaseSemaphore((void*)*(int*)((nint)instance + 44160), 1, (int*)0);
 			result = state;
 		}
 		return result;
