@@ -28,6 +28,14 @@ internal class CGlobalUtils : System.IDisposable
         System.Runtime.InteropServices.Marshal.FreeHGlobal(pStr2);
     }
 
+    /// <summary>
+    /// Reads one INI value into oValue, with oDefaultValue when the file or key is missing.
+    /// </summary>
+    public static void ReadIniFileS(ref string oValue, string oSection, string oKeyName, string oDefaultValue, string oPath, string oFileName)
+    {
+        oValue = ClientInterface.CGlobalTools.ReadIniFile(oSection, oKeyName, oDefaultValue, oPath, oFileName);
+    }
+
     protected virtual void Dispose(
       [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool b)
     {
