@@ -61,6 +61,8 @@ static void *arena_alloc(uint32_t n)
 {
     unsigned cls = 0;
     uint8_t *b = NULL;
+    if (n < 8)
+        n = 8; /* room for the free-list link */
     while (cls < NCLASS && ((uint64_t)HEADER << cls) < (uint64_t)n + HEADER)
         cls++;
     if (cls >= NCLASS)
