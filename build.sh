@@ -17,7 +17,7 @@ fi
 
 mkdir -p out
 if [ -d stubs/native ]; then
-  gcc -shared -fPIC -O1 -o out/libvalnestub.so stubs/native/*.c -lpthread
+  gcc -shared -fPIC -O1 -fvisibility=hidden -Wno-builtin-declaration-mismatch -o out/libvalnestub.so stubs/native/*.c -lpthread
 fi
 dotnet build ValneRel2.sln -nologo -v q -clp:ErrorsOnly
 
