@@ -7,7 +7,7 @@ namespace BribeTro {
     /// the runtime binds through the vtable, so member order must match the library's order. Do not
     /// insert, remove or reorder members; add new ones only at the end, in library order.
     /// </summary>
-    [COMImport]
+    [ComImport]
     [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("F8B9B767-0CCC-44AB-BB26-459E55949B4C")]
     public interface _MainDialogPanel {
@@ -195,7 +195,7 @@ namespace BribeTro {
     /// The same binding rules apply here as on the panel interface: member order and DispIds must
     /// follow the type library.
     /// </summary>
-    [COMImport]
+    [ComImport]
     [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("77CDD8D7-B30B-4C5C-9F9F-9C1994F20130")]
     public interface _MainVideoWnd {
@@ -244,7 +244,7 @@ namespace BribeTro {
     /// The button interfaces below repeat similar members under different DispIds. Each interface
     /// keeps its own numbering, so values must not be copied between them.
     /// </summary>
-    [COMImport]
+    [ComImport]
     [Guid("B87DA8A7-C819-40D7-B53B-2EA8D1C99D04")]
     [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _MoreSlimButton {
@@ -254,7 +254,7 @@ namespace BribeTro {
         [DispId(1610809371)]
         void SelectSymbolFont([In] int nVal);
     }
-    [COMImport]
+    [ComImport]
     [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("12D3641B-6838-4B3B-8652-5CFDED2508B8")]
     public interface _MoreSlimPushButton {
@@ -267,7 +267,7 @@ namespace BribeTro {
         [DispId(1610809371)]
         bool IsButtonPushed();
     }
-    [COMImport]
+    [ComImport]
     [Guid("A41F1E71-45F6-4282-B829-7C30883FC9FE")]
     [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _MoreSmallPushButton {
@@ -291,7 +291,7 @@ namespace BribeTro {
         [DispId(1610809371)]
         void EnableButton([In] bool bEnable);
     }
-    [COMImport]
+    [ComImport]
     [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("531BCE41-F7C6-42BC-8BB1-DA93043C1556")]
     public interface _MoreTinyButton {
@@ -301,7 +301,7 @@ namespace BribeTro {
         [DispId(1610809368)]
         void EnableButton([In] bool bEnable);
     }
-    [COMImport]
+    [ComImport]
     [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("2DCB4699-A1CD-4DAD-A9DB-80975213F3B8")]
     public interface _MoreTinyPushButton {
@@ -321,7 +321,7 @@ namespace BribeTro {
         [DispId(1610809374)]
         void EnableButton([In] bool bEnable);
     }
-    [COMImport]
+    [ComImport]
     [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("342D951A-3C8D-4A38-A834-011B92C672BD")]
     public interface _MoreTinyPushButtonB {
@@ -341,7 +341,7 @@ namespace BribeTro {
         [DispId(1610809373)]
         void EnableButton([In] bool bEnable);
     }
-    [COMImport]
+    [ComImport]
     [Guid("3934595E-205B-4FF4-9BC2-94D6A2AD5DB1")]
     [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _ObjectSizeWnd {
