@@ -13,7 +13,7 @@ namespace BribeTro
    [ClassInterface(ClassInterfaceType.None)]
    [TypeLibType(TypeLibTypeFlags.FControl)]
    [ComSourceInterfaces("BribeTro.__AlarmDialog\0\0")]
-   public class AlarmDialogClass : _AlarmDialog, AlarmDialog, __AlarmDialog_Event
+   public partial class AlarmDialogClass : _AlarmDialog, AlarmDialog, __AlarmDialog_Event
    {
       
       // Methods

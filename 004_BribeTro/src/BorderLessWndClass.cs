@@ -12,7 +12,7 @@ namespace BribeTro
     [ComSourceInterfaces("BribeTro.__BorderLessWnd\0\0")]
     [TypeLibType(TypeLibTypeFlags.FControl)]
     [ComImport]
-    public class BorderLessWndClass : _BorderLessWnd, BorderLessWnd, __BorderLessWnd_Event
+    public partial class BorderLessWndClass : _BorderLessWnd, BorderLessWnd, __BorderLessWnd_Event
     {
         /// <summary>
         /// Returns the native window handle as an int, which holds only 32 bits.

@@ -12,7 +12,7 @@ namespace BribeTro
     [TypeLibType(TypeLibTypeFlags.FControl)]
     [Guid("B34DE256-D798-451E-BFD1-B45F386BA654")]
     [ComImport]
-    public class BorderWndClass : _BorderWnd, BorderWnd, __BorderWnd_Event
+    public partial class BorderWndClass : _BorderWnd, BorderWnd, __BorderWnd_Event
     {
         [DispId(1610809358)]
         public virtual extern int GetVideoWnd();

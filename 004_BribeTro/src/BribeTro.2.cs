@@ -31,8 +31,8 @@ namespace BribeTro
 
         // Delegate-Sink map plumbing: add & remove
 
-        public void add_ButtonClicked(__SlimPicPushButton_ButtonClickedEventHandler newDelegate)
-        {
+        public event __SlimPicPushButton_ButtonClickedEventHandler ButtonClicked { add
+        { var newDelegate = value;
             // Every add and remove on this provider locks the same object, because all event kinds
             // share one connection point and one sink list.
             System.Threading.Monitor.Enter(this);
@@ -59,8 +59,8 @@ namespace BribeTro
             }
         }
 
-        public void remove_ButtonClicked(__SlimPicPushButton_ButtonClickedEventHandler eventDelegate)
-        {
+        remove
+        { var eventDelegate = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -106,10 +106,10 @@ namespace BribeTro
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
-        public void add_ButtonUnclicked(__SlimPicPushButton_ButtonUnclickedEventHandler newDelegate)
-        {
+        public event __SlimPicPushButton_ButtonUnclickedEventHandler ButtonUnclicked { add
+        { var newDelegate = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -129,8 +129,8 @@ namespace BribeTro
             }
         }
 
-        public void remove_ButtonUnclicked(__SlimPicPushButton_ButtonUnclickedEventHandler eventDelegate)
-        {
+        remove
+        { var eventDelegate = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -159,7 +159,7 @@ namespace BribeTro
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// The cast fails if the container does not expose IConnectionPointContainer. That happens
@@ -173,7 +173,7 @@ namespace BribeTro
 
         public void Dispose()
         {
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -205,8 +205,8 @@ namespace BribeTro
 
         // Delegate-Sink map plumbing: add & remove
 
-        public void add_ButtonClicked(__MoreTinyPushButton_ButtonClickedEventHandler newDelegate)
-        {
+        public event __MoreTinyPushButton_ButtonClickedEventHandler ButtonClicked { add
+        { var newDelegate = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -226,8 +226,8 @@ namespace BribeTro
             }
         }
 
-        public void remove_ButtonClicked(__MoreTinyPushButton_ButtonClickedEventHandler eventDelegate)
-        {
+        remove
+        { var eventDelegate = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -259,10 +259,10 @@ namespace BribeTro
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
-        public void add_ButtonUnclicked(__MoreTinyPushButton_ButtonUnclickedEventHandler newDelegate)
-        {
+        public event __MoreTinyPushButton_ButtonUnclickedEventHandler ButtonUnclicked { add
+        { var newDelegate = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -282,8 +282,8 @@ namespace BribeTro
             }
         }
 
-        public void remove_ButtonUnclicked(__MoreTinyPushButton_ButtonUnclickedEventHandler eventDelegate)
-        {
+        remove
+        { var eventDelegate = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -312,7 +312,7 @@ namespace BribeTro
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         public __MoreTinyPushButton_EventProvider(object container)
         {
@@ -322,7 +322,7 @@ namespace BribeTro
 
         public void Dispose()
         {
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -352,8 +352,8 @@ namespace BribeTro
 
         // Delegate-Sink map plumbing: add & remove
 
-        public void add_EnterKey(__GoodTextBox_EnterKeyEventHandler newDelegate)
-        {
+        public event __GoodTextBox_EnterKeyEventHandler EnterKey { add
+        { var newDelegate = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -373,8 +373,8 @@ namespace BribeTro
             }
         }
 
-        public void remove_EnterKey(__GoodTextBox_EnterKeyEventHandler eventDelegate)
-        {
+        remove
+        { var eventDelegate = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -405,10 +405,10 @@ namespace BribeTro
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
-        public void add_FocusLost(__GoodTextBox_FocusLostEventHandler newDelegate)
-        {
+        public event __GoodTextBox_FocusLostEventHandler FocusLost { add
+        { var newDelegate = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -428,8 +428,8 @@ namespace BribeTro
             }
         }
 
-        public void remove_FocusLost(__GoodTextBox_FocusLostEventHandler eventDelegate)
-        {
+        remove
+        { var eventDelegate = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -460,10 +460,10 @@ namespace BribeTro
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
-        public void add_Validate(__GoodTextBox_ValidateEventHandler newDelegate)
-        {
+        public event __GoodTextBox_ValidateEventHandler Validate { add
+        { var newDelegate = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -483,8 +483,8 @@ namespace BribeTro
             }
         }
 
-        public void remove_Validate(__GoodTextBox_ValidateEventHandler eventDelegate)
-        {
+        remove
+        { var eventDelegate = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -515,7 +515,7 @@ namespace BribeTro
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         public __GoodTextBox_EventProvider(object container)
         {
@@ -525,7 +525,7 @@ namespace BribeTro
 
         public void Dispose()
         {
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -555,8 +555,8 @@ namespace BribeTro
 
         // Delegate-Sink map plumbing: add & remove
 
-        public void add_ButtonAccept(__AdminPasswordDialog_ButtonAcceptEventHandler newDelegate)
-        {
+        public event __AdminPasswordDialog_ButtonAcceptEventHandler ButtonAccept { add
+        { var newDelegate = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -576,8 +576,8 @@ namespace BribeTro
             }
         }
 
-        public void remove_ButtonAccept(__AdminPasswordDialog_ButtonAcceptEventHandler eventDelegate)
-        {
+        remove
+        { var eventDelegate = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -608,10 +608,10 @@ namespace BribeTro
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
-        public void add_ButtonCancel(__AdminPasswordDialog_ButtonCancelEventHandler newDelegate)
-        {
+        public event __AdminPasswordDialog_ButtonCancelEventHandler ButtonCancel { add
+        { var newDelegate = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -631,8 +631,8 @@ namespace BribeTro
             }
         }
 
-        public void remove_ButtonCancel(__AdminPasswordDialog_ButtonCancelEventHandler eventDelegate)
-        {
+        remove
+        { var eventDelegate = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -663,7 +663,7 @@ namespace BribeTro
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         public __AdminPasswordDialog_EventProvider(object container)
         {
@@ -673,7 +673,7 @@ namespace BribeTro
 
         public void Dispose()
         {
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }

@@ -112,7 +112,7 @@ namespace BribeTro
     [ComSourceInterfaces("BribeTro.__ActivationDialog2\0\0")]
     [Guid("1D22FAF5-7815-4387-B2C9-B4EBADA7F74D")]
     [ComImport()]
-    public class ActivationDialog2Class : _ActivationDialog2, ActivationDialog2, __ActivationDialog2_Event
+    public partial class ActivationDialog2Class : _ActivationDialog2, ActivationDialog2, __ActivationDialog2_Event
     {
         
         /// <summary>
@@ -154,7 +154,7 @@ namespace BribeTro
     [ComSourceInterfaces("BribeTro.__ActivationDialog\0\0")]
     [Guid("CEE5D47F-A9C8-4EA9-B565-682DFC20904F")]
     [ComImport()]
-    public class ActivationDialogClass : _ActivationDialog, ActivationDialog, __ActivationDialog_Event
+    public partial class ActivationDialogClass : _ActivationDialog, ActivationDialog, __ActivationDialog_Event
     {
         
         /// <summary>
@@ -195,7 +195,7 @@ namespace BribeTro
     [TypeLibType(TypeLibTypeFlags.FControl)]
     [ComSourceInterfaces("BribeTro.__AdminPasswordDialog\0\0")]
     [ComImport()]
-    public class AdminPasswordDialogClass : _AdminPasswordDialog, AdminPasswordDialog, __AdminPasswordDialog_Event
+    public partial class AdminPasswordDialogClass : _AdminPasswordDialog, AdminPasswordDialog, __AdminPasswordDialog_Event
     {
         
         /// <summary>
@@ -233,7 +233,7 @@ namespace BribeTro
     [ComSourceInterfaces("BribeTro.__AlarmDialog2\0\0")]
     [Guid("6E101455-E2D3-4D88-9F6C-97430A802F81")]
     [ComImport()]
-    public class AlarmDialog2Class : _AlarmDialog2, AlarmDialog2, __AlarmDialog2_Event
+    public partial class AlarmDialog2Class : _AlarmDialog2, AlarmDialog2, __AlarmDialog2_Event
     {
         
         /// <summary>

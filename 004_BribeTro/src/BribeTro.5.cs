@@ -134,7 +134,7 @@ namespace BribeTro
     [ComImport]
     [ComSourceInterfaces("BribeTro.__CameraSelectDialog\0\0")]
     [TypeLibType(TypeLibTypeFlags.FControl)]
-    public class CameraSelectDialogClass : _CameraSelectDialog, CameraSelectDialog, __CameraSelectDialog_Event
+    public partial class CameraSelectDialogClass : _CameraSelectDialog, CameraSelectDialog, __CameraSelectDialog_Event
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x60030026)]
@@ -192,7 +192,7 @@ namespace BribeTro
     [TypeLibType(TypeLibTypeFlags.FControl)]
     [ComSourceInterfaces("BribeTro.__CaptionButtons\0\0")]
     [ComImport]
-    public class CaptionButtonsClass : _CaptionButtons, CaptionButtons, __CaptionButtons_Event
+    public partial class CaptionButtonsClass : _CaptionButtons, CaptionButtons, __CaptionButtons_Event
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x60030034)]

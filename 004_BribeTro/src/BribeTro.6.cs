@@ -16,7 +16,7 @@ namespace BribeTro
     [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("BribeTro.__GoodSliderPercent\0\0")]
     [TypeLibType(TypeLibTypeFlags.FControl)]
-    public class GoodSliderPercentClass : _GoodSliderPercent, GoodSliderPercent, __GoodSliderPercent_Event
+    public partial class GoodSliderPercentClass : _GoodSliderPercent, GoodSliderPercent, __GoodSliderPercent_Event
     {
         /// <summary>
         /// The DispId must match the number in the control's type library. If it is changed, the
@@ -52,7 +52,7 @@ namespace BribeTro
     [ComSourceInterfaces("BribeTro.__GoodTextBox\0\0")]
     [ClassInterface(ClassInterfaceType.None)]
     [TypeLibType(TypeLibTypeFlags.FControl)]
-    public class GoodTextBoxClass : _GoodTextBox, GoodTextBox, __GoodTextBox_Event
+    public partial class GoodTextBoxClass : _GoodTextBox, GoodTextBox, __GoodTextBox_Event
     {
         /// <summary>
         /// The numeric-only and password-only modes are separate switches, each turned on or off by
@@ -112,7 +112,7 @@ namespace BribeTro
     [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("BribeTro.__GroupsDialog\0\0")]
     [TypeLibType(TypeLibTypeFlags.FControl)]
-    public class GroupsDialogClass : _GroupsDialog, GroupsDialog, __GroupsDialog_Event
+    public partial class GroupsDialogClass : _GroupsDialog, GroupsDialog, __GroupsDialog_Event
     {
         /// <summary>
         /// The result is a bool from the control. What the Icon value means is decided by the

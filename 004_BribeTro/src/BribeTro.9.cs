@@ -13,7 +13,7 @@ namespace BribeTro {
     [TypeLibType(TypeLibTypeFlags.FControl)]
     [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("BribeTro.__PresetsDialog\0\0")]
-    public class PresetsDialogClass : _PresetsDialog, PresetsDialog, __PresetsDialog_Event {
+    public partial class PresetsDialogClass : _PresetsDialog, PresetsDialog, __PresetsDialog_Event {
         // Methods
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809533)]

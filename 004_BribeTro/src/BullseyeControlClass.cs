@@ -11,7 +11,7 @@ namespace BribeTro
     [ClassInterface(ClassInterfaceType.None)]
     [TypeLibType(TypeLibTypeFlags.FControl)]
     [ComImport]
-    public class BullseyeControlClass : _BullseyeControl, BullseyeControl, __BullseyeControl_Event
+    public partial class BullseyeControlClass : _BullseyeControl, BullseyeControl, __BullseyeControl_Event
     {
         /// <summary>
         /// Takes pan and tilt as plain integers in the same order as the camera dialog's

@@ -12,7 +12,7 @@ namespace BribeTro
     [ClassInterface(ClassInterfaceType.None)]
     [TypeLibType(TypeLibTypeFlags.FControl)]
     [ComImport]
-    public class CameraDialogClass : _CameraDialog, CameraDialog, __CameraDialog_Event
+    public partial class CameraDialogClass : _CameraDialog, CameraDialog, __CameraDialog_Event
     {
         [DispId(1610809350)]
         public virtual extern void LoadOemSkin([In][MarshalAs(UnmanagedType.BStr)] string oPath);

@@ -11,7 +11,7 @@ namespace BribeTro
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("BribeTro.__EmailSettingsDialog\0\0")]
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(global::System.Runtime.InteropServices.TypeLibTypeFlags.FControl)))]
-    public class EmailSettingsDialogClass : _EmailSettingsDialog, EmailSettingsDialog, __EmailSettingsDialog_Event {
+    public partial class EmailSettingsDialogClass : _EmailSettingsDialog, EmailSettingsDialog, __EmailSettingsDialog_Event {
         
         /// <summary>
         /// Mail server host. The string is passed as given, so trim or validate it before the call.

@@ -12,7 +12,7 @@ namespace BribeTro {
     [ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [ComImportAttribute()]
     [TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FControl)]
-    public class GeneralDialogClass : _GeneralDialog, GeneralDialog, __GeneralDialog_Event {
+    public partial class GeneralDialogClass : _GeneralDialog, GeneralDialog, __GeneralDialog_Event {
         
         /// <summary>
         /// Dispatch IDs must match the type library exactly; a changed or reused DispId sends the

@@ -52,8 +52,8 @@ namespace BribeTro
         /// m_StartRightDelegate. Adding the same handler twice therefore gives two cookies, and it
         /// has to be removed twice.
         /// </summary>
-        public void add_StartRight(__PtzControl_StartRightEventHandler h)
-        {
+        public event __PtzControl_StartRightEventHandler StartRight { add
+        { var h = value;
             // Every add and remove in this class locks this same instance. The lazy Init, the
             // Advise and the list update therefore act as one step per caller. Outside code that
             // locks the provider object also blocks these calls.
@@ -91,8 +91,8 @@ namespace BribeTro
         /// compares target and method, so a different delegate instance for the same method still
         /// matches. A handler that was never added, or was already removed, changes nothing.
         /// </summary>
-        public void remove_StartRight(__PtzControl_StartRightEventHandler h)
-        {
+        remove
+        { var h = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -151,14 +151,14 @@ namespace BribeTro
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         
         /// <summary>
         /// Same steps as add_StartRight. This helper carries only m_StopRightDelegate, and its
         /// cookie is kept for remove_StopRight.
         /// </summary>
-        public void add_StopRight(__PtzControl_StopRightEventHandler h)
-        {
+        public event __PtzControl_StopRightEventHandler StopRight { add
+        { var h = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -183,8 +183,8 @@ namespace BribeTro
         /// Matches on m_StopRightDelegate alone. A StartRight subscription with the same target and
         /// method is left in place.
         /// </summary>
-        public void remove_StopRight(__PtzControl_StopRightEventHandler h)
-        {
+        remove
+        { var h = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -222,14 +222,14 @@ namespace BribeTro
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         
         /// <summary>
         /// Registers h for StartLeft through its own sink and cookie. Concurrent adds and removes
         /// wait on the same instance lock.
         /// </summary>
-        public void add_StartLeft(__PtzControl_StartLeftEventHandler h)
-        {
+        public event __PtzControl_StartLeftEventHandler StartLeft { add
+        { var h = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -254,8 +254,8 @@ namespace BribeTro
         /// Removes at most one StartLeft subscription per call. The connection point stays open
         /// while any event still has a helper.
         /// </summary>
-        public void remove_StartLeft(__PtzControl_StartLeftEventHandler h)
-        {
+        remove
+        { var h = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -293,13 +293,13 @@ namespace BribeTro
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         
         /// <summary>
         /// Each call costs one Advise call to the control, even when StopLeft already has handlers.
         /// </summary>
-        public void add_StopLeft(__PtzControl_StopLeftEventHandler h)
-        {
+        public event __PtzControl_StopLeftEventHandler StopLeft { add
+        { var h = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -324,8 +324,8 @@ namespace BribeTro
         /// Helpers are searched in the order they were added. With duplicates, the earliest
         /// StopLeft subscription is the one undone.
         /// </summary>
-        public void remove_StopLeft(__PtzControl_StopLeftEventHandler h)
-        {
+        remove
+        { var h = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -363,14 +363,14 @@ namespace BribeTro
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         
         /// <summary>
         /// When this is the first handler of any event, Init runs first and fetches the connection
         /// point.
         /// </summary>
-        public void add_StartUp(__PtzControl_StartUpEventHandler h)
-        {
+        public event __PtzControl_StartUpEventHandler StartUp { add
+        { var h = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -395,8 +395,8 @@ namespace BribeTro
         /// A null h matches nothing, because only non-null stored delegates are compared, and
         /// Equals(null) is false for them.
         /// </summary>
-        public void remove_StartUp(__PtzControl_StartUpEventHandler h)
-        {
+        remove
+        { var h = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -434,14 +434,14 @@ namespace BribeTro
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         
         /// <summary>
         /// A null h is still advised and listed. Its helper then has every delegate field null, so
         /// no remove method matches it.
         /// </summary>
-        public void add_StopUp(__PtzControl_StopUpEventHandler h)
-        {
+        public event __PtzControl_StopUpEventHandler StopUp { add
+        { var h = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -465,8 +465,8 @@ namespace BribeTro
         /// <summary>
         /// The scan is linear in the total number of helpers across all events.
         /// </summary>
-        public void remove_StopUp(__PtzControl_StopUpEventHandler h)
-        {
+        remove
+        { var h = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -504,14 +504,14 @@ namespace BribeTro
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         
         /// <summary>
         /// Only m_StartDownDelegate is set on this helper. Every other delegate field on it stays
         /// null.
         /// </summary>
-        public void add_StartDown(__PtzControl_StartDownEventHandler h)
-        {
+        public event __PtzControl_StartDownEventHandler StartDown { add
+        { var h = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -536,8 +536,8 @@ namespace BribeTro
         /// Unadvise uses the cookie of the matched helper. A helper of another event holding the
         /// same handler is never unadvised here.
         /// </summary>
-        public void remove_StartDown(__PtzControl_StartDownEventHandler h)
-        {
+        remove
+        { var h = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -575,14 +575,14 @@ namespace BribeTro
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         
         /// <summary>
         /// Same shape as the other add methods. The cookie saved here is the only way
         /// remove_StopDown can unadvise this sink.
         /// </summary>
-        public void add_StopDown(__PtzControl_StopDownEventHandler h)
-        {
+        public event __PtzControl_StopDownEventHandler StopDown { add
+        { var h = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -607,8 +607,8 @@ namespace BribeTro
         /// Once the last helper of any event is gone, a later call finds a null list and returns
         /// without touching the control.
         /// </summary>
-        public void remove_StopDown(__PtzControl_StopDownEventHandler h)
-        {
+        remove
+        { var h = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -646,13 +646,13 @@ namespace BribeTro
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         
         /// <summary>
         /// Diagonal events follow the same one-helper-per-handler rule as the straight moves.
         /// </summary>
-        public void add_StartUpLeft(__PtzControl_StartUpLeftEventHandler h)
-        {
+        public event __PtzControl_StartUpLeftEventHandler StartUpLeft { add
+        { var h = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -677,8 +677,8 @@ namespace BribeTro
         /// Compares only m_StartUpLeftDelegate. Handlers registered for StartUp or StartLeft are
         /// not affected.
         /// </summary>
-        public void remove_StartUpLeft(__PtzControl_StartUpLeftEventHandler h)
-        {
+        remove
+        { var h = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -716,14 +716,14 @@ namespace BribeTro
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         
         /// <summary>
         /// The lock is held across the Advise call to the control, so other adds and removes wait
         /// until it returns.
         /// </summary>
-        public void add_StopUpLeft(__PtzControl_StopUpLeftEventHandler h)
-        {
+        public event __PtzControl_StopUpLeftEventHandler StopUpLeft { add
+        { var h = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -747,8 +747,8 @@ namespace BribeTro
         /// <summary>
         /// Removing one StopUpLeft handler leaves any other StopUpLeft handlers advised.
         /// </summary>
-        public void remove_StopUpLeft(__PtzControl_StopUpLeftEventHandler h)
-        {
+        remove
+        { var h = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -786,14 +786,14 @@ namespace BribeTro
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         
         /// <summary>
         /// Each StartUpRight handler has its own cookie, so handlers can be removed independently
         /// in any order.
         /// </summary>
-        public void add_StartUpRight(__PtzControl_StartUpRightEventHandler h)
-        {
+        public event __PtzControl_StartUpRightEventHandler StartUpRight { add
+        { var h = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -818,8 +818,8 @@ namespace BribeTro
         /// If the matched helper was the only one left, the connection point is released on this
         /// call.
         /// </summary>
-        public void remove_StartUpRight(__PtzControl_StartUpRightEventHandler h)
-        {
+        remove
+        { var h = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -857,13 +857,13 @@ namespace BribeTro
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         
         /// <summary>
         /// Init runs here only when no helper of any event exists.
         /// </summary>
-        public void add_StopUpRight(__PtzControl_StopUpRightEventHandler h)
-        {
+        public event __PtzControl_StopUpRightEventHandler StopUpRight { add
+        { var h = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -888,8 +888,8 @@ namespace BribeTro
         /// Handlers are matched by delegate equality, not by reference. Passing a new delegate
         /// built from the same method removes an existing subscription.
         /// </summary>
-        public void remove_StopUpRight(__PtzControl_StopUpRightEventHandler h)
-        {
+        remove
+        { var h = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -927,13 +927,13 @@ namespace BribeTro
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         
         /// <summary>
         /// Sets only m_StartDownLeftDelegate. The helper is listed only after Advise has succeeded.
         /// </summary>
-        public void add_StartDownLeft(__PtzControl_StartDownLeftEventHandler h)
-        {
+        public event __PtzControl_StartDownLeftEventHandler StartDownLeft { add
+        { var h = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -957,8 +957,8 @@ namespace BribeTro
         /// <summary>
         /// One call removes one subscription. Duplicates need one call each.
         /// </summary>
-        public void remove_StartDownLeft(__PtzControl_StartDownLeftEventHandler h)
-        {
+        remove
+        { var h = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -996,13 +996,13 @@ namespace BribeTro
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         
         /// <summary>
         /// Adding after every handler was removed creates a new connection point and a new list.
         /// </summary>
-        public void add_StopDownLeft(__PtzControl_StopDownLeftEventHandler h)
-        {
+        public event __PtzControl_StopDownLeftEventHandler StopDownLeft { add
+        { var h = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -1026,8 +1026,8 @@ namespace BribeTro
         /// <summary>
         /// A handler that is not found leaves both the list and the connection point unchanged.
         /// </summary>
-        public void remove_StopDownLeft(__PtzControl_StopDownLeftEventHandler h)
-        {
+        remove
+        { var h = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -1065,13 +1065,13 @@ namespace BribeTro
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         
         /// <summary>
         /// Same per-handler advise as the other diagonals, with only m_StartDownRightDelegate set.
         /// </summary>
-        public void add_StartDownRight(__PtzControl_StartDownRightEventHandler h)
-        {
+        public event __PtzControl_StartDownRightEventHandler StartDownRight { add
+        { var h = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -1096,8 +1096,8 @@ namespace BribeTro
         /// Helpers of other events count toward cnt, so removing the last StartDownRight handler
         /// does not close the connection point while they remain.
         /// </summary>
-        public void remove_StartDownRight(__PtzControl_StartDownRightEventHandler h)
-        {
+        remove
+        { var h = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -1135,14 +1135,14 @@ namespace BribeTro
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         
         /// <summary>
         /// The returned cookie is stored on the helper before it is listed, so every listed helper
         /// has a usable cookie.
         /// </summary>
-        public void add_StopDownRight(__PtzControl_StopDownRightEventHandler h)
-        {
+        public event __PtzControl_StopDownRightEventHandler StopDownRight { add
+        { var h = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -1166,8 +1166,8 @@ namespace BribeTro
         /// <summary>
         /// The removal order inside the lock is: take the helper out of the list, then unadvise it.
         /// </summary>
-        public void remove_StopDownRight(__PtzControl_StopDownRightEventHandler h)
-        {
+        remove
+        { var h = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -1205,14 +1205,14 @@ namespace BribeTro
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         
         /// <summary>
         /// Zoom events use the same connection point and the same helper list as the pan and tilt
         /// events.
         /// </summary>
-        public void add_StartZoomIn(__PtzControl_StartZoomInEventHandler h)
-        {
+        public event __PtzControl_StartZoomInEventHandler StartZoomIn { add
+        { var h = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -1236,8 +1236,8 @@ namespace BribeTro
         /// <summary>
         /// Only the first helper whose m_StartZoomInDelegate equals h is removed.
         /// </summary>
-        public void remove_StartZoomIn(__PtzControl_StartZoomInEventHandler h)
-        {
+        remove
+        { var h = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -1275,13 +1275,13 @@ namespace BribeTro
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         
         /// <summary>
         /// Each StopZoomIn handler is advised separately, even when it equals one already added.
         /// </summary>
-        public void add_StopZoomIn(__PtzControl_StopZoomInEventHandler h)
-        {
+        public event __PtzControl_StopZoomInEventHandler StopZoomIn { add
+        { var h = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -1305,8 +1305,8 @@ namespace BribeTro
         /// <summary>
         /// If no helpers exist, no call reaches the control.
         /// </summary>
-        public void remove_StopZoomIn(__PtzControl_StopZoomInEventHandler h)
-        {
+        remove
+        { var h = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -1344,14 +1344,14 @@ namespace BribeTro
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         
         /// <summary>
         /// The first add of any event triggers Init. Later adds reuse the connection point it
         /// fetched.
         /// </summary>
-        public void add_StartZoomOut(__PtzControl_StartZoomOutEventHandler h)
-        {
+        public event __PtzControl_StartZoomOutEventHandler StartZoomOut { add
+        { var h = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -1376,8 +1376,8 @@ namespace BribeTro
         /// The cnt taken before removal decides whether the shared connection point is kept or
         /// released.
         /// </summary>
-        public void remove_StartZoomOut(__PtzControl_StartZoomOutEventHandler h)
-        {
+        remove
+        { var h = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -1415,13 +1415,13 @@ namespace BribeTro
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         
         /// <summary>
         /// Sets only m_StopZoomOutDelegate on a new helper with its own cookie.
         /// </summary>
-        public void add_StopZoomOut(__PtzControl_StopZoomOutEventHandler h)
-        {
+        public event __PtzControl_StopZoomOutEventHandler StopZoomOut { add
+        { var h = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -1445,8 +1445,8 @@ namespace BribeTro
         /// <summary>
         /// The search stops at the first StopZoomOut match, so later duplicates stay advised.
         /// </summary>
-        public void remove_StopZoomOut(__PtzControl_StopZoomOutEventHandler h)
-        {
+        remove
+        { var h = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -1484,13 +1484,13 @@ namespace BribeTro
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         
         /// <summary>
         /// ZoomSliderChanged handlers are advised like the movement events, one sink per handler.
         /// </summary>
-        public void add_ZoomSliderChanged(__PtzControl_ZoomSliderChangedEventHandler h)
-        {
+        public event __PtzControl_ZoomSliderChangedEventHandler ZoomSliderChanged { add
+        { var h = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -1515,8 +1515,8 @@ namespace BribeTro
         /// Matches on m_ZoomSliderChangedDelegate alone. Zoom in and zoom out subscriptions are
         /// untouched.
         /// </summary>
-        public void remove_ZoomSliderChanged(__PtzControl_ZoomSliderChangedEventHandler h)
-        {
+        remove
+        { var h = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -1554,14 +1554,14 @@ namespace BribeTro
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         
         /// <summary>
         /// Sets only m_PtzAbsolutePositionningDelegate. The cookie is kept for
         /// remove_PtzAbsolutePositionning.
         /// </summary>
-        public void add_PtzAbsolutePositionning(__PtzControl_PtzAbsolutePositionningEventHandler h)
-        {
+        public event __PtzControl_PtzAbsolutePositionningEventHandler PtzAbsolutePositionning { add
+        { var h = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -1586,8 +1586,8 @@ namespace BribeTro
         /// If this removes the last helper of any event, the connection point is released and both
         /// fields are reset to null.
         /// </summary>
-        public void remove_PtzAbsolutePositionning(__PtzControl_PtzAbsolutePositionningEventHandler h)
-        {
+        remove
+        { var h = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -1625,7 +1625,7 @@ namespace BribeTro
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         
         /// <summary>
         /// The container is cast once here. An object that does not implement
@@ -1643,7 +1643,7 @@ namespace BribeTro
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }

@@ -34,7 +34,7 @@ namespace BribeTro {
         /// Subscribes a handler to CameraButtonClicked. Every other add method repeats these steps
         /// and differs only in which delegate field it fills.
         /// </summary>
-        public void add_CameraButtonClicked(__PlaybackDialog_CameraButtonClickedEventHandler handler) {
+        public event __PlaybackDialog_CameraButtonClickedEventHandler CameraButtonClicked { add { var handler = value;
             // One lock on the provider serializes every add and remove for every event, because
             // all of them share the list and the connection point.
             lock(this) {
@@ -66,7 +66,7 @@ namespace BribeTro {
         /// Unsubscribes one CameraButtonClicked handler. Every other remove method repeats this
         /// search, matching on its own delegate field.
         /// </summary>
-        public void remove_CameraButtonClicked(__PlaybackDialog_CameraButtonClickedEventHandler handler) {
+        remove { var handler = value;
             lock(this) {
                 // A null list means nothing was ever added, or the last handler was removed.
                 // Removal then does nothing, just as it does for a handler that was never added.
@@ -112,13 +112,13 @@ namespace BribeTro {
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Adds one connection per call for ButtonClose, with the same lazy Init and cookie
         /// handling as the CameraButtonClicked add.
         /// </summary>
-        public void add_ButtonClose(__PlaybackDialog_ButtonCloseEventHandler handler) {
+        public event __PlaybackDialog_ButtonCloseEventHandler ButtonClose { add { var handler = value;
             lock(this) {
                 if (m_ConnectionPoint==null) {
                     Init();
@@ -138,7 +138,7 @@ namespace BribeTro {
         /// Removes the first helper whose ButtonClose delegate equals the handler. The connection
         /// point is released only if no helper for any event remains.
         /// </summary>
-        public void remove_ButtonClose(__PlaybackDialog_ButtonCloseEventHandler handler) {
+        remove { var handler = value;
             lock(this) {
                 if (m_aEventSinkHelpers!=null) {
                     int cb = m_aEventSinkHelpers.Count;
@@ -160,12 +160,12 @@ namespace BribeTro {
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Adds one connection per call for ButtonExport.
         /// </summary>
-        public void add_ButtonExport(__PlaybackDialog_ButtonExportEventHandler handler) {
+        public event __PlaybackDialog_ButtonExportEventHandler ButtonExport { add { var handler = value;
             lock(this) {
                 if (m_ConnectionPoint==null) {
                     Init();
@@ -185,7 +185,7 @@ namespace BribeTro {
         /// Removes the first matching ButtonExport helper. It releases the connection point only
         /// when the list would become empty.
         /// </summary>
-        public void remove_ButtonExport(__PlaybackDialog_ButtonExportEventHandler handler) {
+        remove { var handler = value;
             lock(this) {
                 if (m_aEventSinkHelpers!=null) {
                     int cb = m_aEventSinkHelpers.Count;
@@ -207,12 +207,12 @@ namespace BribeTro {
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Adds one connection per call for ButtonExportImage.
         /// </summary>
-        public void add_ButtonExportImage(__PlaybackDialog_ButtonExportImageEventHandler handler) {
+        public event __PlaybackDialog_ButtonExportImageEventHandler ButtonExportImage { add { var handler = value;
             lock(this) {
                 if (m_ConnectionPoint==null) {
                     Init();
@@ -232,7 +232,7 @@ namespace BribeTro {
         /// Removes the first matching ButtonExportImage helper. It releases the connection point
         /// only when the list would become empty.
         /// </summary>
-        public void remove_ButtonExportImage(__PlaybackDialog_ButtonExportImageEventHandler handler) {
+        remove { var handler = value;
             lock(this) {
                 if (m_aEventSinkHelpers!=null) {
                     int cb = m_aEventSinkHelpers.Count;
@@ -254,12 +254,12 @@ namespace BribeTro {
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Adds one connection per call for DateTimeChanged.
         /// </summary>
-        public void add_DateTimeChanged(__PlaybackDialog_DateTimeChangedEventHandler handler) {
+        public event __PlaybackDialog_DateTimeChangedEventHandler DateTimeChanged { add { var handler = value;
             lock(this) {
                 if (m_ConnectionPoint==null) {
                     Init();
@@ -279,7 +279,7 @@ namespace BribeTro {
         /// Removes the first matching DateTimeChanged helper. It releases the connection point only
         /// when the list would become empty.
         /// </summary>
-        public void remove_DateTimeChanged(__PlaybackDialog_DateTimeChangedEventHandler handler) {
+        remove { var handler = value;
             lock(this) {
                 if (m_aEventSinkHelpers!=null) {
                     int cb = m_aEventSinkHelpers.Count;
@@ -301,12 +301,12 @@ namespace BribeTro {
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Adds one connection per call for PlaybackButtonClicked.
         /// </summary>
-        public void add_PlaybackButtonClicked(__PlaybackDialog_PlaybackButtonClickedEventHandler handler) {
+        public event __PlaybackDialog_PlaybackButtonClickedEventHandler PlaybackButtonClicked { add { var handler = value;
             lock(this) {
                 if (m_ConnectionPoint==null) {
                     Init();
@@ -326,7 +326,7 @@ namespace BribeTro {
         /// Removes the first matching PlaybackButtonClicked helper. It releases the connection
         /// point only when the list would become empty.
         /// </summary>
-        public void remove_PlaybackButtonClicked(__PlaybackDialog_PlaybackButtonClickedEventHandler handler) {
+        remove { var handler = value;
             lock(this) {
                 if (m_aEventSinkHelpers!=null) {
                     int cb = m_aEventSinkHelpers.Count;
@@ -348,13 +348,13 @@ namespace BribeTro {
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Adds one connection per call for PlaybackButtonClicked2, which has its own delegate
         /// field separate from PlaybackButtonClicked.
         /// </summary>
-        public void add_PlaybackButtonClicked2(__PlaybackDialog_PlaybackButtonClicked2EventHandler handler) {
+        public event __PlaybackDialog_PlaybackButtonClicked2EventHandler PlaybackButtonClicked2 { add { var handler = value;
             lock(this) {
                 if (m_ConnectionPoint==null) {
                     Init();
@@ -374,7 +374,7 @@ namespace BribeTro {
         /// Matches only the PlaybackButtonClicked2 field, so handlers registered for
         /// PlaybackButtonClicked are never removed here.
         /// </summary>
-        public void remove_PlaybackButtonClicked2(__PlaybackDialog_PlaybackButtonClicked2EventHandler handler) {
+        remove { var handler = value;
             lock(this) {
                 if (m_aEventSinkHelpers!=null) {
                     int cb = m_aEventSinkHelpers.Count;
@@ -396,12 +396,12 @@ namespace BribeTro {
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Adds one connection per call for CheckShowDetectionBoxes.
         /// </summary>
-        public void add_CheckShowDetectionBoxes(__PlaybackDialog_CheckShowDetectionBoxesEventHandler handler) {
+        public event __PlaybackDialog_CheckShowDetectionBoxesEventHandler CheckShowDetectionBoxes { add { var handler = value;
             lock(this) {
                 if (m_ConnectionPoint==null) {
                     Init();
@@ -421,7 +421,7 @@ namespace BribeTro {
         /// Removes the first matching CheckShowDetectionBoxes helper. It releases the connection
         /// point only when the list would become empty.
         /// </summary>
-        public void remove_CheckShowDetectionBoxes(__PlaybackDialog_CheckShowDetectionBoxesEventHandler handler) {
+        remove { var handler = value;
             lock(this) {
                 if (m_aEventSinkHelpers!=null) {
                     int cb = m_aEventSinkHelpers.Count;
@@ -443,12 +443,12 @@ namespace BribeTro {
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Adds one connection per call for CheckShowTimestamp.
         /// </summary>
-        public void add_CheckShowTimestamp(__PlaybackDialog_CheckShowTimestampEventHandler handler) {
+        public event __PlaybackDialog_CheckShowTimestampEventHandler CheckShowTimestamp { add { var handler = value;
             lock(this) {
                 if (m_ConnectionPoint==null) {
                     Init();
@@ -468,7 +468,7 @@ namespace BribeTro {
         /// Removes the first matching CheckShowTimestamp helper. It releases the connection point
         /// only when the list would become empty.
         /// </summary>
-        public void remove_CheckShowTimestamp(__PlaybackDialog_CheckShowTimestampEventHandler handler) {
+        remove { var handler = value;
             lock(this) {
                 if (m_aEventSinkHelpers!=null) {
                     int cb = m_aEventSinkHelpers.Count;
@@ -490,12 +490,12 @@ namespace BribeTro {
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Adds one connection per call for ComboResolutionChanged.
         /// </summary>
-        public void add_ComboResolutionChanged(__PlaybackDialog_ComboResolutionChangedEventHandler handler) {
+        public event __PlaybackDialog_ComboResolutionChangedEventHandler ComboResolutionChanged { add { var handler = value;
             lock(this) {
                 if (m_ConnectionPoint==null) {
                     Init();
@@ -515,7 +515,7 @@ namespace BribeTro {
         /// Removes the first matching ComboResolutionChanged helper. It releases the connection
         /// point only when the list would become empty.
         /// </summary>
-        public void remove_ComboResolutionChanged(__PlaybackDialog_ComboResolutionChangedEventHandler handler) {
+        remove { var handler = value;
             lock(this) {
                 if (m_aEventSinkHelpers!=null) {
                     int cb = m_aEventSinkHelpers.Count;
@@ -537,12 +537,12 @@ namespace BribeTro {
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Adds one connection per call for SliderQualityChanged.
         /// </summary>
-        public void add_SliderQualityChanged(__PlaybackDialog_SliderQualityChangedEventHandler handler) {
+        public event __PlaybackDialog_SliderQualityChangedEventHandler SliderQualityChanged { add { var handler = value;
             lock(this) {
                 if (m_ConnectionPoint==null) {
                     Init();
@@ -562,7 +562,7 @@ namespace BribeTro {
         /// Removes the first matching SliderQualityChanged helper. It releases the connection point
         /// only when the list would become empty.
         /// </summary>
-        public void remove_SliderQualityChanged(__PlaybackDialog_SliderQualityChangedEventHandler handler) {
+        remove { var handler = value;
             lock(this) {
                 if (m_aEventSinkHelpers!=null) {
                     int cb = m_aEventSinkHelpers.Count;
@@ -584,12 +584,12 @@ namespace BribeTro {
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Adds one connection per call for ButtonImageZoom.
         /// </summary>
-        public void add_ButtonImageZoom(__PlaybackDialog_ButtonImageZoomEventHandler handler) {
+        public event __PlaybackDialog_ButtonImageZoomEventHandler ButtonImageZoom { add { var handler = value;
             lock(this) {
                 if (m_ConnectionPoint==null) {
                     Init();
@@ -609,7 +609,7 @@ namespace BribeTro {
         /// Removes the first matching ButtonImageZoom helper. It releases the connection point only
         /// when the list would become empty.
         /// </summary>
-        public void remove_ButtonImageZoom(__PlaybackDialog_ButtonImageZoomEventHandler handler) {
+        remove { var handler = value;
             lock(this) {
                 if (m_aEventSinkHelpers!=null) {
                     int cb = m_aEventSinkHelpers.Count;
@@ -631,12 +631,12 @@ namespace BribeTro {
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Adds one connection per call for ButtonImageUnzoom.
         /// </summary>
-        public void add_ButtonImageUnzoom(__PlaybackDialog_ButtonImageUnzoomEventHandler handler) {
+        public event __PlaybackDialog_ButtonImageUnzoomEventHandler ButtonImageUnzoom { add { var handler = value;
             lock(this) {
                 if (m_ConnectionPoint==null) {
                     Init();
@@ -656,7 +656,7 @@ namespace BribeTro {
         /// Removes the first matching ButtonImageUnzoom helper. It releases the connection point
         /// only when the list would become empty.
         /// </summary>
-        public void remove_ButtonImageUnzoom(__PlaybackDialog_ButtonImageUnzoomEventHandler handler) {
+        remove { var handler = value;
             lock(this) {
                 if (m_aEventSinkHelpers!=null) {
                     int cb = m_aEventSinkHelpers.Count;
@@ -678,12 +678,12 @@ namespace BribeTro {
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Adds one connection per call for ButtonImageUp.
         /// </summary>
-        public void add_ButtonImageUp(__PlaybackDialog_ButtonImageUpEventHandler handler) {
+        public event __PlaybackDialog_ButtonImageUpEventHandler ButtonImageUp { add { var handler = value;
             lock(this) {
                 if (m_ConnectionPoint==null) {
                     Init();
@@ -703,7 +703,7 @@ namespace BribeTro {
         /// Removes the first matching ButtonImageUp helper. It releases the connection point only
         /// when the list would become empty.
         /// </summary>
-        public void remove_ButtonImageUp(__PlaybackDialog_ButtonImageUpEventHandler handler) {
+        remove { var handler = value;
             lock(this) {
                 if (m_aEventSinkHelpers!=null) {
                     int cb = m_aEventSinkHelpers.Count;
@@ -725,12 +725,12 @@ namespace BribeTro {
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Adds one connection per call for ButtonImageDown.
         /// </summary>
-        public void add_ButtonImageDown(__PlaybackDialog_ButtonImageDownEventHandler handler) {
+        public event __PlaybackDialog_ButtonImageDownEventHandler ButtonImageDown { add { var handler = value;
             lock(this) {
                 if (m_ConnectionPoint==null) {
                     Init();
@@ -750,7 +750,7 @@ namespace BribeTro {
         /// Removes the first matching ButtonImageDown helper. It releases the connection point only
         /// when the list would become empty.
         /// </summary>
-        public void remove_ButtonImageDown(__PlaybackDialog_ButtonImageDownEventHandler handler) {
+        remove { var handler = value;
             lock(this) {
                 if (m_aEventSinkHelpers!=null) {
                     int cb = m_aEventSinkHelpers.Count;
@@ -772,12 +772,12 @@ namespace BribeTro {
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Adds one connection per call for ButtonImageLeft.
         /// </summary>
-        public void add_ButtonImageLeft(__PlaybackDialog_ButtonImageLeftEventHandler handler) {
+        public event __PlaybackDialog_ButtonImageLeftEventHandler ButtonImageLeft { add { var handler = value;
             lock(this) {
                 if (m_ConnectionPoint==null) {
                     Init();
@@ -797,7 +797,7 @@ namespace BribeTro {
         /// Removes the first matching ButtonImageLeft helper. It releases the connection point only
         /// when the list would become empty.
         /// </summary>
-        public void remove_ButtonImageLeft(__PlaybackDialog_ButtonImageLeftEventHandler handler) {
+        remove { var handler = value;
             lock(this) {
                 if (m_aEventSinkHelpers!=null) {
                     int cb = m_aEventSinkHelpers.Count;
@@ -819,12 +819,12 @@ namespace BribeTro {
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Adds one connection per call for ButtonImageRight.
         /// </summary>
-        public void add_ButtonImageRight(__PlaybackDialog_ButtonImageRightEventHandler handler) {
+        public event __PlaybackDialog_ButtonImageRightEventHandler ButtonImageRight { add { var handler = value;
             lock(this) {
                 if (m_ConnectionPoint==null) {
                     Init();
@@ -844,7 +844,7 @@ namespace BribeTro {
         /// Removes the first matching ButtonImageRight helper. It releases the connection point
         /// only when the list would become empty.
         /// </summary>
-        public void remove_ButtonImageRight(__PlaybackDialog_ButtonImageRightEventHandler handler) {
+        remove { var handler = value;
             lock(this) {
                 if (m_aEventSinkHelpers!=null) {
                     int cb = m_aEventSinkHelpers.Count;
@@ -866,12 +866,12 @@ namespace BribeTro {
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Adds one connection per call for ScreenshotVisibilityChanged.
         /// </summary>
-        public void add_ScreenshotVisibilityChanged(__PlaybackDialog_ScreenshotVisibilityChangedEventHandler handler) {
+        public event __PlaybackDialog_ScreenshotVisibilityChangedEventHandler ScreenshotVisibilityChanged { add { var handler = value;
             lock(this) {
                 if (m_ConnectionPoint==null) {
                     Init();
@@ -891,7 +891,7 @@ namespace BribeTro {
         /// Removes the first matching ScreenshotVisibilityChanged helper. It releases the
         /// connection point only when the list would become empty.
         /// </summary>
-        public void remove_ScreenshotVisibilityChanged(__PlaybackDialog_ScreenshotVisibilityChangedEventHandler handler) {
+        remove { var handler = value;
             lock(this) {
                 if (m_aEventSinkHelpers!=null) {
                     int cb = m_aEventSinkHelpers.Count;
@@ -913,12 +913,12 @@ namespace BribeTro {
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Adds one connection per call for ScreenshotWndRectDrawn.
         /// </summary>
-        public void add_ScreenshotWndRectDrawn(__PlaybackDialog_ScreenshotWndRectDrawnEventHandler handler) {
+        public event __PlaybackDialog_ScreenshotWndRectDrawnEventHandler ScreenshotWndRectDrawn { add { var handler = value;
             lock(this) {
                 if (m_ConnectionPoint==null) {
                     Init();
@@ -938,7 +938,7 @@ namespace BribeTro {
         /// Removes the first matching ScreenshotWndRectDrawn helper. It releases the connection
         /// point only when the list would become empty.
         /// </summary>
-        public void remove_ScreenshotWndRectDrawn(__PlaybackDialog_ScreenshotWndRectDrawnEventHandler handler) {
+        remove { var handler = value;
             lock(this) {
                 if (m_aEventSinkHelpers!=null) {
                     int cb = m_aEventSinkHelpers.Count;
@@ -960,12 +960,12 @@ namespace BribeTro {
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Adds one connection per call for ScreenshotWndRightClick.
         /// </summary>
-        public void add_ScreenshotWndRightClick(__PlaybackDialog_ScreenshotWndRightClickEventHandler handler) {
+        public event __PlaybackDialog_ScreenshotWndRightClickEventHandler ScreenshotWndRightClick { add { var handler = value;
             lock(this) {
                 if (m_ConnectionPoint==null) {
                     Init();
@@ -985,7 +985,7 @@ namespace BribeTro {
         /// Removes the first matching ScreenshotWndRightClick helper. It releases the connection
         /// point only when the list would become empty.
         /// </summary>
-        public void remove_ScreenshotWndRightClick(__PlaybackDialog_ScreenshotWndRightClickEventHandler handler) {
+        remove { var handler = value;
             lock(this) {
                 if (m_aEventSinkHelpers!=null) {
                     int cb = m_aEventSinkHelpers.Count;
@@ -1007,7 +1007,7 @@ namespace BribeTro {
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// The object must implement IConnectionPointContainer, or this cast throws
@@ -1022,7 +1022,7 @@ namespace BribeTro {
         /// a second time.
         /// </summary>
         public void Dispose() {
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }

@@ -69,8 +69,8 @@ namespace BribeTro
         /// handler twice gives two sinks, two cookies and two calls per event. Each remove takes
         /// out one of them.
         /// </summary>
-        public void add_PTZStopZoomOut(__MainDialog_PTZStopZoomOutEventHandler handler)
-        {
+        public event __MainDialog_PTZStopZoomOutEventHandler PTZStopZoomOut { add
+        { var handler = value;
             // Every add and remove in this class locks the same instance, so Init, Advise and list
             // changes from different threads run one at a time.
             lock (this)
@@ -103,8 +103,8 @@ namespace BribeTro
         /// handler that was never added, for a null handler, or when no handler of any kind is
         /// registered.
         /// </summary>
-        public void remove_PTZStopZoomOut(__MainDialog_PTZStopZoomOutEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 // Null when no registration of any kind exists, either before the first add or
@@ -156,14 +156,14 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         /// Subscribes handler to ZoomSliderChanged through its own advised sink helper. The first
         /// subscription of any kind triggers Init, and duplicates are advised separately.
         /// </summary>
-        public void add_ZoomSliderChanged(__MainDialog_ZoomSliderChangedEventHandler handler)
-        {
+        public event __MainDialog_ZoomSliderChangedEventHandler ZoomSliderChanged { add
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_ConnectionPoint == null))
@@ -184,8 +184,8 @@ namespace BribeTro
         /// Removes the first registration whose ZoomSliderChanged delegate equals handler. The
         /// connection point is released only when that was the last registration of any kind.
         /// </summary>
-        public void remove_ZoomSliderChanged(__MainDialog_ZoomSliderChangedEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_aEventSinkHelpers != null))
@@ -217,14 +217,14 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         /// Subscribes handler to PtzAbsolutePositionning. Each call advises a new sink and stores
         /// its cookie, so each subscription can be withdrawn on its own.
         /// </summary>
-        public void add_PtzAbsolutePositionning(__MainDialog_PtzAbsolutePositionningEventHandler handler)
-        {
+        public event __MainDialog_PtzAbsolutePositionningEventHandler PtzAbsolutePositionning { add
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_ConnectionPoint == null))
@@ -245,8 +245,8 @@ namespace BribeTro
         /// for other events are never touched, because their helpers leave this delegate field
         /// null.
         /// </summary>
-        public void remove_PtzAbsolutePositionning(__MainDialog_PtzAbsolutePositionningEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_aEventSinkHelpers != null))
@@ -278,14 +278,14 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         /// Subscribes handler to BtnManual. The connection point is looked up lazily on the first
         /// add after construction or after a full release.
         /// </summary>
-        public void add_BtnManual(__MainDialog_BtnManualEventHandler handler)
-        {
+        public event __MainDialog_BtnManualEventHandler BtnManual { add
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_ConnectionPoint == null))
@@ -305,8 +305,8 @@ namespace BribeTro
         /// Removes one BtnManual registration matching handler by delegate equality. If no helper
         /// matches, the list and the connection point are left as they were.
         /// </summary>
-        public void remove_BtnManual(__MainDialog_BtnManualEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_aEventSinkHelpers != null))
@@ -338,14 +338,14 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         /// Subscribes handler to ComboServerChanged through a new sink helper advised on the shared
         /// connection point.
         /// </summary>
-        public void add_ComboServerChanged(__MainDialog_ComboServerChangedEventHandler handler)
-        {
+        public event __MainDialog_ComboServerChangedEventHandler ComboServerChanged { add
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_ConnectionPoint == null))
@@ -365,8 +365,8 @@ namespace BribeTro
         /// Removes one ComboServerChanged registration matching handler, unadvising it by its
         /// stored cookie. An empty or null helper list makes this a no-op.
         /// </summary>
-        public void remove_ComboServerChanged(__MainDialog_ComboServerChangedEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_aEventSinkHelpers != null))
@@ -398,14 +398,14 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         /// Subscribes handler to CheckBoxRememberMe. Adding the same handler twice means it is
         /// called twice per event until it has been removed twice.
         /// </summary>
-        public void add_CheckBoxRememberMe(__MainDialog_CheckBoxRememberMeEventHandler handler)
-        {
+        public event __MainDialog_CheckBoxRememberMeEventHandler CheckBoxRememberMe { add
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_ConnectionPoint == null))
@@ -426,8 +426,8 @@ namespace BribeTro
         /// registration left of any kind, the connection point is released and both fields are
         /// nulled.
         /// </summary>
-        public void remove_CheckBoxRememberMe(__MainDialog_CheckBoxRememberMeEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_aEventSinkHelpers != null))
@@ -459,13 +459,13 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         /// Subscribes handler to AlarmOutputClicked through its own sink helper and cookie.
         /// </summary>
-        public void add_AlarmOutputClicked(__MainDialog_AlarmOutputClickedEventHandler handler)
-        {
+        public event __MainDialog_AlarmOutputClickedEventHandler AlarmOutputClicked { add
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_ConnectionPoint == null))
@@ -485,8 +485,8 @@ namespace BribeTro
         /// Removes one AlarmOutputClicked registration matching handler. Registrations for every
         /// other event keep the shared connection point alive.
         /// </summary>
-        public void remove_AlarmOutputClicked(__MainDialog_AlarmOutputClickedEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_aEventSinkHelpers != null))
@@ -518,13 +518,13 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         /// Subscribes handler to BtnRecord. A throwing Advise leaves the helper list unchanged.
         /// </summary>
-        public void add_BtnRecord(__MainDialog_BtnRecordEventHandler handler)
-        {
+        public event __MainDialog_BtnRecordEventHandler BtnRecord { add
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_ConnectionPoint == null))
@@ -544,8 +544,8 @@ namespace BribeTro
         /// Removes one BtnRecord registration matching handler. This is a different event from
         /// BtnRecording and BtnStopRecord, and those registrations are not affected.
         /// </summary>
-        public void remove_BtnRecord(__MainDialog_BtnRecordEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_aEventSinkHelpers != null))
@@ -577,13 +577,13 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         /// Subscribes handler to BtnPlayback with a newly advised sink helper.
         /// </summary>
-        public void add_BtnPlayback(__MainDialog_BtnPlaybackEventHandler handler)
-        {
+        public event __MainDialog_BtnPlaybackEventHandler BtnPlayback { add
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_ConnectionPoint == null))
@@ -603,8 +603,8 @@ namespace BribeTro
         /// Removes one BtnPlayback registration matching handler. Registrations for BtnAviPlayback
         /// and BtnStopPlayback are kept.
         /// </summary>
-        public void remove_BtnPlayback(__MainDialog_BtnPlaybackEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_aEventSinkHelpers != null))
@@ -636,13 +636,13 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         /// Subscribes handler to BtnAviPlayback. Each subscription holds its own cookie.
         /// </summary>
-        public void add_BtnAviPlayback(__MainDialog_BtnAviPlaybackEventHandler handler)
-        {
+        public event __MainDialog_BtnAviPlaybackEventHandler BtnAviPlayback { add
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_ConnectionPoint == null))
@@ -662,8 +662,8 @@ namespace BribeTro
         /// Removes one BtnAviPlayback registration matching handler. The connection point is
         /// released only if the helper list becomes empty.
         /// </summary>
-        public void remove_BtnAviPlayback(__MainDialog_BtnAviPlaybackEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_aEventSinkHelpers != null))
@@ -695,13 +695,13 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         /// Subscribes handler to BtnStopRecord through a newly advised sink helper.
         /// </summary>
-        public void add_BtnStopRecord(__MainDialog_BtnStopRecordEventHandler handler)
-        {
+        public event __MainDialog_BtnStopRecordEventHandler BtnStopRecord { add
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_ConnectionPoint == null))
@@ -721,8 +721,8 @@ namespace BribeTro
         /// Removes one BtnStopRecord registration matching handler. Registrations for other events
         /// are never matched, because their helpers leave this delegate field null.
         /// </summary>
-        public void remove_BtnStopRecord(__MainDialog_BtnStopRecordEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_aEventSinkHelpers != null))
@@ -754,13 +754,13 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         /// Subscribes handler to BtnStopPlayback. The first add of any kind calls Init.
         /// </summary>
-        public void add_BtnStopPlayback(__MainDialog_BtnStopPlaybackEventHandler handler)
-        {
+        public event __MainDialog_BtnStopPlaybackEventHandler BtnStopPlayback { add
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_ConnectionPoint == null))
@@ -780,8 +780,8 @@ namespace BribeTro
         /// Removes one BtnStopPlayback registration matching handler, using the cookie stored when
         /// it was added.
         /// </summary>
-        public void remove_BtnStopPlayback(__MainDialog_BtnStopPlaybackEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_aEventSinkHelpers != null))
@@ -813,13 +813,13 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         /// Subscribes handler to BtnCallPreset through its own advised sink helper.
         /// </summary>
-        public void add_BtnCallPreset(__MainDialog_BtnCallPresetEventHandler handler)
-        {
+        public event __MainDialog_BtnCallPresetEventHandler BtnCallPreset { add
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_ConnectionPoint == null))
@@ -839,8 +839,8 @@ namespace BribeTro
         /// Removes one BtnCallPreset registration matching handler. This is a separate event from
         /// BtnPresets, and those registrations are untouched.
         /// </summary>
-        public void remove_BtnCallPreset(__MainDialog_BtnCallPresetEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_aEventSinkHelpers != null))
@@ -872,13 +872,13 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         /// Subscribes handler to BtnOptions. Duplicate adds create duplicate registrations.
         /// </summary>
-        public void add_BtnOptions(__MainDialog_BtnOptionsEventHandler handler)
-        {
+        public event __MainDialog_BtnOptionsEventHandler BtnOptions { add
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_ConnectionPoint == null))
@@ -898,8 +898,8 @@ namespace BribeTro
         /// Removes one BtnOptions registration matching handler. Each remove takes out at most one
         /// registration.
         /// </summary>
-        public void remove_BtnOptions(__MainDialog_BtnOptionsEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_aEventSinkHelpers != null))
@@ -931,13 +931,13 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         /// Subscribes handler to BtnConnectServer through a newly advised sink helper.
         /// </summary>
-        public void add_BtnConnectServer(__MainDialog_BtnConnectServerEventHandler handler)
-        {
+        public event __MainDialog_BtnConnectServerEventHandler BtnConnectServer { add
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_ConnectionPoint == null))
@@ -957,8 +957,8 @@ namespace BribeTro
         /// Removes one BtnConnectServer registration matching handler. Registrations for
         /// BtnDisconnectServer are kept.
         /// </summary>
-        public void remove_BtnConnectServer(__MainDialog_BtnConnectServerEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_aEventSinkHelpers != null))
@@ -990,13 +990,13 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         /// Subscribes handler to BtnDisconnectServer. Its cookie is stored for the matching remove.
         /// </summary>
-        public void add_BtnDisconnectServer(__MainDialog_BtnDisconnectServerEventHandler handler)
-        {
+        public event __MainDialog_BtnDisconnectServerEventHandler BtnDisconnectServer { add
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_ConnectionPoint == null))
@@ -1016,8 +1016,8 @@ namespace BribeTro
         /// Removes one BtnDisconnectServer registration matching handler. The connection point is
         /// released when this empties the helper list.
         /// </summary>
-        public void remove_BtnDisconnectServer(__MainDialog_BtnDisconnectServerEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_aEventSinkHelpers != null))
@@ -1049,14 +1049,14 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         /// Subscribes handler to ViewChanged through its own sink helper on the shared connection
         /// point.
         /// </summary>
-        public void add_ViewChanged(__MainDialog_ViewChangedEventHandler handler)
-        {
+        public event __MainDialog_ViewChangedEventHandler ViewChanged { add
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_ConnectionPoint == null))
@@ -1076,8 +1076,8 @@ namespace BribeTro
         /// Removes one ViewChanged registration matching handler. Delegate equality means an
         /// equivalent delegate instance also matches.
         /// </summary>
-        public void remove_ViewChanged(__MainDialog_ViewChangedEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_aEventSinkHelpers != null))
@@ -1109,13 +1109,13 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         /// Subscribes handler to WindowRectDrawBegin. Each add advises a separate sink.
         /// </summary>
-        public void add_WindowRectDrawBegin(__MainDialog_WindowRectDrawBeginEventHandler handler)
-        {
+        public event __MainDialog_WindowRectDrawBeginEventHandler WindowRectDrawBegin { add
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_ConnectionPoint == null))
@@ -1135,8 +1135,8 @@ namespace BribeTro
         /// Removes one WindowRectDrawBegin registration matching handler. Registrations for
         /// WindowRectDrawn are a separate event and are kept.
         /// </summary>
-        public void remove_WindowRectDrawBegin(__MainDialog_WindowRectDrawBeginEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_aEventSinkHelpers != null))
@@ -1168,13 +1168,13 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         /// Subscribes handler to WindowRectDrawn through a newly advised sink helper.
         /// </summary>
-        public void add_WindowRectDrawn(__MainDialog_WindowRectDrawnEventHandler handler)
-        {
+        public event __MainDialog_WindowRectDrawnEventHandler WindowRectDrawn { add
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_ConnectionPoint == null))
@@ -1194,8 +1194,8 @@ namespace BribeTro
         /// Removes one WindowRectDrawn registration matching handler. A handler that was never
         /// added is ignored.
         /// </summary>
-        public void remove_WindowRectDrawn(__MainDialog_WindowRectDrawnEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_aEventSinkHelpers != null))
@@ -1227,14 +1227,14 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         /// Subscribes handler to WindowRightClick. The first add of any kind looks up the
         /// connection point.
         /// </summary>
-        public void add_WindowRightClick(__MainDialog_WindowRightClickEventHandler handler)
-        {
+        public event __MainDialog_WindowRightClickEventHandler WindowRightClick { add
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_ConnectionPoint == null))
@@ -1254,8 +1254,8 @@ namespace BribeTro
         /// Removes one WindowRightClick registration matching handler, unadvising it by its stored
         /// cookie.
         /// </summary>
-        public void remove_WindowRightClick(__MainDialog_WindowRightClickEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_aEventSinkHelpers != null))
@@ -1287,13 +1287,13 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         /// Subscribes handler to WindowDblClick through its own sink helper and cookie.
         /// </summary>
-        public void add_WindowDblClick(__MainDialog_WindowDblClickEventHandler handler)
-        {
+        public event __MainDialog_WindowDblClickEventHandler WindowDblClick { add
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_ConnectionPoint == null))
@@ -1313,8 +1313,8 @@ namespace BribeTro
         /// Removes one WindowDblClick registration matching handler. Only the first match is
         /// removed when duplicates exist.
         /// </summary>
-        public void remove_WindowDblClick(__MainDialog_WindowDblClickEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_aEventSinkHelpers != null))
@@ -1346,13 +1346,13 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         /// Subscribes handler to BtnSetTourTime through a newly advised sink helper.
         /// </summary>
-        public void add_BtnSetTourTime(__MainDialog_BtnSetTourTimeEventHandler handler)
-        {
+        public event __MainDialog_BtnSetTourTimeEventHandler BtnSetTourTime { add
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_ConnectionPoint == null))
@@ -1372,8 +1372,8 @@ namespace BribeTro
         /// Removes one BtnSetTourTime registration matching handler. Registrations for BtnTour are
         /// a separate event and are kept.
         /// </summary>
-        public void remove_BtnSetTourTime(__MainDialog_BtnSetTourTimeEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_aEventSinkHelpers != null))
@@ -1405,13 +1405,13 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         /// Subscribes handler to BtnGeneral. Each subscription is advised and tracked separately.
         /// </summary>
-        public void add_BtnGeneral(__MainDialog_BtnGeneralEventHandler handler)
-        {
+        public event __MainDialog_BtnGeneralEventHandler BtnGeneral { add
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_ConnectionPoint == null))
@@ -1431,8 +1431,8 @@ namespace BribeTro
         /// Removes one BtnGeneral registration matching handler. The connection point is released
         /// only when no registration of any kind remains.
         /// </summary>
-        public void remove_BtnGeneral(__MainDialog_BtnGeneralEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_aEventSinkHelpers != null))
@@ -1464,13 +1464,13 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         /// Subscribes handler to BtnDetectionMask through its own advised sink helper.
         /// </summary>
-        public void add_BtnDetectionMask(__MainDialog_BtnDetectionMaskEventHandler handler)
-        {
+        public event __MainDialog_BtnDetectionMaskEventHandler BtnDetectionMask { add
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_ConnectionPoint == null))
@@ -1490,8 +1490,8 @@ namespace BribeTro
         /// Removes one BtnDetectionMask registration matching handler. A null or empty helper list
         /// makes this a no-op.
         /// </summary>
-        public void remove_BtnDetectionMask(__MainDialog_BtnDetectionMaskEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_aEventSinkHelpers != null))
@@ -1523,13 +1523,13 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         /// Subscribes handler to BtnPresets. Duplicate adds are advised separately.
         /// </summary>
-        public void add_BtnPresets(__MainDialog_BtnPresetsEventHandler handler)
-        {
+        public event __MainDialog_BtnPresetsEventHandler BtnPresets { add
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_ConnectionPoint == null))
@@ -1549,8 +1549,8 @@ namespace BribeTro
         /// Removes one BtnPresets registration matching handler. BtnCallPreset registrations are
         /// untouched.
         /// </summary>
-        public void remove_BtnPresets(__MainDialog_BtnPresetsEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_aEventSinkHelpers != null))
@@ -1582,13 +1582,13 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         /// Subscribes handler to BtnTour through a newly advised sink helper.
         /// </summary>
-        public void add_BtnTour(__MainDialog_BtnTourEventHandler handler)
-        {
+        public event __MainDialog_BtnTourEventHandler BtnTour { add
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_ConnectionPoint == null))
@@ -1607,8 +1607,8 @@ namespace BribeTro
         /// <summary>
         /// Removes one BtnTour registration matching handler, using the cookie stored at add time.
         /// </summary>
-        public void remove_BtnTour(__MainDialog_BtnTourEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_aEventSinkHelpers != null))
@@ -1640,14 +1640,14 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         /// Subscribes handler to BtnSystem. The first add after construction or after a full
         /// release calls Init.
         /// </summary>
-        public void add_BtnSystem(__MainDialog_BtnSystemEventHandler handler)
-        {
+        public event __MainDialog_BtnSystemEventHandler BtnSystem { add
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_ConnectionPoint == null))
@@ -1667,8 +1667,8 @@ namespace BribeTro
         /// Removes one BtnSystem registration matching handler. Other events' registrations keep
         /// the connection point alive.
         /// </summary>
-        public void remove_BtnSystem(__MainDialog_BtnSystemEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_aEventSinkHelpers != null))
@@ -1700,14 +1700,14 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         /// Subscribes handler to BtnRecording through its own sink helper. This is a separate event
         /// from BtnRecord.
         /// </summary>
-        public void add_BtnRecording(__MainDialog_BtnRecordingEventHandler handler)
-        {
+        public event __MainDialog_BtnRecordingEventHandler BtnRecording { add
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_ConnectionPoint == null))
@@ -1727,8 +1727,8 @@ namespace BribeTro
         /// Removes one BtnRecording registration matching handler. BtnRecord registrations are
         /// never matched here.
         /// </summary>
-        public void remove_BtnRecording(__MainDialog_BtnRecordingEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_aEventSinkHelpers != null))
@@ -1760,13 +1760,13 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         /// Subscribes handler to BtnProfiles through a newly advised sink helper.
         /// </summary>
-        public void add_BtnProfiles(__MainDialog_BtnProfilesEventHandler handler)
-        {
+        public event __MainDialog_BtnProfilesEventHandler BtnProfiles { add
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_ConnectionPoint == null))
@@ -1786,8 +1786,8 @@ namespace BribeTro
         /// Removes one BtnProfiles registration matching handler. When the list empties, the
         /// connection point is released and both fields are nulled.
         /// </summary>
-        public void remove_BtnProfiles(__MainDialog_BtnProfilesEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_aEventSinkHelpers != null))
@@ -1819,13 +1819,13 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         /// Subscribes handler to BtnSchedule. Each add gets its own cookie.
         /// </summary>
-        public void add_BtnSchedule(__MainDialog_BtnScheduleEventHandler handler)
-        {
+        public event __MainDialog_BtnScheduleEventHandler BtnSchedule { add
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_ConnectionPoint == null))
@@ -1845,8 +1845,8 @@ namespace BribeTro
         /// Removes one BtnSchedule registration matching handler. BtnScheduleRecord registrations
         /// are a separate event and are kept.
         /// </summary>
-        public void remove_BtnSchedule(__MainDialog_BtnScheduleEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_aEventSinkHelpers != null))
@@ -1878,13 +1878,13 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         /// Subscribes handler to BtnScheduleRecord through its own advised sink helper.
         /// </summary>
-        public void add_BtnScheduleRecord(__MainDialog_BtnScheduleRecordEventHandler handler)
-        {
+        public event __MainDialog_BtnScheduleRecordEventHandler BtnScheduleRecord { add
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_ConnectionPoint == null))
@@ -1904,8 +1904,8 @@ namespace BribeTro
         /// Removes one BtnScheduleRecord registration matching handler. A handler that was never
         /// added changes nothing.
         /// </summary>
-        public void remove_BtnScheduleRecord(__MainDialog_BtnScheduleRecordEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_aEventSinkHelpers != null))
@@ -1937,13 +1937,13 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         /// Subscribes handler to BtnAlarm. This is a separate event from AlarmOutputClicked.
         /// </summary>
-        public void add_BtnAlarm(__MainDialog_BtnAlarmEventHandler handler)
-        {
+        public event __MainDialog_BtnAlarmEventHandler BtnAlarm { add
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_ConnectionPoint == null))
@@ -1963,8 +1963,8 @@ namespace BribeTro
         /// Removes one BtnAlarm registration matching handler. AlarmOutputClicked registrations are
         /// untouched.
         /// </summary>
-        public void remove_BtnAlarm(__MainDialog_BtnAlarmEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_aEventSinkHelpers != null))
@@ -1996,13 +1996,13 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         /// Subscribes handler to BtnBridge through a newly advised sink helper.
         /// </summary>
-        public void add_BtnBridge(__MainDialog_BtnBridgeEventHandler handler)
-        {
+        public event __MainDialog_BtnBridgeEventHandler BtnBridge { add
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_ConnectionPoint == null))
@@ -2021,8 +2021,8 @@ namespace BribeTro
         /// <summary>
         /// Removes one BtnBridge registration matching handler, at most one per call.
         /// </summary>
-        public void remove_BtnBridge(__MainDialog_BtnBridgeEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_aEventSinkHelpers != null))
@@ -2054,14 +2054,14 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         /// Subscribes handler to BtnCamera. Each subscription is advised on the shared connection
         /// point.
         /// </summary>
-        public void add_BtnCamera(__MainDialog_BtnCameraEventHandler handler)
-        {
+        public event __MainDialog_BtnCameraEventHandler BtnCamera { add
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_ConnectionPoint == null))
@@ -2081,8 +2081,8 @@ namespace BribeTro
         /// Removes one BtnCamera registration matching handler. The connection point is released
         /// only if this was the last registration of any kind.
         /// </summary>
-        public void remove_BtnCamera(__MainDialog_BtnCameraEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_aEventSinkHelpers != null))
@@ -2114,13 +2114,13 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         /// Subscribes handler to BtnEventLog through its own sink helper and cookie.
         /// </summary>
-        public void add_BtnEventLog(__MainDialog_BtnEventLogEventHandler handler)
-        {
+        public event __MainDialog_BtnEventLogEventHandler BtnEventLog { add
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_ConnectionPoint == null))
@@ -2139,8 +2139,8 @@ namespace BribeTro
         /// <summary>
         /// Removes one BtnEventLog registration matching handler by delegate equality.
         /// </summary>
-        public void remove_BtnEventLog(__MainDialog_BtnEventLogEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_aEventSinkHelpers != null))
@@ -2172,14 +2172,14 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         /// Subscribes handler to PTZStartRight. Start and stop of each direction are separate
         /// events, so each must be subscribed on its own.
         /// </summary>
-        public void add_PTZStartRight(__MainDialog_PTZStartRightEventHandler handler)
-        {
+        public event __MainDialog_PTZStartRightEventHandler PTZStartRight { add
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_ConnectionPoint == null))
@@ -2199,8 +2199,8 @@ namespace BribeTro
         /// Removes one PTZStartRight registration matching handler. The PTZStopRight registration
         /// for the same handler is not removed.
         /// </summary>
-        public void remove_PTZStartRight(__MainDialog_PTZStartRightEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_aEventSinkHelpers != null))
@@ -2232,13 +2232,13 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         /// Subscribes handler to PTZStartLeft through a newly advised sink helper.
         /// </summary>
-        public void add_PTZStartLeft(__MainDialog_PTZStartLeftEventHandler handler)
-        {
+        public event __MainDialog_PTZStartLeftEventHandler PTZStartLeft { add
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_ConnectionPoint == null))
@@ -2258,8 +2258,8 @@ namespace BribeTro
         /// Removes one PTZStartLeft registration matching handler. Registrations for other
         /// directions are untouched.
         /// </summary>
-        public void remove_PTZStartLeft(__MainDialog_PTZStartLeftEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_aEventSinkHelpers != null))
@@ -2291,13 +2291,13 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         /// Subscribes handler to PTZStartUp. Each add is advised separately.
         /// </summary>
-        public void add_PTZStartUp(__MainDialog_PTZStartUpEventHandler handler)
-        {
+        public event __MainDialog_PTZStartUpEventHandler PTZStartUp { add
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_ConnectionPoint == null))
@@ -2317,8 +2317,8 @@ namespace BribeTro
         /// Removes one PTZStartUp registration matching handler. PTZStartUpLeft and PTZStartUpRight
         /// are distinct events and are not matched.
         /// </summary>
-        public void remove_PTZStartUp(__MainDialog_PTZStartUpEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_aEventSinkHelpers != null))
@@ -2350,13 +2350,13 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         /// Subscribes handler to PTZStartDown through its own advised sink helper.
         /// </summary>
-        public void add_PTZStartDown(__MainDialog_PTZStartDownEventHandler handler)
-        {
+        public event __MainDialog_PTZStartDownEventHandler PTZStartDown { add
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_ConnectionPoint == null))
@@ -2376,8 +2376,8 @@ namespace BribeTro
         /// Removes one PTZStartDown registration matching handler. Diagonal down events are
         /// separate and are kept.
         /// </summary>
-        public void remove_PTZStartDown(__MainDialog_PTZStartDownEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_aEventSinkHelpers != null))
@@ -2409,13 +2409,13 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         /// Subscribes handler to PTZStartUpLeft through a newly advised sink helper.
         /// </summary>
-        public void add_PTZStartUpLeft(__MainDialog_PTZStartUpLeftEventHandler handler)
-        {
+        public event __MainDialog_PTZStartUpLeftEventHandler PTZStartUpLeft { add
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_ConnectionPoint == null))
@@ -2434,8 +2434,8 @@ namespace BribeTro
         /// <summary>
         /// Removes one PTZStartUpLeft registration matching handler, using its stored cookie.
         /// </summary>
-        public void remove_PTZStartUpLeft(__MainDialog_PTZStartUpLeftEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_aEventSinkHelpers != null))
@@ -2467,13 +2467,13 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         /// Subscribes handler to PTZStartUpRight. The first add of any kind calls Init.
         /// </summary>
-        public void add_PTZStartUpRight(__MainDialog_PTZStartUpRightEventHandler handler)
-        {
+        public event __MainDialog_PTZStartUpRightEventHandler PTZStartUpRight { add
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_ConnectionPoint == null))
@@ -2493,8 +2493,8 @@ namespace BribeTro
         /// Removes one PTZStartUpRight registration matching handler. A null helper list makes this
         /// a no-op.
         /// </summary>
-        public void remove_PTZStartUpRight(__MainDialog_PTZStartUpRightEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_aEventSinkHelpers != null))
@@ -2526,13 +2526,13 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         /// Subscribes handler to PTZStartDownLeft through its own sink helper and cookie.
         /// </summary>
-        public void add_PTZStartDownLeft(__MainDialog_PTZStartDownLeftEventHandler handler)
-        {
+        public event __MainDialog_PTZStartDownLeftEventHandler PTZStartDownLeft { add
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_ConnectionPoint == null))
@@ -2552,8 +2552,8 @@ namespace BribeTro
         /// Removes one PTZStartDownLeft registration matching handler. Only the first match is
         /// removed.
         /// </summary>
-        public void remove_PTZStartDownLeft(__MainDialog_PTZStartDownLeftEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_aEventSinkHelpers != null))
@@ -2585,13 +2585,13 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         /// Subscribes handler to PTZStartDownRight through a newly advised sink helper.
         /// </summary>
-        public void add_PTZStartDownRight(__MainDialog_PTZStartDownRightEventHandler handler)
-        {
+        public event __MainDialog_PTZStartDownRightEventHandler PTZStartDownRight { add
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_ConnectionPoint == null))
@@ -2611,8 +2611,8 @@ namespace BribeTro
         /// Removes one PTZStartDownRight registration matching handler. The connection point is
         /// released when the list empties.
         /// </summary>
-        public void remove_PTZStartDownRight(__MainDialog_PTZStartDownRightEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_aEventSinkHelpers != null))
@@ -2644,14 +2644,14 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         /// Subscribes handler to PTZStartZoomIn. This is paired with, but separate from,
         /// PTZStopZoomIn.
         /// </summary>
-        public void add_PTZStartZoomIn(__MainDialog_PTZStartZoomInEventHandler handler)
-        {
+        public event __MainDialog_PTZStartZoomInEventHandler PTZStartZoomIn { add
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_ConnectionPoint == null))
@@ -2671,8 +2671,8 @@ namespace BribeTro
         /// Removes one PTZStartZoomIn registration matching handler. The PTZStopZoomIn
         /// registrations are kept.
         /// </summary>
-        public void remove_PTZStartZoomIn(__MainDialog_PTZStartZoomInEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_aEventSinkHelpers != null))
@@ -2704,13 +2704,13 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         /// Subscribes handler to PTZStartZoomOut through its own advised sink helper.
         /// </summary>
-        public void add_PTZStartZoomOut(__MainDialog_PTZStartZoomOutEventHandler handler)
-        {
+        public event __MainDialog_PTZStartZoomOutEventHandler PTZStartZoomOut { add
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_ConnectionPoint == null))
@@ -2730,8 +2730,8 @@ namespace BribeTro
         /// Removes one PTZStartZoomOut registration matching handler. Registrations for
         /// PTZStopZoomOut are untouched.
         /// </summary>
-        public void remove_PTZStartZoomOut(__MainDialog_PTZStartZoomOutEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_aEventSinkHelpers != null))
@@ -2763,13 +2763,13 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         /// Subscribes handler to PTZStopRight. Adding it does not subscribe PTZStartRight.
         /// </summary>
-        public void add_PTZStopRight(__MainDialog_PTZStopRightEventHandler handler)
-        {
+        public event __MainDialog_PTZStopRightEventHandler PTZStopRight { add
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_ConnectionPoint == null))
@@ -2788,8 +2788,8 @@ namespace BribeTro
         /// <summary>
         /// Removes one PTZStopRight registration matching handler by delegate equality.
         /// </summary>
-        public void remove_PTZStopRight(__MainDialog_PTZStopRightEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_aEventSinkHelpers != null))
@@ -2821,13 +2821,13 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         /// Subscribes handler to PTZStopLeft through a newly advised sink helper.
         /// </summary>
-        public void add_PTZStopLeft(__MainDialog_PTZStopLeftEventHandler handler)
-        {
+        public event __MainDialog_PTZStopLeftEventHandler PTZStopLeft { add
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_ConnectionPoint == null))
@@ -2847,8 +2847,8 @@ namespace BribeTro
         /// Removes one PTZStopLeft registration matching handler. Other registrations keep the
         /// connection point alive.
         /// </summary>
-        public void remove_PTZStopLeft(__MainDialog_PTZStopLeftEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_aEventSinkHelpers != null))
@@ -2880,13 +2880,13 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         /// Subscribes handler to PTZStopUp. Each add gets its own cookie.
         /// </summary>
-        public void add_PTZStopUp(__MainDialog_PTZStopUpEventHandler handler)
-        {
+        public event __MainDialog_PTZStopUpEventHandler PTZStopUp { add
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_ConnectionPoint == null))
@@ -2906,8 +2906,8 @@ namespace BribeTro
         /// Removes one PTZStopUp registration matching handler. Diagonal stop events are distinct
         /// and are not matched.
         /// </summary>
-        public void remove_PTZStopUp(__MainDialog_PTZStopUpEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_aEventSinkHelpers != null))
@@ -2939,13 +2939,13 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         /// Subscribes handler to PTZStopDown through its own advised sink helper.
         /// </summary>
-        public void add_PTZStopDown(__MainDialog_PTZStopDownEventHandler handler)
-        {
+        public event __MainDialog_PTZStopDownEventHandler PTZStopDown { add
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_ConnectionPoint == null))
@@ -2964,8 +2964,8 @@ namespace BribeTro
         /// <summary>
         /// Removes one PTZStopDown registration matching handler, at most one per call.
         /// </summary>
-        public void remove_PTZStopDown(__MainDialog_PTZStopDownEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_aEventSinkHelpers != null))
@@ -2997,13 +2997,13 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         /// Subscribes handler to PTZStopUpLeft through a newly advised sink helper.
         /// </summary>
-        public void add_PTZStopUpLeft(__MainDialog_PTZStopUpLeftEventHandler handler)
-        {
+        public event __MainDialog_PTZStopUpLeftEventHandler PTZStopUpLeft { add
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_ConnectionPoint == null))
@@ -3023,8 +3023,8 @@ namespace BribeTro
         /// Removes one PTZStopUpLeft registration matching handler. A handler that was never added
         /// changes nothing.
         /// </summary>
-        public void remove_PTZStopUpLeft(__MainDialog_PTZStopUpLeftEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_aEventSinkHelpers != null))
@@ -3056,13 +3056,13 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         /// Subscribes handler to PTZStopUpRight. Duplicate adds are advised separately.
         /// </summary>
-        public void add_PTZStopUpRight(__MainDialog_PTZStopUpRightEventHandler handler)
-        {
+        public event __MainDialog_PTZStopUpRightEventHandler PTZStopUpRight { add
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_ConnectionPoint == null))
@@ -3082,8 +3082,8 @@ namespace BribeTro
         /// Removes one PTZStopUpRight registration matching handler, unadvising it by its stored
         /// cookie.
         /// </summary>
-        public void remove_PTZStopUpRight(__MainDialog_PTZStopUpRightEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_aEventSinkHelpers != null))
@@ -3115,13 +3115,13 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         /// Subscribes handler to PTZStopDownLeft through its own sink helper and cookie.
         /// </summary>
-        public void add_PTZStopDownLeft(__MainDialog_PTZStopDownLeftEventHandler handler)
-        {
+        public event __MainDialog_PTZStopDownLeftEventHandler PTZStopDownLeft { add
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_ConnectionPoint == null))
@@ -3141,8 +3141,8 @@ namespace BribeTro
         /// Removes one PTZStopDownLeft registration matching handler. The connection point is
         /// released only if none of any kind remain.
         /// </summary>
-        public void remove_PTZStopDownLeft(__MainDialog_PTZStopDownLeftEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_aEventSinkHelpers != null))
@@ -3174,13 +3174,13 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         /// Subscribes handler to PTZStopDownRight through a newly advised sink helper.
         /// </summary>
-        public void add_PTZStopDownRight(__MainDialog_PTZStopDownRightEventHandler handler)
-        {
+        public event __MainDialog_PTZStopDownRightEventHandler PTZStopDownRight { add
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_ConnectionPoint == null))
@@ -3200,8 +3200,8 @@ namespace BribeTro
         /// Removes one PTZStopDownRight registration matching handler. Registrations for other
         /// events are never matched.
         /// </summary>
-        public void remove_PTZStopDownRight(__MainDialog_PTZStopDownRightEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_aEventSinkHelpers != null))
@@ -3233,14 +3233,14 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         /// Subscribes handler to PTZStopZoomIn. The first add of any kind looks up the connection
         /// point.
         /// </summary>
-        public void add_PTZStopZoomIn(__MainDialog_PTZStopZoomInEventHandler handler)
-        {
+        public event __MainDialog_PTZStopZoomInEventHandler PTZStopZoomIn { add
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_ConnectionPoint == null))
@@ -3260,8 +3260,8 @@ namespace BribeTro
         /// Removes one PTZStopZoomIn registration matching handler. If it was the last registration
         /// of any kind, both fields return to null.
         /// </summary>
-        public void remove_PTZStopZoomIn(__MainDialog_PTZStopZoomInEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_aEventSinkHelpers != null))
@@ -3293,7 +3293,7 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         /// Only stores the container; no connection-point lookup happens until the first add. An
@@ -3307,7 +3307,7 @@ namespace BribeTro
         
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             // This removes the object from finalization, so the runtime does not run its finalizer
             // later.
             System.GC.SuppressFinalize(this);

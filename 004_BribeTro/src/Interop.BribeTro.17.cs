@@ -58,8 +58,8 @@ internal sealed partial class __CameraSelectDialog_EventProvider : object, __Cam
         m_aEventSinkHelpers = new System.Collections.ArrayList();
     }
 
-    public void add_ButtonClicked(__CameraSelectDialog_ButtonClickedEventHandler handler)
-    {
+    public event __CameraSelectDialog_ButtonClickedEventHandler ButtonClicked { add
+    { var handler = value;
         // Add and remove both lock the provider itself, so the list and the connection point
         // always change together. Exit sits in finally so the lock is released even when Advise or
         // Unadvise throws.
@@ -87,8 +87,8 @@ internal sealed partial class __CameraSelectDialog_EventProvider : object, __Cam
         }
     }
 
-    public void remove_ButtonClicked(__CameraSelectDialog_ButtonClickedEventHandler handler)
-    {
+    remove
+    { var handler = value;
         System.Threading.Monitor.Enter(this);
         try {
             // If the list is null or empty, nothing is subscribed, and removing does nothing and
@@ -134,10 +134,10 @@ internal sealed partial class __CameraSelectDialog_EventProvider : object, __Cam
         finally {
             System.Threading.Monitor.Exit(this);
         }
-    }
+    } }
 
-    public void add_SystemButtonClicked(__CameraSelectDialog_SystemButtonClickedEventHandler handler)
-    {
+    public event __CameraSelectDialog_SystemButtonClickedEventHandler SystemButtonClicked { add
+    { var handler = value;
         System.Threading.Monitor.Enter(this);
         try {
             if ((m_ConnectionPoint == null)) {
@@ -157,8 +157,8 @@ internal sealed partial class __CameraSelectDialog_EventProvider : object, __Cam
         }
     }
 
-    public void remove_SystemButtonClicked(__CameraSelectDialog_SystemButtonClickedEventHandler handler)
-    {
+    remove
+    { var handler = value;
         System.Threading.Monitor.Enter(this);
         try {
             if (!(m_aEventSinkHelpers == null)) {
@@ -190,7 +190,7 @@ internal sealed partial class __CameraSelectDialog_EventProvider : object, __Cam
         finally {
             System.Threading.Monitor.Exit(this);
         }
-    }
+    } }
 
     public __CameraSelectDialog_EventProvider(object container)
     {
@@ -202,7 +202,7 @@ internal sealed partial class __CameraSelectDialog_EventProvider : object, __Cam
     public void Dispose()
     {
         // Runs the finalizer's cleanup now, then tells the GC it need not run it a second time.
-        this.Finalize();
+        this.Cleanup();
         System.GC.SuppressFinalize(this);
     }
 }
@@ -252,8 +252,8 @@ internal sealed partial class __EventLogDialog_EventProvider : object, __EventLo
         m_aEventSinkHelpers = new System.Collections.ArrayList();
     }
 
-    public void add_ButtonClose(__EventLogDialog_ButtonCloseEventHandler handler)
-    {
+    public event __EventLogDialog_ButtonCloseEventHandler ButtonClose { add
+    { var handler = value;
         System.Threading.Monitor.Enter(this);
         try {
             if ((m_ConnectionPoint == null)) {
@@ -271,8 +271,8 @@ internal sealed partial class __EventLogDialog_EventProvider : object, __EventLo
         }
     }
 
-    public void remove_ButtonClose(__EventLogDialog_ButtonCloseEventHandler handler)
-    {
+    remove
+    { var handler = value;
         System.Threading.Monitor.Enter(this);
         try {
             if (!(m_aEventSinkHelpers == null)) {
@@ -307,10 +307,10 @@ internal sealed partial class __EventLogDialog_EventProvider : object, __EventLo
         finally {
             System.Threading.Monitor.Exit(this);
         }
-    }
+    } }
 
-    public void add_DateChanged(__EventLogDialog_DateChangedEventHandler handler)
-    {
+    public event __EventLogDialog_DateChangedEventHandler DateChanged { add
+    { var handler = value;
         System.Threading.Monitor.Enter(this);
         try {
             if ((m_ConnectionPoint == null)) {
@@ -328,8 +328,8 @@ internal sealed partial class __EventLogDialog_EventProvider : object, __EventLo
         }
     }
 
-    public void remove_DateChanged(__EventLogDialog_DateChangedEventHandler handler)
-    {
+    remove
+    { var handler = value;
         System.Threading.Monitor.Enter(this);
         try {
             if (!(m_aEventSinkHelpers == null)) {
@@ -361,7 +361,7 @@ internal sealed partial class __EventLogDialog_EventProvider : object, __EventLo
         finally {
             System.Threading.Monitor.Exit(this);
         }
-    }
+    } }
 
     public __EventLogDialog_EventProvider(object container)
     {
@@ -372,7 +372,7 @@ internal sealed partial class __EventLogDialog_EventProvider : object, __EventLo
 
     public void Dispose()
     {
-        this.Finalize();
+        this.Cleanup();
         System.GC.SuppressFinalize(this);
     }
 }
@@ -422,8 +422,8 @@ internal sealed partial class __LargeVideoWnd_EventProvider : object, __LargeVid
         m_aEventSinkHelpers = new System.Collections.ArrayList();
     }
 
-    public void add_WindowClick(__LargeVideoWnd_WindowClickEventHandler handler)
-    {
+    public event __LargeVideoWnd_WindowClickEventHandler WindowClick { add
+    { var handler = value;
         System.Threading.Monitor.Enter(this);
         try {
             if ((m_ConnectionPoint == null)) {
@@ -441,8 +441,8 @@ internal sealed partial class __LargeVideoWnd_EventProvider : object, __LargeVid
         }
     }
 
-    public void remove_WindowClick(__LargeVideoWnd_WindowClickEventHandler handler)
-    {
+    remove
+    { var handler = value;
         System.Threading.Monitor.Enter(this);
         try {
             if (!(m_aEventSinkHelpers == null)) {
@@ -475,10 +475,10 @@ internal sealed partial class __LargeVideoWnd_EventProvider : object, __LargeVid
         finally {
             System.Threading.Monitor.Exit(this);
         }
-    }
+    } }
 
-    public void add_WindowRightClick(__LargeVideoWnd_WindowRightClickEventHandler handler)
-    {
+    public event __LargeVideoWnd_WindowRightClickEventHandler WindowRightClick { add
+    { var handler = value;
         System.Threading.Monitor.Enter(this);
         try {
             if ((m_ConnectionPoint == null)) {
@@ -496,8 +496,8 @@ internal sealed partial class __LargeVideoWnd_EventProvider : object, __LargeVid
         }
     }
 
-    public void remove_WindowRightClick(__LargeVideoWnd_WindowRightClickEventHandler handler)
-    {
+    remove
+    { var handler = value;
         System.Threading.Monitor.Enter(this);
         try {
             if (!(m_aEventSinkHelpers == null)) {
@@ -529,10 +529,10 @@ internal sealed partial class __LargeVideoWnd_EventProvider : object, __LargeVid
         finally {
             System.Threading.Monitor.Exit(this);
         }
-    }
+    } }
 
-    public void add_WindowRightClick2(__LargeVideoWnd_WindowRightClick2EventHandler handler)
-    {
+    public event __LargeVideoWnd_WindowRightClick2EventHandler WindowRightClick2 { add
+    { var handler = value;
         System.Threading.Monitor.Enter(this);
         try {
             if ((m_ConnectionPoint == null)) {
@@ -550,8 +550,8 @@ internal sealed partial class __LargeVideoWnd_EventProvider : object, __LargeVid
         }
     }
 
-    public void remove_WindowRightClick2(__LargeVideoWnd_WindowRightClick2EventHandler handler)
-    {
+    remove
+    { var handler = value;
         System.Threading.Monitor.Enter(this);
         try {
             if (!(m_aEventSinkHelpers == null)) {
@@ -584,10 +584,10 @@ internal sealed partial class __LargeVideoWnd_EventProvider : object, __LargeVid
         finally {
             System.Threading.Monitor.Exit(this);
         }
-    }
+    } }
 
-    public void add_WindowDblClick(__LargeVideoWnd_WindowDblClickEventHandler handler)
-    {
+    public event __LargeVideoWnd_WindowDblClickEventHandler WindowDblClick { add
+    { var handler = value;
         System.Threading.Monitor.Enter(this);
         try {
             if ((m_ConnectionPoint == null)) {
@@ -605,8 +605,8 @@ internal sealed partial class __LargeVideoWnd_EventProvider : object, __LargeVid
         }
     }
 
-    public void remove_WindowDblClick(__LargeVideoWnd_WindowDblClickEventHandler handler)
-    {
+    remove
+    { var handler = value;
         System.Threading.Monitor.Enter(this);
         try {
             if (!(m_aEventSinkHelpers == null)) {
@@ -637,10 +637,10 @@ internal sealed partial class __LargeVideoWnd_EventProvider : object, __LargeVid
         finally {
             System.Threading.Monitor.Exit(this);
         }
-    }
+    } }
 
-    public void add_WindowTitleDblClick(__LargeVideoWnd_WindowTitleDblClickEventHandler handler)
-    {
+    public event __LargeVideoWnd_WindowTitleDblClickEventHandler WindowTitleDblClick { add
+    { var handler = value;
         System.Threading.Monitor.Enter(this);
         try {
             if ((m_ConnectionPoint == null)) {
@@ -658,8 +658,8 @@ internal sealed partial class __LargeVideoWnd_EventProvider : object, __LargeVid
         }
     }
 
-    public void remove_WindowTitleDblClick(__LargeVideoWnd_WindowTitleDblClickEventHandler handler)
-    {
+    remove
+    { var handler = value;
         System.Threading.Monitor.Enter(this);
         try {
             if (!(m_aEventSinkHelpers == null)) {
@@ -690,10 +690,10 @@ internal sealed partial class __LargeVideoWnd_EventProvider : object, __LargeVid
         finally {
             System.Threading.Monitor.Exit(this);
         }
-    }
+    } }
 
-    public void add_WindowRectDrawn(__LargeVideoWnd_WindowRectDrawnEventHandler handler)
-    {
+    public event __LargeVideoWnd_WindowRectDrawnEventHandler WindowRectDrawn { add
+    { var handler = value;
         System.Threading.Monitor.Enter(this);
         try {
             if ((m_ConnectionPoint == null)) {
@@ -711,8 +711,8 @@ internal sealed partial class __LargeVideoWnd_EventProvider : object, __LargeVid
         }
     }
 
-    public void remove_WindowRectDrawn(__LargeVideoWnd_WindowRectDrawnEventHandler handler)
-    {
+    remove
+    { var handler = value;
         System.Threading.Monitor.Enter(this);
         try {
             if (!(m_aEventSinkHelpers == null)) {
@@ -743,7 +743,7 @@ internal sealed partial class __LargeVideoWnd_EventProvider : object, __LargeVid
         finally {
             System.Threading.Monitor.Exit(this);
         }
-    }
+    } }
 
     /// <summary>
     /// No COM call happens here; a container without IConnectionPointContainer fails the cast
@@ -756,7 +756,7 @@ internal sealed partial class __LargeVideoWnd_EventProvider : object, __LargeVid
 
     public void Dispose()
     {
-        this.Finalize();
+        this.Cleanup();
         System.GC.SuppressFinalize(this);
     }
 }
@@ -802,8 +802,8 @@ internal sealed partial class __SmallCombo_EventProvider : object, __SmallCombo_
         m_aEventSinkHelpers = new System.Collections.ArrayList();
     }
 
-    public void add_ComboChange(__SmallCombo_ComboChangeEventHandler handler)
-    {
+    public event __SmallCombo_ComboChangeEventHandler ComboChange { add
+    { var handler = value;
         System.Threading.Monitor.Enter(this);
         try {
             if ((m_ConnectionPoint == null)) {
@@ -823,8 +823,8 @@ internal sealed partial class __SmallCombo_EventProvider : object, __SmallCombo_
         }
     }
 
-    public void remove_ComboChange(__SmallCombo_ComboChangeEventHandler handler)
-    {
+    remove
+    { var handler = value;
         System.Threading.Monitor.Enter(this);
         try {
             if (!(m_aEventSinkHelpers == null)) {
@@ -858,7 +858,7 @@ internal sealed partial class __SmallCombo_EventProvider : object, __SmallCombo_
         finally {
             System.Threading.Monitor.Exit(this);
         }
-    }
+    } }
 
     public __SmallCombo_EventProvider(object container)
     {
@@ -869,7 +869,7 @@ internal sealed partial class __SmallCombo_EventProvider : object, __SmallCombo_
 
     public void Dispose()
     {
-        this.Finalize();
+        this.Cleanup();
         System.GC.SuppressFinalize(this);
     }
 }

@@ -136,8 +136,8 @@ namespace BribeTro
 		}
 
 		#region Implementation of __MainVideoWnd_Event
-		public void add_CameraClick(__MainVideoWnd_CameraClickEventHandler eventHandler)
-		{
+		public event __MainVideoWnd_CameraClickEventHandler CameraClick { add
+		{ var eventHandler = value;
 			// Locking on this serializes add and remove. The list, the connection point and its
 			// release therefore change together.
 			lock(this)
@@ -166,8 +166,8 @@ namespace BribeTro
 			}
 		}
 
-		public void remove_CameraClick(__MainVideoWnd_CameraClickEventHandler eventHandler)
-		{
+		remove
+		{ var eventHandler = value;
 			lock(this)
 			{
 				// The list is null before the first add and after the last remove. Removing in
@@ -208,10 +208,10 @@ namespace BribeTro
 					}
 				}
 			}
-		}
+		} }
 
-		public void add_CameraRightClick(__MainVideoWnd_CameraRightClickEventHandler eventHandler)
-		{
+		public event __MainVideoWnd_CameraRightClickEventHandler CameraRightClick { add
+		{ var eventHandler = value;
 			lock(this)
 			{
 				if (m_ConnectionPoint == null)
@@ -229,8 +229,8 @@ namespace BribeTro
 			}
 		}
 
-		public void remove_CameraRightClick(__MainVideoWnd_CameraRightClickEventHandler eventHandler)
-		{
+		remove
+		{ var eventHandler = value;
 			lock(this)
 			{
 				if (m_aEventSinkHelpers==null)
@@ -257,10 +257,10 @@ namespace BribeTro
 					}
 				}
 			}
-		}
+		} }
 
-		public void add_CameraRightClick2(__MainVideoWnd_CameraRightClick2EventHandler eventHandler)
-		{
+		public event __MainVideoWnd_CameraRightClick2EventHandler CameraRightClick2 { add
+		{ var eventHandler = value;
 			lock(this)
 			{
 				if (m_ConnectionPoint == null)
@@ -278,8 +278,8 @@ namespace BribeTro
 			}
 		}
 
-		public void remove_CameraRightClick2(__MainVideoWnd_CameraRightClick2EventHandler eventHandler)
-		{
+		remove
+		{ var eventHandler = value;
 			lock(this)
 			{
 				if (m_aEventSinkHelpers==null)
@@ -306,10 +306,10 @@ namespace BribeTro
 					}
 				}
 			}
-		}
+		} }
 
-		public void add_CameraDblClick(__MainVideoWnd_CameraDblClickEventHandler eventHandler)
-		{
+		public event __MainVideoWnd_CameraDblClickEventHandler CameraDblClick { add
+		{ var eventHandler = value;
 			lock(this)
 			{
 				if (m_ConnectionPoint == null)
@@ -327,8 +327,8 @@ namespace BribeTro
 			}
 		}
 
-		public void remove_CameraDblClick(__MainVideoWnd_CameraDblClickEventHandler eventHandler)
-		{
+		remove
+		{ var eventHandler = value;
 			lock(this)
 			{
 				if (m_aEventSinkHelpers==null)
@@ -355,10 +355,10 @@ namespace BribeTro
 					}
 				}
 			}
-		}
+		} }
 
-		public void add_CameraTitleClick(__MainVideoWnd_CameraTitleClickEventHandler eventHandler)
-		{
+		public event __MainVideoWnd_CameraTitleClickEventHandler CameraTitleClick { add
+		{ var eventHandler = value;
 			lock(this)
 			{
 				if (m_ConnectionPoint == null)
@@ -376,8 +376,8 @@ namespace BribeTro
 			}
 		}
 
-		public void remove_CameraTitleClick(__MainVideoWnd_CameraTitleClickEventHandler eventHandler)
-		{
+		remove
+		{ var eventHandler = value;
 			lock(this)
 			{
 				if (m_aEventSinkHelpers==null)
@@ -404,10 +404,10 @@ namespace BribeTro
 					}
 				}
 			}
-		}
+		} }
 
-		public void add_WindowRectDrawBegin(__MainVideoWnd_WindowRectDrawBeginEventHandler eventHandler)
-		{
+		public event __MainVideoWnd_WindowRectDrawBeginEventHandler WindowRectDrawBegin { add
+		{ var eventHandler = value;
 			lock(this)
 			{
 				if (m_ConnectionPoint == null)
@@ -425,8 +425,8 @@ namespace BribeTro
 			}
 		}
 
-		public void remove_WindowRectDrawBegin(__MainVideoWnd_WindowRectDrawBeginEventHandler eventHandler)
-		{
+		remove
+		{ var eventHandler = value;
 			lock(this)
 			{
 				if (m_aEventSinkHelpers==null)
@@ -453,10 +453,10 @@ namespace BribeTro
 					}
 				}
 			}
-		}
+		} }
 
-		public void add_WindowRectDrawn(__MainVideoWnd_WindowRectDrawnEventHandler eventHandler)
-		{
+		public event __MainVideoWnd_WindowRectDrawnEventHandler WindowRectDrawn { add
+		{ var eventHandler = value;
 			lock(this)
 			{
 				if (m_ConnectionPoint == null)
@@ -474,8 +474,8 @@ namespace BribeTro
 			}
 		}
 
-		public void remove_WindowRectDrawn(__MainVideoWnd_WindowRectDrawnEventHandler eventHandler)
-		{
+		remove
+		{ var eventHandler = value;
 			lock(this)
 			{
 				if (m_aEventSinkHelpers==null)
@@ -502,7 +502,7 @@ namespace BribeTro
 					}
 				}
 			}
-		}
+		} }
 
 		#endregion
 
@@ -517,7 +517,7 @@ namespace BribeTro
 		{
 			// Calls Finalize directly, then suppresses finalization so the cleanup does not run
 			// again.
-			Finalize();
+			Cleanup();
 			GC.SuppressFinalize(this);
 		}
 	}
@@ -584,8 +584,8 @@ namespace BribeTro
 		}
 
 		#region Implementation of __ServerConnectDialog_Event
-		public void add_ButtonAccept(__ServerConnectDialog_ButtonAcceptEventHandler eventHandler)
-		{
+		public event __ServerConnectDialog_ButtonAcceptEventHandler ButtonAccept { add
+		{ var eventHandler = value;
 			// Same rules as the video window provider: one sink and one cookie per subscription,
 			// all under the lock.
 			lock(this)
@@ -605,8 +605,8 @@ namespace BribeTro
 			}
 		}
 
-		public void remove_ButtonAccept(__ServerConnectDialog_ButtonAcceptEventHandler eventHandler)
-		{
+		remove
+		{ var eventHandler = value;
 			lock(this)
 			{
 				if (m_aEventSinkHelpers==null)
@@ -635,10 +635,10 @@ namespace BribeTro
 					}
 				}
 			}
-		}
+		} }
 
-		public void add_ButtonCancel(__ServerConnectDialog_ButtonCancelEventHandler eventHandler)
-		{
+		public event __ServerConnectDialog_ButtonCancelEventHandler ButtonCancel { add
+		{ var eventHandler = value;
 			lock(this)
 			{
 				if (m_ConnectionPoint == null)
@@ -656,8 +656,8 @@ namespace BribeTro
 			}
 		}
 
-		public void remove_ButtonCancel(__ServerConnectDialog_ButtonCancelEventHandler eventHandler)
-		{
+		remove
+		{ var eventHandler = value;
 			lock(this)
 			{
 				if (m_aEventSinkHelpers==null)
@@ -686,7 +686,7 @@ namespace BribeTro
 					}
 				}
 			}
-		}
+		} }
 
 		#endregion
 
@@ -700,7 +700,7 @@ namespace BribeTro
 		{
 			// Calls Finalize directly, then suppresses finalization so the cleanup does not run
 			// again.
-			Finalize();
+			Cleanup();
 			GC.SuppressFinalize(this);
 		}
 	}

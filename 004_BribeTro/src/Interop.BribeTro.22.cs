@@ -34,8 +34,8 @@ namespace BribeTro {
       m_aEventSinkHelpers = new System.Collections.ArrayList();
     }
 
-    public void add_SliderMoving(__GoodSliderPercent_SliderMovingEventHandler handler)
-    {
+    public event __GoodSliderPercent_SliderMovingEventHandler SliderMoving { add
+    { var handler = value;
       // Locking on the provider serializes add and remove, which both read and replace the
       // connection point and the helper list.
       lock (this)
@@ -56,8 +56,8 @@ namespace BribeTro {
       }
     }
 
-    public void remove_SliderMoving(__GoodSliderPercent_SliderMovingEventHandler handler)
-    {
+    remove
+    { var handler = value;
       lock (this)
       {
         // A null list means nothing was added, or the last handler was already removed. Removing
@@ -90,10 +90,10 @@ namespace BribeTro {
           break;
         }
       }
-    }
+    } }
 
-    public void add_SliderChanged(__GoodSliderPercent_SliderChangedEventHandler handler)
-    {
+    public event __GoodSliderPercent_SliderChangedEventHandler SliderChanged { add
+    { var handler = value;
       lock (this)
       {
         if (m_ConnectionPoint == null) Init();
@@ -107,8 +107,8 @@ namespace BribeTro {
       }
     }
 
-    public void remove_SliderChanged(__GoodSliderPercent_SliderChangedEventHandler handler)
-    {
+    remove
+    { var handler = value;
       lock (this)
       {
         if (m_aEventSinkHelpers == null) return;
@@ -134,7 +134,7 @@ namespace BribeTro {
           break;
         }
       }
-    }
+    } }
 
     public __GoodSliderPercent_EventProvider(Object objectWithConnectionPoints) 
     {
@@ -171,8 +171,8 @@ namespace BribeTro {
       m_aEventSinkHelpers = new System.Collections.ArrayList();
     }
 
-    public void add_ButtonClicked(__MoreTinyPushButtonB_ButtonClickedEventHandler handler)
-    {
+    public event __MoreTinyPushButtonB_ButtonClickedEventHandler ButtonClicked { add
+    { var handler = value;
       lock (this)
       {
         if (m_ConnectionPoint == null) Init();
@@ -186,8 +186,8 @@ namespace BribeTro {
       }
     }
 
-    public void remove_ButtonClicked(__MoreTinyPushButtonB_ButtonClickedEventHandler handler)
-    {
+    remove
+    { var handler = value;
       lock (this)
       {
         if (m_aEventSinkHelpers == null) return;
@@ -214,10 +214,10 @@ namespace BribeTro {
           break;
         }
       }
-    }
+    } }
 
-    public void add_ButtonUnclicked(__MoreTinyPushButtonB_ButtonUnclickedEventHandler handler)
-    {
+    public event __MoreTinyPushButtonB_ButtonUnclickedEventHandler ButtonUnclicked { add
+    { var handler = value;
       lock (this)
       {
         if (m_ConnectionPoint == null) Init();
@@ -231,8 +231,8 @@ namespace BribeTro {
       }
     }
 
-    public void remove_ButtonUnclicked(__MoreTinyPushButtonB_ButtonUnclickedEventHandler handler)
-    {
+    remove
+    { var handler = value;
       lock (this)
       {
         if (m_aEventSinkHelpers == null) return;
@@ -256,7 +256,7 @@ namespace BribeTro {
           break;
         }
       }
-    }
+    } }
 
     public __MoreTinyPushButtonB_EventProvider(Object objectWithConnectionPoints) 
     {

@@ -38,8 +38,8 @@ namespace BribeTro
         /// <para>
         /// New event handler.</para>
         /// </param>
-        public void add_MinimizeClicked(__CaptionButtons_MinimizeClickedEventHandler aEventDelegate)
-        {
+        public event __CaptionButtons_MinimizeClickedEventHandler MinimizeClicked { add
+        { var aEventDelegate = value;
             // Locks on the provider instance itself. All add and remove calls on one provider run
             // one at a time, and they also contend with any outside code that locks on the same
             // object.
@@ -81,8 +81,8 @@ namespace BribeTro
         /// <para>
         /// Event handler to remove.</para>
         /// </param>
-        public void remove_MinimizeClicked(__CaptionButtons_MinimizeClickedEventHandler aEventDelegate)
-        {
+        remove
+        { var aEventDelegate = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -138,7 +138,7 @@ namespace BribeTro
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// <para>
@@ -148,8 +148,8 @@ namespace BribeTro
         /// <para>
         /// New event handler.</para>
         /// </param>
-        public void add_MaximizeClicked(__CaptionButtons_MaximizeClickedEventHandler aEventDelegate)
-        {
+        public event __CaptionButtons_MaximizeClickedEventHandler MaximizeClicked { add
+        { var aEventDelegate = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -180,8 +180,8 @@ namespace BribeTro
         /// <para>
         /// Event handler to remove.</para>
         /// </param>
-        public void remove_MaximizeClicked(__CaptionButtons_MaximizeClickedEventHandler aEventDelegate)
-        {
+        remove
+        { var aEventDelegate = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -217,7 +217,7 @@ namespace BribeTro
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// <para>
@@ -227,8 +227,8 @@ namespace BribeTro
         /// <para>
         /// New event handler.</para>
         /// </param>
-        public void add_CloseClicked(__CaptionButtons_CloseClickedEventHandler aEventDelegate)
-        {
+        public event __CaptionButtons_CloseClickedEventHandler CloseClicked { add
+        { var aEventDelegate = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -259,8 +259,8 @@ namespace BribeTro
         /// <para>
         /// Event handler to remove.</para>
         /// </param>
-        public void remove_CloseClicked(__CaptionButtons_CloseClickedEventHandler aEventDelegate)
-        {
+        remove
+        { var aEventDelegate = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -296,7 +296,7 @@ namespace BribeTro
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         public __CaptionButtons_EventProvider(object pContainer)
         {
@@ -310,7 +310,7 @@ namespace BribeTro
         {
             // SuppressFinalize after the explicit Finalize call keeps the garbage collector from
             // running the finalizer a second time.
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -346,8 +346,8 @@ namespace BribeTro
         /// <para>
         /// New event handler.</para>
         /// </param>
-        public void add_ButtonAccept(__UserAccountDialog_ButtonAcceptEventHandler aEventDelegate)
-        {
+        public event __UserAccountDialog_ButtonAcceptEventHandler ButtonAccept { add
+        { var aEventDelegate = value;
             // Same lock as every other add and remove on this provider instance.
             System.Threading.Monitor.Enter(this);
             try
@@ -380,8 +380,8 @@ namespace BribeTro
         /// <para>
         /// Event handler to remove.</para>
         /// </param>
-        public void remove_ButtonAccept(__UserAccountDialog_ButtonAcceptEventHandler aEventDelegate)
-        {
+        remove
+        { var aEventDelegate = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -425,7 +425,7 @@ namespace BribeTro
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// <para>
@@ -435,8 +435,8 @@ namespace BribeTro
         /// <para>
         /// New event handler.</para>
         /// </param>
-        public void add_ButtonCancel(__UserAccountDialog_ButtonCancelEventHandler aEventDelegate)
-        {
+        public event __UserAccountDialog_ButtonCancelEventHandler ButtonCancel { add
+        { var aEventDelegate = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -467,8 +467,8 @@ namespace BribeTro
         /// <para>
         /// Event handler to remove.</para>
         /// </param>
-        public void remove_ButtonCancel(__UserAccountDialog_ButtonCancelEventHandler aEventDelegate)
-        {
+        remove
+        { var aEventDelegate = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -507,7 +507,7 @@ namespace BribeTro
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         public __UserAccountDialog_EventProvider(object pContainer)
         {
@@ -518,7 +518,7 @@ namespace BribeTro
         public void Dispose()
         {
             // SuppressFinalize keeps the finalizer from running again after this explicit call.
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -553,8 +553,8 @@ namespace BribeTro
         /// <para>
         /// New event handler.</para>
         /// </param>
-        public void add_ButtonAccept(__GroupsDialog_ButtonAcceptEventHandler aEventDelegate)
-        {
+        public event __GroupsDialog_ButtonAcceptEventHandler ButtonAccept { add
+        { var aEventDelegate = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -587,8 +587,8 @@ namespace BribeTro
         /// <para>
         /// Event handler to remove.</para>
         /// </param>
-        public void remove_ButtonAccept(__GroupsDialog_ButtonAcceptEventHandler aEventDelegate)
-        {
+        remove
+        { var aEventDelegate = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -632,7 +632,7 @@ namespace BribeTro
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// <para>
@@ -642,8 +642,8 @@ namespace BribeTro
         /// <para>
         /// New event handler.</para>
         /// </param>
-        public void add_ButtonCancel(__GroupsDialog_ButtonCancelEventHandler aEventDelegate)
-        {
+        public event __GroupsDialog_ButtonCancelEventHandler ButtonCancel { add
+        { var aEventDelegate = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -674,8 +674,8 @@ namespace BribeTro
         /// <para>
         /// Event handler to remove.</para>
         /// </param>
-        public void remove_ButtonCancel(__GroupsDialog_ButtonCancelEventHandler aEventDelegate)
-        {
+        remove
+        { var aEventDelegate = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -711,7 +711,7 @@ namespace BribeTro
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         public __GroupsDialog_EventProvider(object pContainer)
         {
@@ -722,7 +722,7 @@ namespace BribeTro
 
         public void Dispose()
         {
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -757,8 +757,8 @@ namespace BribeTro
         /// <para>
         /// New event handler.</para>
         /// </param>
-        public void add_EventSelected(__EventLogWnd_EventSelectedEventHandler aEventDelegate)
-        {
+        public event __EventLogWnd_EventSelectedEventHandler EventSelected { add
+        { var aEventDelegate = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -791,8 +791,8 @@ namespace BribeTro
         /// <para>
         /// Event handler to remove.</para>
         /// </param>
-        public void remove_EventSelected(__EventLogWnd_EventSelectedEventHandler aEventDelegate)
-        {
+        remove
+        { var aEventDelegate = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -834,7 +834,7 @@ namespace BribeTro
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         public __EventLogWnd_EventProvider(object pContainer)
         {
@@ -845,7 +845,7 @@ namespace BribeTro
 
         public void Dispose()
         {
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }

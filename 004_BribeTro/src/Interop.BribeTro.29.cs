@@ -34,7 +34,7 @@ namespace BribeTro {
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
-        public void add_ButtonPattern(__ProfileDialog_ButtonPatternEventHandler eventHandler) {
+        public event __ProfileDialog_ButtonPatternEventHandler ButtonPattern { add { var eventHandler = value;
             // The lock on this serializes all adds and removes, because they share one list and
             // one connection point.
             System.Threading.Monitor.Enter(this);
@@ -61,7 +61,7 @@ namespace BribeTro {
             }
         }
         
-        public void remove_ButtonPattern(__ProfileDialog_ButtonPatternEventHandler eventHandler) {
+        remove { var eventHandler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 // A null list means no handler is signed up, so removing then does nothing, as
@@ -103,9 +103,9 @@ namespace BribeTro {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         
-        public void add_ButtonResetPattern(__ProfileDialog_ButtonResetPatternEventHandler eventHandler) {
+        public event __ProfileDialog_ButtonResetPatternEventHandler ButtonResetPattern { add { var eventHandler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 // Same steps as add_ButtonPattern, with the reset pattern delegate set on the
@@ -126,7 +126,7 @@ namespace BribeTro {
             }
         }
         
-        public void remove_ButtonResetPattern(__ProfileDialog_ButtonResetPatternEventHandler eventHandler) {
+        remove { var eventHandler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 // Same steps as remove_ButtonPattern, matched on the reset pattern delegate.
@@ -157,9 +157,9 @@ namespace BribeTro {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         
-        public void add_ButtonAccept(__ProfileDialog_ButtonAcceptEventHandler eventHandler) {
+        public event __ProfileDialog_ButtonAcceptEventHandler ButtonAccept { add { var eventHandler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 // Same steps as add_ButtonPattern, with the accept delegate set on the sink.
@@ -179,7 +179,7 @@ namespace BribeTro {
             }
         }
         
-        public void remove_ButtonAccept(__ProfileDialog_ButtonAcceptEventHandler eventHandler) {
+        remove { var eventHandler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 // Same steps as remove_ButtonPattern, matched on the accept delegate.
@@ -210,9 +210,9 @@ namespace BribeTro {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         
-        public void add_ButtonCancel(__ProfileDialog_ButtonCancelEventHandler eventHandler) {
+        public event __ProfileDialog_ButtonCancelEventHandler ButtonCancel { add { var eventHandler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 // Same steps as add_ButtonPattern, with the cancel delegate set on the sink.
@@ -232,7 +232,7 @@ namespace BribeTro {
             }
         }
         
-        public void remove_ButtonCancel(__ProfileDialog_ButtonCancelEventHandler eventHandler) {
+        remove { var eventHandler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 // Same steps as remove_ButtonPattern, matched on the cancel delegate.
@@ -263,9 +263,9 @@ namespace BribeTro {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         
-        public void add_HomePresetChanged(__ProfileDialog_HomePresetChangedEventHandler eventHandler) {
+        public event __ProfileDialog_HomePresetChangedEventHandler HomePresetChanged { add { var eventHandler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 // Same steps as add_ButtonPattern, with the home preset delegate set on the sink.
@@ -285,7 +285,7 @@ namespace BribeTro {
             }
         }
         
-        public void remove_HomePresetChanged(__ProfileDialog_HomePresetChangedEventHandler eventHandler) {
+        remove { var eventHandler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 // Same steps as remove_ButtonPattern, matched on the home preset delegate.
@@ -316,9 +316,9 @@ namespace BribeTro {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         
-        public void add_PatternChanged(__ProfileDialog_PatternChangedEventHandler eventHandler) {
+        public event __ProfileDialog_PatternChangedEventHandler PatternChanged { add { var eventHandler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 // Same steps as add_ButtonPattern, with the pattern changed delegate set on the
@@ -339,7 +339,7 @@ namespace BribeTro {
             }
         }
         
-        public void remove_PatternChanged(__ProfileDialog_PatternChangedEventHandler eventHandler) {
+        remove { var eventHandler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 // Same steps as remove_ButtonPattern, matched on the pattern changed delegate.
@@ -370,7 +370,7 @@ namespace BribeTro {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         
         /// <summary>
         /// The cast throws if the object is not a connection point container. No connection is made
@@ -383,7 +383,7 @@ namespace BribeTro {
         public void Dispose() {
             // Runs the finalization cleanup now and stops the garbage collector from running it a
             // second time.
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }

@@ -43,8 +43,8 @@
           /// <summary>
           /// Delegate addition routine for the interface __ObjectSizeWnd_Event_Moving
           /// </summary>
-          public void add_Moving(__ObjectSizeWnd_MovingEventHandler pDelegate)
-          {
+          public event __ObjectSizeWnd_MovingEventHandler Moving { add
+          { var pDelegate = value;
               // Add and remove share this lock, so the list, the cookies and the lazy creation and
               // release of the connection point always change together.
               lock (this)
@@ -71,8 +71,8 @@
           /// <summary>
           /// Delegate removal routine for the interface __ObjectSizeWnd_Event_Moving
           /// </summary>
-          public void remove_Moving(__ObjectSizeWnd_MovingEventHandler pDelegate)
-          {
+          remove
+          { var pDelegate = value;
               // Removing a delegate that was never added, or a null one, finds no match and
               // changes nothing.
               lock (this)
@@ -115,7 +115,7 @@
                       }
                   }
               }
-          }
+          } }
 
           /// <summary>
           /// The cast queries the COM object for IConnectionPointContainer. An object without it
@@ -167,8 +167,8 @@
           /// <summary>
           /// Delegate addition routine for the interface __GoodSlider_Event_SliderMoving
           /// </summary>
-          public void add_SliderMoving(__GoodSlider_SliderMovingEventHandler pDelegate)
-          {
+          public event __GoodSlider_SliderMovingEventHandler SliderMoving { add
+          { var pDelegate = value;
               lock (this)
               {
                   if (m_ConnectionPoint == null)
@@ -189,8 +189,8 @@
           /// <summary>
           /// Delegate removal routine for the interface __GoodSlider_Event_SliderMoving
           /// </summary>
-          public void remove_SliderMoving(__GoodSlider_SliderMovingEventHandler pDelegate)
-          {
+          remove
+          { var pDelegate = value;
               lock (this)
               {
                   if (m_aEventSinkHelpers != null)
@@ -219,13 +219,13 @@
                       }
                   }
               }
-          }
+          } }
 
           /// <summary>
           /// Delegate addition routine for the interface __GoodSlider_Event_SliderChanged
           /// </summary>
-          public void add_SliderChanged(__GoodSlider_SliderChangedEventHandler pDelegate)
-          {
+          public event __GoodSlider_SliderChangedEventHandler SliderChanged { add
+          { var pDelegate = value;
               lock (this)
               {
                   if (m_ConnectionPoint == null)
@@ -244,8 +244,8 @@
           /// <summary>
           /// Delegate removal routine for the interface __GoodSlider_Event_SliderChanged
           /// </summary>
-          public void remove_SliderChanged(__GoodSlider_SliderChangedEventHandler pDelegate)
-          {
+          remove
+          { var pDelegate = value;
               lock (this)
               {
                   if (m_aEventSinkHelpers != null)
@@ -271,7 +271,7 @@
                       }
                   }
               }
-          }
+          } }
 
           /// <summary>
           /// The cast fails at construction if the object is not a connection point container.
@@ -318,8 +318,8 @@
           /// <summary>
           /// Delegate addition routine for the interface __ActivationDialog_Event_ButtonAccept
           /// </summary>
-          public void add_ButtonAccept(__ActivationDialog_ButtonAcceptEventHandler pDelegate)
-          {
+          public event __ActivationDialog_ButtonAcceptEventHandler ButtonAccept { add
+          { var pDelegate = value;
               lock (this)
               {
                   if (m_ConnectionPoint == null)
@@ -340,8 +340,8 @@
           /// <summary>
           /// Delegate removal routine for the interface __ActivationDialog_Event_ButtonAccept
           /// </summary>
-          public void remove_ButtonAccept(__ActivationDialog_ButtonAcceptEventHandler pDelegate)
-          {
+          remove
+          { var pDelegate = value;
               lock (this)
               {
                   if (m_aEventSinkHelpers != null)
@@ -368,13 +368,13 @@
                       }
                   }
               }
-          }
+          } }
 
           /// <summary>
           /// Delegate addition routine for the interface __ActivationDialog_Event_ButtonCancel
           /// </summary>
-          public void add_ButtonCancel(__ActivationDialog_ButtonCancelEventHandler pDelegate)
-          {
+          public event __ActivationDialog_ButtonCancelEventHandler ButtonCancel { add
+          { var pDelegate = value;
               lock (this)
               {
                   if (m_ConnectionPoint == null)
@@ -393,8 +393,8 @@
           /// <summary>
           /// Delegate removal routine for the interface __ActivationDialog_Event_ButtonCancel
           /// </summary>
-          public void remove_ButtonCancel(__ActivationDialog_ButtonCancelEventHandler pDelegate)
-          {
+          remove
+          { var pDelegate = value;
               lock (this)
               {
                   if (m_aEventSinkHelpers != null)
@@ -419,7 +419,7 @@
                       }
                   }
               }
-          }
+          } }
 
           public __ActivationDialog_EventProvider(object ConnectionPointContainer)
           {
@@ -463,8 +463,8 @@
           /// <summary>
           /// Delegate addition routine for the interface __MoreSmallPushButton_Event_ButtonClicked
           /// </summary>
-          public void add_ButtonClicked(__MoreSmallPushButton_ButtonClickedEventHandler pDelegate)
-          {
+          public event __MoreSmallPushButton_ButtonClickedEventHandler ButtonClicked { add
+          { var pDelegate = value;
               lock (this)
               {
                   if (m_ConnectionPoint == null)
@@ -484,8 +484,8 @@
           /// <summary>
           /// Delegate removal routine for the interface __MoreSmallPushButton_Event_ButtonClicked
           /// </summary>
-          public void remove_ButtonClicked(__MoreSmallPushButton_ButtonClickedEventHandler pDelegate)
-          {
+          remove
+          { var pDelegate = value;
               lock (this)
               {
                   if (m_aEventSinkHelpers != null)
@@ -514,13 +514,13 @@
                       }
                   }
               }
-          }
+          } }
 
           /// <summary>
           /// Delegate addition routine for the interface __MoreSmallPushButton_Event_ButtonUnclicked
           /// </summary>
-          public void add_ButtonUnclicked(__MoreSmallPushButton_ButtonUnclickedEventHandler pDelegate)
-          {
+          public event __MoreSmallPushButton_ButtonUnclickedEventHandler ButtonUnclicked { add
+          { var pDelegate = value;
               lock (this)
               {
                   if (m_ConnectionPoint == null)
@@ -539,8 +539,8 @@
           /// <summary>
           /// Delegate removal routine for the interface __MoreSmallPushButton_Event_ButtonUnclicked
           /// </summary>
-          public void remove_ButtonUnclicked(__MoreSmallPushButton_ButtonUnclickedEventHandler pDelegate)
-          {
+          remove
+          { var pDelegate = value;
               lock (this)
               {
                   if (m_aEventSinkHelpers != null)
@@ -566,7 +566,7 @@
                       }
                   }
               }
-          }
+          } }
 
           public __MoreSmallPushButton_EventProvider(object ConnectionPointContainer)
           {
@@ -609,8 +609,8 @@
           /// <summary>
           /// Delegate addition routine for the interface __EmailSettingsDialog_Event_ButtonAccept
           /// </summary>
-          public void add_ButtonAccept(__EmailSettingsDialog_ButtonAcceptEventHandler pDelegate)
-          {
+          public event __EmailSettingsDialog_ButtonAcceptEventHandler ButtonAccept { add
+          { var pDelegate = value;
               lock (this)
               {
                   if (m_ConnectionPoint == null)
@@ -631,8 +631,8 @@
           /// <summary>
           /// Delegate removal routine for the interface __EmailSettingsDialog_Event_ButtonAccept
           /// </summary>
-          public void remove_ButtonAccept(__EmailSettingsDialog_ButtonAcceptEventHandler pDelegate)
-          {
+          remove
+          { var pDelegate = value;
               lock (this)
               {
                   if (m_aEventSinkHelpers != null)
@@ -658,13 +658,13 @@
                       }
                   }
               }
-          }
+          } }
 
           /// <summary>
           /// Delegate addition routine for the interface __EmailSettingsDialog_Event_ButtonCancel
           /// </summary>
-          public void add_ButtonCancel(__EmailSettingsDialog_ButtonCancelEventHandler pDelegate)
-          {
+          public event __EmailSettingsDialog_ButtonCancelEventHandler ButtonCancel { add
+          { var pDelegate = value;
               lock (this)
               {
                   if (m_ConnectionPoint == null)
@@ -683,8 +683,8 @@
           /// <summary>
           /// Delegate removal routine for the interface __EmailSettingsDialog_Event_ButtonCancel
           /// </summary>
-          public void remove_ButtonCancel(__EmailSettingsDialog_ButtonCancelEventHandler pDelegate)
-          {
+          remove
+          { var pDelegate = value;
               lock (this)
               {
                   if (m_aEventSinkHelpers != null)
@@ -709,7 +709,7 @@
                       }
                   }
               }
-          }
+          } }
 
           /// <summary>
           /// The cast throws InvalidCastException if the object does not implement

@@ -65,8 +65,8 @@ namespace BribeTro
         /// Advises a fresh sink helper on every call. Adding the same handler twice gives two
         /// cookies and two callbacks per event, and needs two removes.
         /// </summary>
-        public void add_ButtonAccept(__SystemDialog_ButtonAcceptEventHandler handler)
-        {
+        public event __SystemDialog_ButtonAcceptEventHandler ButtonAccept { add
+        { var handler = value;
             // Locks on the instance, so add and remove of every event kind are serialized with
             // each other and with Init. Any other code that locks this object contends for the
             // same monitor.
@@ -103,8 +103,8 @@ namespace BribeTro
         /// cookie. A handler that was never added, or a remove before any add, does nothing and
         /// raises no error.
         /// </summary>
-        public void remove_ButtonAccept(__SystemDialog_ButtonAcceptEventHandler handler)
-        {
+        remove
+        { var handler = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -161,14 +161,14 @@ namespace BribeTro
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Same rules as add_ButtonAccept: one helper and one cookie per call, with Init on first
         /// use or after a full release.
         /// </summary>
-        public void add_ButtonCancel(__SystemDialog_ButtonCancelEventHandler handler)
-        {
+        public event __SystemDialog_ButtonCancelEventHandler ButtonCancel { add
+        { var handler = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -193,8 +193,8 @@ namespace BribeTro
         /// Same rules as remove_ButtonAccept: first match only. The connection is released only
         /// when the last helper of any event kind is gone.
         /// </summary>
-        public void remove_ButtonCancel(__SystemDialog_ButtonCancelEventHandler handler)
-        {
+        remove
+        { var handler = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -234,14 +234,14 @@ namespace BribeTro
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Same rules as add_ButtonAccept: one helper and one cookie per call, with Init on first
         /// use or after a full release.
         /// </summary>
-        public void add_ButtonAddUser(__SystemDialog_ButtonAddUserEventHandler handler)
-        {
+        public event __SystemDialog_ButtonAddUserEventHandler ButtonAddUser { add
+        { var handler = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -266,8 +266,8 @@ namespace BribeTro
         /// Same rules as remove_ButtonAccept: first match only. The connection is released only
         /// when the last helper of any event kind is gone.
         /// </summary>
-        public void remove_ButtonAddUser(__SystemDialog_ButtonAddUserEventHandler handler)
-        {
+        remove
+        { var handler = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -307,14 +307,14 @@ namespace BribeTro
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Same rules as add_ButtonAccept: one helper and one cookie per call, with Init on first
         /// use or after a full release.
         /// </summary>
-        public void add_ButtonModifyUser(__SystemDialog_ButtonModifyUserEventHandler handler)
-        {
+        public event __SystemDialog_ButtonModifyUserEventHandler ButtonModifyUser { add
+        { var handler = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -339,8 +339,8 @@ namespace BribeTro
         /// Same rules as remove_ButtonAccept: first match only. The connection is released only
         /// when the last helper of any event kind is gone.
         /// </summary>
-        public void remove_ButtonModifyUser(__SystemDialog_ButtonModifyUserEventHandler handler)
-        {
+        remove
+        { var handler = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -380,14 +380,14 @@ namespace BribeTro
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Same rules as add_ButtonAccept: one helper and one cookie per call, with Init on first
         /// use or after a full release.
         /// </summary>
-        public void add_ButtonDeleteUser(__SystemDialog_ButtonDeleteUserEventHandler handler)
-        {
+        public event __SystemDialog_ButtonDeleteUserEventHandler ButtonDeleteUser { add
+        { var handler = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -412,8 +412,8 @@ namespace BribeTro
         /// Same rules as remove_ButtonAccept: first match only. The connection is released only
         /// when the last helper of any event kind is gone.
         /// </summary>
-        public void remove_ButtonDeleteUser(__SystemDialog_ButtonDeleteUserEventHandler handler)
-        {
+        remove
+        { var handler = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -453,14 +453,14 @@ namespace BribeTro
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Same rules as add_ButtonAccept: one helper and one cookie per call, with Init on first
         /// use or after a full release.
         /// </summary>
-        public void add_ButtonActivate(__SystemDialog_ButtonActivateEventHandler handler)
-        {
+        public event __SystemDialog_ButtonActivateEventHandler ButtonActivate { add
+        { var handler = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -485,8 +485,8 @@ namespace BribeTro
         /// Same rules as remove_ButtonAccept: first match only. The connection is released only
         /// when the last helper of any event kind is gone.
         /// </summary>
-        public void remove_ButtonActivate(__SystemDialog_ButtonActivateEventHandler handler)
-        {
+        remove
+        { var handler = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -526,14 +526,14 @@ namespace BribeTro
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Same rules as add_ButtonAccept: one helper and one cookie per call, with Init on first
         /// use or after a full release.
         /// </summary>
-        public void add_ButtonRemove(__SystemDialog_ButtonRemoveEventHandler handler)
-        {
+        public event __SystemDialog_ButtonRemoveEventHandler ButtonRemove { add
+        { var handler = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -558,8 +558,8 @@ namespace BribeTro
         /// Same rules as remove_ButtonAccept: first match only. The connection is released only
         /// when the last helper of any event kind is gone.
         /// </summary>
-        public void remove_ButtonRemove(__SystemDialog_ButtonRemoveEventHandler handler)
-        {
+        remove
+        { var handler = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -599,14 +599,14 @@ namespace BribeTro
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Same rules as add_ButtonAccept: one helper and one cookie per call, with Init on first
         /// use or after a full release.
         /// </summary>
-        public void add_ButtonFtpSettings(__SystemDialog_ButtonFtpSettingsEventHandler handler)
-        {
+        public event __SystemDialog_ButtonFtpSettingsEventHandler ButtonFtpSettings { add
+        { var handler = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -631,8 +631,8 @@ namespace BribeTro
         /// Same rules as remove_ButtonAccept: first match only. The connection is released only
         /// when the last helper of any event kind is gone.
         /// </summary>
-        public void remove_ButtonFtpSettings(__SystemDialog_ButtonFtpSettingsEventHandler handler)
-        {
+        remove
+        { var handler = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -672,14 +672,14 @@ namespace BribeTro
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Same rules as add_ButtonAccept: one helper and one cookie per call, with Init on first
         /// use or after a full release.
         /// </summary>
-        public void add_ButtonEmailSettings(__SystemDialog_ButtonEmailSettingsEventHandler handler)
-        {
+        public event __SystemDialog_ButtonEmailSettingsEventHandler ButtonEmailSettings { add
+        { var handler = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -704,8 +704,8 @@ namespace BribeTro
         /// Same rules as remove_ButtonAccept: first match only. The connection is released only
         /// when the last helper of any event kind is gone.
         /// </summary>
-        public void remove_ButtonEmailSettings(__SystemDialog_ButtonEmailSettingsEventHandler handler)
-        {
+        remove
+        { var handler = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -745,14 +745,14 @@ namespace BribeTro
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Same rules as add_ButtonAccept: one helper and one cookie per call, with Init on first
         /// use or after a full release.
         /// </summary>
-        public void add_ButtonLicenseSettings(__SystemDialog_ButtonLicenseSettingsEventHandler handler)
-        {
+        public event __SystemDialog_ButtonLicenseSettingsEventHandler ButtonLicenseSettings { add
+        { var handler = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -777,8 +777,8 @@ namespace BribeTro
         /// Same rules as remove_ButtonAccept: first match only. The connection is released only
         /// when the last helper of any event kind is gone.
         /// </summary>
-        public void remove_ButtonLicenseSettings(__SystemDialog_ButtonLicenseSettingsEventHandler handler)
-        {
+        remove
+        { var handler = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -818,14 +818,14 @@ namespace BribeTro
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Same rules as add_ButtonAccept: one helper and one cookie per call, with Init on first
         /// use or after a full release.
         /// </summary>
-        public void add_ButtonWizard(__SystemDialog_ButtonWizardEventHandler handler)
-        {
+        public event __SystemDialog_ButtonWizardEventHandler ButtonWizard { add
+        { var handler = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -850,8 +850,8 @@ namespace BribeTro
         /// Same rules as remove_ButtonAccept: first match only. The connection is released only
         /// when the last helper of any event kind is gone.
         /// </summary>
-        public void remove_ButtonWizard(__SystemDialog_ButtonWizardEventHandler handler)
-        {
+        remove
+        { var handler = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -891,7 +891,7 @@ namespace BribeTro
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// The cast throws InvalidCastException if the object does not implement
@@ -905,7 +905,7 @@ namespace BribeTro
 
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -961,8 +961,8 @@ namespace BribeTro
         /// Each call advises a new helper, so adding the same handler twice means two callbacks per
         /// selection change and two removes to undo.
         /// </summary>
-        public void add_SelChange(__EditGridZones_SelChangeEventHandler handler)
-        {
+        public event __EditGridZones_SelChangeEventHandler SelChange { add
+        { var handler = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -989,8 +989,8 @@ namespace BribeTro
         /// Removes only the first matching helper. A handler that was never added, or a remove
         /// before any add, does nothing.
         /// </summary>
-        public void remove_SelChange(__EditGridZones_SelChangeEventHandler handler)
-        {
+        remove
+        { var handler = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -1035,7 +1035,7 @@ namespace BribeTro
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// The cast throws InvalidCastException if the object does not implement
@@ -1048,7 +1048,7 @@ namespace BribeTro
 
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }

@@ -220,7 +220,7 @@ namespace BribeTro
   [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(32)))]
   [System.Runtime.InteropServices.ComSourceInterfacesAttribute("BribeTro.__ActivationAddDialog\0\0")]
   [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-  public class ActivationAddDialogClass : _ActivationAddDialog, ActivationAddDialog, __ActivationAddDialog_Event
+  public partial class ActivationAddDialogClass : _ActivationAddDialog, ActivationAddDialog, __ActivationAddDialog_Event
   {
     /// <remarks/>
     [System.Runtime.InteropServices.DispIdAttribute(1610809345)]

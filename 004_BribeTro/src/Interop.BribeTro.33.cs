@@ -12,7 +12,7 @@ namespace BribeTro
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("BribeTro.__DetectionMaskDialog\0\0")]
     [System.Runtime.InteropServices.GuidAttribute("905F4EFF-B486-479B-92C8-59AD5B447F04")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FControl)]
-    public class DetectionMaskDialogClass : _DetectionMaskDialog, DetectionMaskDialog, __DetectionMaskDialog_Event
+    public partial class DetectionMaskDialogClass : _DetectionMaskDialog, DetectionMaskDialog, __DetectionMaskDialog_Event
     {
         /// <summary>
         /// The DispId values tie each method to its dispatch slot on the native interface. They

@@ -47,8 +47,8 @@ namespace BribeTro
         /// Adds the __BorderWnd_SinkHelper to the list of sinks.
         /// </summary>
         /// <param name="pEventSink">The event sink to add.</param>
-        public void add_WindowClick(__BorderWnd_WindowClickEventHandler pEventSink)
-        {
+        public event __BorderWnd_WindowClickEventHandler WindowClick { add
+        { var pEventSink = value;
             // Locking on this serializes every add and remove on this provider, across all its
             // events, so Init, Advise and the list updates never interleave.
             System.Threading.Monitor.Enter(this);
@@ -84,8 +84,8 @@ namespace BribeTro
         /// Removes the __BorderWnd_SinkHelper from the list of sinks.
         /// </summary>
         /// <param name="pEventSink">The event sink to remove.</param>
-        public void remove_WindowClick(__BorderWnd_WindowClickEventHandler pEventSink)
-        {
+        remove
+        { var pEventSink = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -142,13 +142,13 @@ namespace BribeTro
                 System.Threading.Monitor.Exit(this);
             }
             return;
-        }
+        } }
         /// <summary>
         /// Adds the __BorderWnd_SinkHelper to the list of sinks.
         /// </summary>
         /// <param name="pEventSink">The event sink to add.</param>
-        public void add_WindowRightClick(__BorderWnd_WindowRightClickEventHandler pEventSink)
-        {
+        public event __BorderWnd_WindowRightClickEventHandler WindowRightClick { add
+        { var pEventSink = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -175,8 +175,8 @@ namespace BribeTro
         /// Removes the __BorderWnd_SinkHelper from the list of sinks.
         /// </summary>
         /// <param name="pEventSink">The event sink to remove.</param>
-        public void remove_WindowRightClick(__BorderWnd_WindowRightClickEventHandler pEventSink)
-        {
+        remove
+        { var pEventSink = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -217,13 +217,13 @@ namespace BribeTro
                 System.Threading.Monitor.Exit(this);
             }
             return;
-        }
+        } }
         /// <summary>
         /// Adds the __BorderWnd_SinkHelper to the list of sinks.
         /// </summary>
         /// <param name="pEventSink">The event sink to add.</param>
-        public void add_WindowRightClick2(__BorderWnd_WindowRightClick2EventHandler pEventSink)
-        {
+        public event __BorderWnd_WindowRightClick2EventHandler WindowRightClick2 { add
+        { var pEventSink = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -249,8 +249,8 @@ namespace BribeTro
         /// Removes the __BorderWnd_SinkHelper from the list of sinks.
         /// </summary>
         /// <param name="pEventSink">The event sink to remove.</param>
-        public void remove_WindowRightClick2(__BorderWnd_WindowRightClick2EventHandler pEventSink)
-        {
+        remove
+        { var pEventSink = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -288,13 +288,13 @@ namespace BribeTro
                 System.Threading.Monitor.Exit(this);
             }
             return;
-        }
+        } }
         /// <summary>
         /// Adds the __BorderWnd_SinkHelper to the list of sinks.
         /// </summary>
         /// <param name="pEventSink">The event sink to add.</param>
-        public void add_WindowDblClick(__BorderWnd_WindowDblClickEventHandler pEventSink)
-        {
+        public event __BorderWnd_WindowDblClickEventHandler WindowDblClick { add
+        { var pEventSink = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -320,8 +320,8 @@ namespace BribeTro
         /// Removes the __BorderWnd_SinkHelper from the list of sinks.
         /// </summary>
         /// <param name="pEventSink">The event sink to remove.</param>
-        public void remove_WindowDblClick(__BorderWnd_WindowDblClickEventHandler pEventSink)
-        {
+        remove
+        { var pEventSink = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -359,13 +359,13 @@ namespace BribeTro
                 System.Threading.Monitor.Exit(this);
             }
             return;
-        }
+        } }
         /// <summary>
         /// Adds the __BorderWnd_SinkHelper to the list of sinks.
         /// </summary>
         /// <param name="pEventSink">The event sink to add.</param>
-        public void add_WindowTitleDblClick(__BorderWnd_WindowTitleDblClickEventHandler pEventSink)
-        {
+        public event __BorderWnd_WindowTitleDblClickEventHandler WindowTitleDblClick { add
+        { var pEventSink = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -391,8 +391,8 @@ namespace BribeTro
         /// Removes the __BorderWnd_SinkHelper from the list of sinks.
         /// </summary>
         /// <param name="pEventSink">The event sink to remove.</param>
-        public void remove_WindowTitleDblClick(__BorderWnd_WindowTitleDblClickEventHandler pEventSink)
-        {
+        remove
+        { var pEventSink = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -429,13 +429,13 @@ namespace BribeTro
                 System.Threading.Monitor.Exit(this);
             }
             return;
-        }
+        } }
         /// <summary>
         /// Adds the __BorderWnd_SinkHelper to the list of sinks.
         /// </summary>
         /// <param name="pEventSink">The event sink to add.</param>
-        public void add_WindowRectDrawBegin(__BorderWnd_WindowRectDrawBeginEventHandler pEventSink)
-        {
+        public event __BorderWnd_WindowRectDrawBeginEventHandler WindowRectDrawBegin { add
+        { var pEventSink = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -461,8 +461,8 @@ namespace BribeTro
         /// Removes the __BorderWnd_SinkHelper from the list of sinks.
         /// </summary>
         /// <param name="pEventSink">The event sink to remove.</param>
-        public void remove_WindowRectDrawBegin(__BorderWnd_WindowRectDrawBeginEventHandler pEventSink)
-        {
+        remove
+        { var pEventSink = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -499,13 +499,13 @@ namespace BribeTro
                 System.Threading.Monitor.Exit(this);
             }
             return;
-        }
+        } }
         /// <summary>
         /// Adds the __BorderWnd_SinkHelper to the list of sinks.
         /// </summary>
         /// <param name="pEventSink">The event sink to add.</param>
-        public void add_WindowRectDrawn(__BorderWnd_WindowRectDrawnEventHandler pEventSink)
-        {
+        public event __BorderWnd_WindowRectDrawnEventHandler WindowRectDrawn { add
+        { var pEventSink = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -531,8 +531,8 @@ namespace BribeTro
         /// Removes the __BorderWnd_SinkHelper from the list of sinks.
         /// </summary>
         /// <param name="pEventSink">The event sink to remove.</param>
-        public void remove_WindowRectDrawn(__BorderWnd_WindowRectDrawnEventHandler pEventSink)
-        {
+        remove
+        { var pEventSink = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -569,13 +569,13 @@ namespace BribeTro
                 System.Threading.Monitor.Exit(this);
             }
             return;
-        }
+        } }
         /// <summary>
         /// Adds the __BorderWnd_SinkHelper to the list of sinks.
         /// </summary>
         /// <param name="pEventSink">The event sink to add.</param>
-        public void add_MouseDown(__BorderWnd_MouseDownEventHandler pEventSink)
-        {
+        public event __BorderWnd_MouseDownEventHandler MouseDown { add
+        { var pEventSink = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -601,8 +601,8 @@ namespace BribeTro
         /// Removes the __BorderWnd_SinkHelper from the list of sinks.
         /// </summary>
         /// <param name="pEventSink">The event sink to remove.</param>
-        public void remove_MouseDown(__BorderWnd_MouseDownEventHandler pEventSink)
-        {
+        remove
+        { var pEventSink = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -639,13 +639,13 @@ namespace BribeTro
                 System.Threading.Monitor.Exit(this);
             }
             return;
-        }
+        } }
         /// <summary>
         /// Adds the __BorderWnd_SinkHelper to the list of sinks.
         /// </summary>
         /// <param name="pEventSink">The event sink to add.</param>
-        public void add_MouseMove(__BorderWnd_MouseMoveEventHandler pEventSink)
-        {
+        public event __BorderWnd_MouseMoveEventHandler MouseMove { add
+        { var pEventSink = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -671,8 +671,8 @@ namespace BribeTro
         /// Removes the __BorderWnd_SinkHelper from the list of sinks.
         /// </summary>
         /// <param name="pEventSink">The event sink to remove.</param>
-        public void remove_MouseMove(__BorderWnd_MouseMoveEventHandler pEventSink)
-        {
+        remove
+        { var pEventSink = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -709,13 +709,13 @@ namespace BribeTro
                 System.Threading.Monitor.Exit(this);
             }
             return;
-        }
+        } }
         /// <summary>
         /// Adds the __BorderWnd_SinkHelper to the list of sinks.
         /// </summary>
         /// <param name="pEventSink">The event sink to add.</param>
-        public void add_MouseUp(__BorderWnd_MouseUpEventHandler pEventSink)
-        {
+        public event __BorderWnd_MouseUpEventHandler MouseUp { add
+        { var pEventSink = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -741,8 +741,8 @@ namespace BribeTro
         /// Removes the __BorderWnd_SinkHelper from the list of sinks.
         /// </summary>
         /// <param name="pEventSink">The event sink to remove.</param>
-        public void remove_MouseUp(__BorderWnd_MouseUpEventHandler pEventSink)
-        {
+        remove
+        { var pEventSink = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -779,7 +779,7 @@ namespace BribeTro
                 System.Threading.Monitor.Exit(this);
             }
             return;
-        }
+        } }
         /// <summary>
         /// Set once in the constructor and read only by Init to find the connection point.
         /// </summary>
@@ -809,7 +809,7 @@ namespace BribeTro
         {
             // SuppressFinalize after this call keeps the garbage collector from finalizing this
             // instance later.
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
             return;
         }
@@ -862,8 +862,8 @@ namespace BribeTro
         /// Adds the __BullseyeControl_SinkHelper to the list of sinks.
         /// </summary>
         /// <param name="pEventSink">The event sink to add.</param>
-        public void add_PositionChanged(__BullseyeControl_PositionChangedEventHandler pEventSink)
-        {
+        public event __BullseyeControl_PositionChangedEventHandler PositionChanged { add
+        { var pEventSink = value;
             // Serializes add and remove on this provider so Init and the list stay consistent.
             System.Threading.Monitor.Enter(this);
             try
@@ -890,8 +890,8 @@ namespace BribeTro
         /// Removes the __BullseyeControl_SinkHelper from the list of sinks.
         /// </summary>
         /// <param name="pEventSink">The event sink to remove.</param>
-        public void remove_PositionChanged(__BullseyeControl_PositionChangedEventHandler pEventSink)
-        {
+        remove
+        { var pEventSink = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -933,7 +933,7 @@ namespace BribeTro
                 System.Threading.Monitor.Exit(this);
             }
             return;
-        }
+        } }
         System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
         /// <summary>
         /// Null whenever m_ConnectionPoint is null.
@@ -957,7 +957,7 @@ namespace BribeTro
         {
             // SuppressFinalize afterward keeps the garbage collector from finalizing this instance
             // later.
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
             return;
         }
@@ -1006,8 +1006,8 @@ namespace BribeTro
         /// Adds the __SmallCheckCombo_SinkHelper to the list of sinks.
         /// </summary>
         /// <param name="pEventSink">The event sink to add.</param>
-        public void add_GotCtrlFocus(__SmallCheckCombo_GotCtrlFocusEventHandler pEventSink)
-        {
+        public event __SmallCheckCombo_GotCtrlFocusEventHandler GotCtrlFocus { add
+        { var pEventSink = value;
             // Serializes add and remove on this provider so Init and the list stay consistent.
             System.Threading.Monitor.Enter(this);
             try
@@ -1034,8 +1034,8 @@ namespace BribeTro
         /// Removes the __SmallCheckCombo_SinkHelper from the list of sinks.
         /// </summary>
         /// <param name="pEventSink">The event sink to remove.</param>
-        public void remove_GotCtrlFocus(__SmallCheckCombo_GotCtrlFocusEventHandler pEventSink)
-        {
+        remove
+        { var pEventSink = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -1077,7 +1077,7 @@ namespace BribeTro
                 System.Threading.Monitor.Exit(this);
             }
             return;
-        }
+        } }
         System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
         /// <summary>
         /// Null whenever m_ConnectionPoint is null.
@@ -1101,7 +1101,7 @@ namespace BribeTro
         {
             // SuppressFinalize afterward keeps the garbage collector from finalizing this instance
             // later.
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
             return;
         }

@@ -232,7 +232,7 @@ namespace BribeTro
     /// a double null. Keep that terminator if the list is edited, or event sinks will not be found.
     /// </summary>
     [ComImport, Guid("F46C5813-F69D-44F4-B0E6-08BE1D2F2478"), TypeLibType(TypeLibTypeFlags.FControl), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("BribeTro.__EditGrid\0\0")]
-    public class EditGridClass : _EditGrid, EditGrid, __EditGrid_Event
+    public partial class EditGridClass : _EditGrid, EditGrid, __EditGrid_Event
     {
         // Methods
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -300,7 +300,7 @@ namespace BribeTro
         public virtual extern void SetHeader([In] int nCol, [In, MarshalAs(UnmanagedType.BStr)] string oText);
     }
     [ComImport, Guid("85BBA592-C34B-4CCD-BD8C-89C256A2F090"), TypeLibType(TypeLibTypeFlags.FControl), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("BribeTro.__EditGridSmall\0\0")]
-    public class EditGridSmallClass : _EditGridSmall, EditGridSmall, __EditGridSmall_Event
+    public partial class EditGridSmallClass : _EditGridSmall, EditGridSmall, __EditGridSmall_Event
     {
         // Methods
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -249,7 +249,7 @@ namespace BribeTro
     [ComSourceInterfaces("BribeTro.__EditGridZones\0\0")]
     [Guid("6CB439FB-92EC-4C57-A561-D03F911A3E03")]
     [TypeLibType(TypeLibTypeFlags.FControl)]
-    public class EditGridZonesClass : _EditGridZones, EditGridZones, __EditGridZones_Event {
+    public partial class EditGridZonesClass : _EditGridZones, EditGridZones, __EditGridZones_Event {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809345)]
         public virtual extern void UseMultiColor([In()] bool bMultiColor);

@@ -11,7 +11,7 @@ namespace BribeTro
     [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("BribeTro.__EventLogDialog\0\0")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(32)))]
-    public class EventLogDialogClass : _EventLogDialog, EventLogDialog, __EventLogDialog_Event
+    public partial class EventLogDialogClass : _EventLogDialog, EventLogDialog, __EventLogDialog_Event
     {
         /// <summary>
         /// Each DispId must equal the dispatch id the component assigns to the member; late-bound
@@ -97,7 +97,7 @@ namespace BribeTro
     [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("BribeTro.__EventLogWnd\0\0")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(32)))]
-    public class EventLogWndClass : _EventLogWnd, EventLogWnd, __EventLogWnd_Event
+    public partial class EventLogWndClass : _EventLogWnd, EventLogWnd, __EventLogWnd_Event
     {
         [System.Runtime.InteropServices.DispIdAttribute(1610809347)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

@@ -10,7 +10,7 @@ namespace BribeTro
     [TypeLibType((short)0x20)]
     [ClassInterface((short)0)]
     [ComSourceInterfaces("BribeTro.__FtpSettingsDialog\0\0")]
-    public class FtpSettingsDialogClass : _FtpSettingsDialog, FtpSettingsDialog, __FtpSettingsDialog_Event
+    public partial class FtpSettingsDialogClass : _FtpSettingsDialog, FtpSettingsDialog, __FtpSettingsDialog_Event
     {
         /// <summary>The member function of the class.</summary>
         /// <param name = "oAddress">The generated parameter.</param>

@@ -444,7 +444,7 @@ namespace BribeTro
     [ComSourceInterfacesAttribute("BribeTro.__GoodCombo\0\0")]
     [ComImportAttribute()]
     [TypeLibTypeAttribute(((short)(32)))]
-    public class GoodComboClass : _GoodCombo, GoodCombo, __GoodCombo_Event {
+    public partial class GoodComboClass : _GoodCombo, GoodCombo, __GoodCombo_Event {
         
         /// <summary>
         /// With ref and both In and Out, the short is copied in and then copied back. The native
@@ -512,7 +512,7 @@ namespace BribeTro
     [ComSourceInterfacesAttribute("BribeTro.__GoodSlider\0\0")]
     [ComImportAttribute()]
     [TypeLibTypeAttribute(((short)(32)))]
-    public class GoodSliderClass : _GoodSlider, GoodSlider, __GoodSlider_Event {
+    public partial class GoodSliderClass : _GoodSlider, GoodSlider, __GoodSlider_Event {
         
         /// <summary>
         /// SetRange takes minimum and maximum as separate ints. Nothing here checks their order.

@@ -36,7 +36,7 @@ namespace BribeTro {
         /// Subscribes one handler by advising a new sink helper on the shared connection point. The
         /// other add methods follow the same steps and differ only in the delegate field they set.
         /// </summary>
-        public void add_WindowClick(__BorderLessWnd_WindowClickEventHandler handler) {
+        public event __BorderLessWnd_WindowClickEventHandler WindowClick { add { var handler = value;
             System.Int32 cookie;
             try {
                 // Every add and remove locks this instance, because they all change the same list
@@ -67,7 +67,7 @@ namespace BribeTro {
         /// Unsubscribes the first sink helper whose click delegate equals handler. The other remove
         /// methods follow the same steps against their own delegate field.
         /// </summary>
-        public void remove_WindowClick(__BorderLessWnd_WindowClickEventHandler handler) {
+        remove { var handler = value;
             int index;
             int count;
             try {
@@ -109,8 +109,8 @@ namespace BribeTro {
             } finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
-        public void add_WindowRightClick(__BorderLessWnd_WindowRightClickEventHandler handler) {
+        } }
+        public event __BorderLessWnd_WindowRightClickEventHandler WindowRightClick { add { var handler = value;
             System.Int32 cookie;
             try {
                 System.Threading.Monitor.Enter(this);
@@ -128,7 +128,7 @@ namespace BribeTro {
                 System.Threading.Monitor.Exit(this);
             }
         }
-        public void remove_WindowRightClick(__BorderLessWnd_WindowRightClickEventHandler handler) {
+        remove { var handler = value;
             int index;
             int count;
             try {
@@ -154,8 +154,8 @@ namespace BribeTro {
             } finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
-        public void add_WindowRightClick2(__BorderLessWnd_WindowRightClick2EventHandler handler) {
+        } }
+        public event __BorderLessWnd_WindowRightClick2EventHandler WindowRightClick2 { add { var handler = value;
             System.Int32 cookie;
             try {
                 System.Threading.Monitor.Enter(this);
@@ -173,7 +173,7 @@ namespace BribeTro {
                 System.Threading.Monitor.Exit(this);
             }
         }
-        public void remove_WindowRightClick2(__BorderLessWnd_WindowRightClick2EventHandler handler) {
+        remove { var handler = value;
             int index;
             int count;
             try {
@@ -199,8 +199,8 @@ namespace BribeTro {
             } finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
-        public void add_WindowDblClick(__BorderLessWnd_WindowDblClickEventHandler handler) {
+        } }
+        public event __BorderLessWnd_WindowDblClickEventHandler WindowDblClick { add { var handler = value;
             System.Int32 cookie;
             try {
                 System.Threading.Monitor.Enter(this);
@@ -218,7 +218,7 @@ namespace BribeTro {
                 System.Threading.Monitor.Exit(this);
             }
         }
-        public void remove_WindowDblClick(__BorderLessWnd_WindowDblClickEventHandler handler) {
+        remove { var handler = value;
             int index;
             int count;
             try {
@@ -244,8 +244,8 @@ namespace BribeTro {
             } finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
-        public void add_WindowTitleDblClick(__BorderLessWnd_WindowTitleDblClickEventHandler handler) {
+        } }
+        public event __BorderLessWnd_WindowTitleDblClickEventHandler WindowTitleDblClick { add { var handler = value;
             System.Int32 cookie;
             try {
                 System.Threading.Monitor.Enter(this);
@@ -263,7 +263,7 @@ namespace BribeTro {
                 System.Threading.Monitor.Exit(this);
             }
         }
-        public void remove_WindowTitleDblClick(__BorderLessWnd_WindowTitleDblClickEventHandler handler) {
+        remove { var handler = value;
             int index;
             int count;
             try {
@@ -289,8 +289,8 @@ namespace BribeTro {
             } finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
-        public void add_WindowRectDrawn(__BorderLessWnd_WindowRectDrawnEventHandler handler) {
+        } }
+        public event __BorderLessWnd_WindowRectDrawnEventHandler WindowRectDrawn { add { var handler = value;
             System.Int32 cookie;
             try {
                 System.Threading.Monitor.Enter(this);
@@ -308,7 +308,7 @@ namespace BribeTro {
                 System.Threading.Monitor.Exit(this);
             }
         }
-        public void remove_WindowRectDrawn(__BorderLessWnd_WindowRectDrawnEventHandler handler) {
+        remove { var handler = value;
             int index;
             int count;
             try {
@@ -334,8 +334,8 @@ namespace BribeTro {
             } finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
-        public void add_MouseDown(__BorderLessWnd_MouseDownEventHandler handler) {
+        } }
+        public event __BorderLessWnd_MouseDownEventHandler MouseDown { add { var handler = value;
             System.Int32 cookie;
             try {
                 System.Threading.Monitor.Enter(this);
@@ -353,7 +353,7 @@ namespace BribeTro {
                 System.Threading.Monitor.Exit(this);
             }
         }
-        public void remove_MouseDown(__BorderLessWnd_MouseDownEventHandler handler) {
+        remove { var handler = value;
             int index;
             int count;
             try {
@@ -379,8 +379,8 @@ namespace BribeTro {
             } finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
-        public void add_MouseMove(__BorderLessWnd_MouseMoveEventHandler handler) {
+        } }
+        public event __BorderLessWnd_MouseMoveEventHandler MouseMove { add { var handler = value;
             System.Int32 cookie;
             try {
                 System.Threading.Monitor.Enter(this);
@@ -398,7 +398,7 @@ namespace BribeTro {
                 System.Threading.Monitor.Exit(this);
             }
         }
-        public void remove_MouseMove(__BorderLessWnd_MouseMoveEventHandler handler) {
+        remove { var handler = value;
             int index;
             int count;
             try {
@@ -424,8 +424,8 @@ namespace BribeTro {
             } finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
-        public void add_MouseUp(__BorderLessWnd_MouseUpEventHandler handler) {
+        } }
+        public event __BorderLessWnd_MouseUpEventHandler MouseUp { add { var handler = value;
             System.Int32 cookie;
             try {
                 System.Threading.Monitor.Enter(this);
@@ -443,7 +443,7 @@ namespace BribeTro {
                 System.Threading.Monitor.Exit(this);
             }
         }
-        public void remove_MouseUp(__BorderLessWnd_MouseUpEventHandler handler) {
+        remove { var handler = value;
             int index;
             int count;
             try {
@@ -469,14 +469,14 @@ namespace BribeTro {
             } finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         public __BorderLessWnd_EventProvider(System.Object ConnectionPointContainer) {
             // The cast throws InvalidCastException if the object does not implement
             // IConnectionPointContainer. No connection point is looked up until the first add.
             m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)ConnectionPointContainer;
         }
         public void Dispose() {
-            Finalize();
+            Cleanup();
             // Finalization is suppressed once Dispose has run, so the finalizer does not run again
             // for this instance.
             System.GC.SuppressFinalize(this);

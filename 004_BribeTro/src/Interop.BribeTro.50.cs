@@ -241,7 +241,7 @@ namespace BribeTro
 	[TypeLibType(32)]
 	[Guid("E58F42F0-ADA3-428B-9875-FF0376F4814E")]
 	[ComSourceInterfaces("BribeTro.__LargeVideoWnd\0\0")]
-	public class LargeVideoWndClass : _LargeVideoWnd, LargeVideoWnd, __LargeVideoWnd_Event
+	public partial class LargeVideoWndClass : _LargeVideoWnd, LargeVideoWnd, __LargeVideoWnd_Event
 	{
 		/// <summary>
 		/// Every extern here must keep the DispId of the matching member in LargeVideoWnd___v0,
@@ -342,7 +342,7 @@ namespace BribeTro
 	[ComSourceInterfaces("BribeTro.__LocalSetupDialog\0\0")]
 	[ComImport]
 	[Guid("E74FEEC7-6EEA-4064-97C6-5C5F4A81BE4E")]
-	public class LocalSetupDialogClass : _LocalSetupDialog, LocalSetupDialog, __LocalSetupDialog_Event
+	public partial class LocalSetupDialogClass : _LocalSetupDialog, LocalSetupDialog, __LocalSetupDialog_Event
 	{
 		[DispId(1610809448)]
 		[MethodImpl(MethodImplOptions.InternalCall)]

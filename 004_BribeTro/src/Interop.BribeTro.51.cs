@@ -14,7 +14,7 @@ namespace BribeTro
     [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("BribeTro.__MainDialog\0\0")]
     [ComImport]
-    public class MainDialogClass : _MainDialog, MainDialog, __MainDialog_Event
+    public partial class MainDialogClass : _MainDialog, MainDialog, __MainDialog_Event
     {
         /// <summary>
         /// Every member is extern with InternalCall, so there is no managed body and the runtime

@@ -447,7 +447,7 @@ namespace BribeTro {
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("BribeTro.__MainVideoWnd\0\0")]
     [System.Runtime.InteropServices.GuidAttribute("68994226-480C-47AD-A078-43F7F158F04A")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    public class MainVideoWndClass : _MainVideoWnd, MainVideoWnd, __MainVideoWnd_Event {
+    public partial class MainVideoWndClass : _MainVideoWnd, MainVideoWnd, __MainVideoWnd_Event {
         
         /// <summary>
         /// The DispIds here start again at 0x60030000 and are separate from those on
@@ -521,7 +521,7 @@ namespace BribeTro {
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.GuidAttribute("BF05FC10-1973-457B-9397-B094710DF24E")]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("BribeTro.__MoreSlimButton\0\0")]
-    public class MoreSlimButtonClass : _MoreSlimButton, MoreSlimButton, __MoreSlimButton_Event {
+    public partial class MoreSlimButtonClass : _MoreSlimButton, MoreSlimButton, __MoreSlimButton_Event {
         
         /// <summary>
         /// The gap before 0x6003001A comes from members declared in the native control but not on

@@ -15,7 +15,7 @@ namespace BribeTro
     [TypeLibType(TypeLibTypeFlags.FControl)]
     [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("BribeTro.__PlaybackDialog\0\0")]
-    public class PlaybackDialogClass : _PlaybackDialog, PlaybackDialog, __PlaybackDialog_Event
+    public partial class PlaybackDialogClass : _PlaybackDialog, PlaybackDialog, __PlaybackDialog_Event
     {
         
         /// <summary>

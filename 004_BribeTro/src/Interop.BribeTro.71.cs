@@ -414,7 +414,7 @@ namespace BribeTro
     [global::System.Runtime.InteropServices.ComSourceInterfaces("BribeTro.__PtzControl\0\0")]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(32)))]
-    public class PtzControlClass : _PtzControl, PtzControl, __PtzControl_Event
+    public partial class PtzControlClass : _PtzControl, PtzControl, __PtzControl_Event
     {
         /// <summary>
         /// The single bool selects between absolute and relative positioning and is marshalled as

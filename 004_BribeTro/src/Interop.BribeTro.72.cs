@@ -185,7 +185,7 @@ namespace BribeTro {
     [System.Runtime.InteropServices.TypeLibType((short)32)]
     [System.Runtime.InteropServices.ClassInterface((short)0)]
     [System.Runtime.InteropServices.ComSourceInterfaces("BribeTro.__TinySlimButton\0\0")]
-    public class TinySlimButtonClass : _TinySlimButton, TinySlimButton, __TinySlimButton_Event {
+    public partial class TinySlimButtonClass : _TinySlimButton, TinySlimButton, __TinySlimButton_Event {
         /// <summary>
         /// Every member is an extern InternalCall stub with no managed body; the runtime routes the
         /// call through COM, so adding code or removing the extern modifier here does not compile
@@ -211,7 +211,7 @@ namespace BribeTro {
     [System.Runtime.InteropServices.TypeLibType((short)32)]
     [System.Runtime.InteropServices.ClassInterface((short)0)]
     [System.Runtime.InteropServices.ComSourceInterfaces("BribeTro.__TinySlimPicButton\0\0")]
-    public class TinySlimPicButtonClass : _TinySlimPicButton, TinySlimPicButton, __TinySlimPicButton_Event {
+    public partial class TinySlimPicButtonClass : _TinySlimPicButton, TinySlimPicButton, __TinySlimPicButton_Event {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(1610809371)]
         public virtual extern void UseTextOrSymbol([System.Runtime.InteropServices.In] bool bUseText);
@@ -225,7 +225,7 @@ namespace BribeTro {
     [System.Runtime.InteropServices.TypeLibType((short)32)]
     [System.Runtime.InteropServices.ClassInterface((short)0)]
     [System.Runtime.InteropServices.ComSourceInterfaces("BribeTro.__TitleLessWnd\0\0")]
-    public class TitleLessWndClass : _TitleLessWnd, TitleLessWnd, __TitleLessWnd_Event {
+    public partial class TitleLessWndClass : _TitleLessWnd, TitleLessWnd, __TitleLessWnd_Event {
         /// <summary>
         /// Returns the video window as a plain int, so a caller that needs a window handle must
         /// widen it itself; on a 64-bit process a handle does not fit in this signature.
@@ -256,7 +256,7 @@ namespace BribeTro {
     [System.Runtime.InteropServices.TypeLibType((short)32)]
     [System.Runtime.InteropServices.ClassInterface((short)0)]
     [System.Runtime.InteropServices.ComSourceInterfaces("BribeTro.__TourDialog\0\0")]
-    public class TourDialogClass : _TourDialog, TourDialog, __TourDialog_Event {
+    public partial class TourDialogClass : _TourDialog, TourDialog, __TourDialog_Event {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(1610809537)]
         public virtual extern int GetVideoWnd();

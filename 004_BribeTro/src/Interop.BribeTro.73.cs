@@ -11,7 +11,7 @@ namespace BribeTro
     /// </summary>
     [ComImport]
     [ComSourceInterfaces("BribeTro.__WizardDialog\0\0"), Guid("2DE26737-2AF7-4913-8882-5704255684B9"), TypeLibType(TypeLibTypeFlags.FControl), ClassInterface(ClassInterfaceType.None)]
-    public class WizardDialogClass : _WizardDialog, WizardDialog, __WizardDialog_Event
+    public partial class WizardDialogClass : _WizardDialog, WizardDialog, __WizardDialog_Event
     {
         /// <summary>
         /// Each DispId must match the dispatch id in the type library; renumbering or swapping one

@@ -47,7 +47,7 @@ namespace BribeTro {
         /// null test, Init, Advise and the list update happen as one step relative to other
         /// callers.
         /// </summary>
-        public void add_ButtonAccept(__PresetsDialog_ButtonAcceptEventHandler handler) {
+        public event __PresetsDialog_ButtonAcceptEventHandler ButtonAccept { add { var handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 // True on the very first subscription, and again after the last handler of any
@@ -78,7 +78,7 @@ namespace BribeTro {
         /// instance still matches. A handler that was never added does nothing, and so does a call
         /// made while nothing is subscribed.
         /// </summary>
-        public void remove_ButtonAccept(__PresetsDialog_ButtonAcceptEventHandler handler) {
+        remove { var handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 // Null when no handler of any event is subscribed.
@@ -114,13 +114,13 @@ namespace BribeTro {
             } finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes to ButtonCancel with its own helper and cookie. The same lazy Init and
         /// Advise-before-store order applies as in the other adds.
         /// </summary>
-        public void add_ButtonCancel(__PresetsDialog_ButtonCancelEventHandler handler) {
+        public event __PresetsDialog_ButtonCancelEventHandler ButtonCancel { add { var handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if(m_ConnectionPoint == null)
@@ -140,7 +140,7 @@ namespace BribeTro {
         /// Drops the first helper whose ButtonCancel delegate equals the handler. An unknown
         /// handler leaves both the list and the connections unchanged.
         /// </summary>
-        public void remove_ButtonCancel(__PresetsDialog_ButtonCancelEventHandler handler) {
+        remove { var handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if(m_aEventSinkHelpers != null) {
@@ -162,13 +162,13 @@ namespace BribeTro {
             } finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes to SwitchOrder. Each call opens a separate connection, even if the handler is
         /// already registered.
         /// </summary>
-        public void add_SwitchOrder(__PresetsDialog_SwitchOrderEventHandler handler) {
+        public event __PresetsDialog_SwitchOrderEventHandler SwitchOrder { add { var handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if(m_ConnectionPoint == null)
@@ -188,7 +188,7 @@ namespace BribeTro {
         /// Removes one SwitchOrder subscription. When it was the last helper of any kind, the
         /// connection point is released.
         /// </summary>
-        public void remove_SwitchOrder(__PresetsDialog_SwitchOrderEventHandler handler) {
+        remove { var handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if(m_aEventSinkHelpers != null) {
@@ -210,13 +210,13 @@ namespace BribeTro {
             } finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes to PresetDeleted. The helper enters the list only after Advise has returned
         /// its cookie.
         /// </summary>
-        public void add_PresetDeleted(__PresetsDialog_PresetDeletedEventHandler handler) {
+        public event __PresetsDialog_PresetDeletedEventHandler PresetDeleted { add { var handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if(m_ConnectionPoint == null)
@@ -236,7 +236,7 @@ namespace BribeTro {
         /// Removes one PresetDeleted subscription matched by delegate equality. Helpers of other
         /// events are skipped because this field is null on them.
         /// </summary>
-        public void remove_PresetDeleted(__PresetsDialog_PresetDeletedEventHandler handler) {
+        remove { var handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if(m_aEventSinkHelpers != null) {
@@ -258,12 +258,12 @@ namespace BribeTro {
             } finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes to PresetAdded under the same monitor that guards every other add and remove.
         /// </summary>
-        public void add_PresetAdded(__PresetsDialog_PresetAddedEventHandler handler) {
+        public event __PresetsDialog_PresetAddedEventHandler PresetAdded { add { var handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if(m_ConnectionPoint == null)
@@ -283,7 +283,7 @@ namespace BribeTro {
         /// Removes the first matching PresetAdded helper and unadvises its cookie. Called with
         /// nothing subscribed, it returns without effect.
         /// </summary>
-        public void remove_PresetAdded(__PresetsDialog_PresetAddedEventHandler handler) {
+        remove { var handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if(m_aEventSinkHelpers != null) {
@@ -305,13 +305,13 @@ namespace BribeTro {
             } finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes to PresetTest. If an earlier remove released the connection point, Init looks
         /// it up again.
         /// </summary>
-        public void add_PresetTest(__PresetsDialog_PresetTestEventHandler handler) {
+        public event __PresetsDialog_PresetTestEventHandler PresetTest { add { var handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if(m_ConnectionPoint == null)
@@ -330,7 +330,7 @@ namespace BribeTro {
         /// <summary>
         /// Removes one PresetTest subscription. A handler added twice needs a second remove.
         /// </summary>
-        public void remove_PresetTest(__PresetsDialog_PresetTestEventHandler handler) {
+        remove { var handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if(m_aEventSinkHelpers != null) {
@@ -352,12 +352,12 @@ namespace BribeTro {
             } finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes to PresetSet with a new helper that carries only this delegate.
         /// </summary>
-        public void add_PresetSet(__PresetsDialog_PresetSetEventHandler handler) {
+        public event __PresetsDialog_PresetSetEventHandler PresetSet { add { var handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if(m_ConnectionPoint == null)
@@ -377,7 +377,7 @@ namespace BribeTro {
         /// Removes one PresetSet subscription. The connection point stays alive while any other
         /// helper remains in the list.
         /// </summary>
-        public void remove_PresetSet(__PresetsDialog_PresetSetEventHandler handler) {
+        remove { var handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if(m_aEventSinkHelpers != null) {
@@ -399,13 +399,13 @@ namespace BribeTro {
             } finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes to PTZStartRight. Every start and stop direction is a separate event with its
         /// own helper field, so start and stop handlers are added and removed independently.
         /// </summary>
-        public void add_PTZStartRight(__PresetsDialog_PTZStartRightEventHandler handler) {
+        public event __PresetsDialog_PTZStartRightEventHandler PTZStartRight { add { var handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if(m_ConnectionPoint == null)
@@ -425,7 +425,7 @@ namespace BribeTro {
         /// Removes one PTZStartRight subscription. Helpers registered for PTZStopRight are not
         /// examined here.
         /// </summary>
-        public void remove_PTZStartRight(__PresetsDialog_PTZStartRightEventHandler handler) {
+        remove { var handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if(m_aEventSinkHelpers != null) {
@@ -447,12 +447,12 @@ namespace BribeTro {
             } finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes to PTZStartLeft through a dedicated connection and cookie.
         /// </summary>
-        public void add_PTZStartLeft(__PresetsDialog_PTZStartLeftEventHandler handler) {
+        public event __PresetsDialog_PTZStartLeftEventHandler PTZStartLeft { add { var handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if(m_ConnectionPoint == null)
@@ -472,7 +472,7 @@ namespace BribeTro {
         /// Removes the first helper whose PTZStartLeft delegate equals the handler, then unadvises
         /// that helper's cookie.
         /// </summary>
-        public void remove_PTZStartLeft(__PresetsDialog_PTZStartLeftEventHandler handler) {
+        remove { var handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if(m_aEventSinkHelpers != null) {
@@ -494,12 +494,12 @@ namespace BribeTro {
             } finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes to PTZStartUp. If Advise throws, the list is left unchanged.
         /// </summary>
-        public void add_PTZStartUp(__PresetsDialog_PTZStartUpEventHandler handler) {
+        public event __PresetsDialog_PTZStartUpEventHandler PTZStartUp { add { var handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if(m_ConnectionPoint == null)
@@ -519,7 +519,7 @@ namespace BribeTro {
         /// Removes one PTZStartUp subscription, and releases the connection point if no helper is
         /// left.
         /// </summary>
-        public void remove_PTZStartUp(__PresetsDialog_PTZStartUpEventHandler handler) {
+        remove { var handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if(m_aEventSinkHelpers != null) {
@@ -541,13 +541,13 @@ namespace BribeTro {
             } finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes to PTZStartDown with a helper of its own. Repeated adds of one handler are
         /// not merged.
         /// </summary>
-        public void add_PTZStartDown(__PresetsDialog_PTZStartDownEventHandler handler) {
+        public event __PresetsDialog_PTZStartDownEventHandler PTZStartDown { add { var handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if(m_ConnectionPoint == null)
@@ -566,7 +566,7 @@ namespace BribeTro {
         /// <summary>
         /// Removes one PTZStartDown subscription. A handler that is not found changes nothing.
         /// </summary>
-        public void remove_PTZStartDown(__PresetsDialog_PTZStartDownEventHandler handler) {
+        remove { var handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if(m_aEventSinkHelpers != null) {
@@ -588,13 +588,13 @@ namespace BribeTro {
             } finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes to PTZStartUpLeft. The diagonal moves have their own events, distinct from
         /// the separate up and left events.
         /// </summary>
-        public void add_PTZStartUpLeft(__PresetsDialog_PTZStartUpLeftEventHandler handler) {
+        public event __PresetsDialog_PTZStartUpLeftEventHandler PTZStartUpLeft { add { var handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if(m_ConnectionPoint == null)
@@ -614,7 +614,7 @@ namespace BribeTro {
         /// Removes one PTZStartUpLeft subscription. Handlers added for PTZStartUp or PTZStartLeft
         /// are not matched.
         /// </summary>
-        public void remove_PTZStartUpLeft(__PresetsDialog_PTZStartUpLeftEventHandler handler) {
+        remove { var handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if(m_aEventSinkHelpers != null) {
@@ -636,12 +636,12 @@ namespace BribeTro {
             } finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes to PTZStartUpRight, advising a new helper on the shared connection point.
         /// </summary>
-        public void add_PTZStartUpRight(__PresetsDialog_PTZStartUpRightEventHandler handler) {
+        public event __PresetsDialog_PTZStartUpRightEventHandler PTZStartUpRight { add { var handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if(m_ConnectionPoint == null)
@@ -660,7 +660,7 @@ namespace BribeTro {
         /// <summary>
         /// Removes the first helper whose PTZStartUpRight delegate equals the handler.
         /// </summary>
-        public void remove_PTZStartUpRight(__PresetsDialog_PTZStartUpRightEventHandler handler) {
+        remove { var handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if(m_aEventSinkHelpers != null) {
@@ -682,13 +682,13 @@ namespace BribeTro {
             } finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes to PTZStartDownLeft. The cookie from Advise is kept on the helper for the
         /// later Unadvise.
         /// </summary>
-        public void add_PTZStartDownLeft(__PresetsDialog_PTZStartDownLeftEventHandler handler) {
+        public event __PresetsDialog_PTZStartDownLeftEventHandler PTZStartDownLeft { add { var handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if(m_ConnectionPoint == null)
@@ -708,7 +708,7 @@ namespace BribeTro {
         /// Removes one PTZStartDownLeft subscription, and releases the connection point when the
         /// list held only this helper.
         /// </summary>
-        public void remove_PTZStartDownLeft(__PresetsDialog_PTZStartDownLeftEventHandler handler) {
+        remove { var handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if(m_aEventSinkHelpers != null) {
@@ -730,12 +730,12 @@ namespace BribeTro {
             } finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes to PTZStartDownRight while the monitor is held.
         /// </summary>
-        public void add_PTZStartDownRight(__PresetsDialog_PTZStartDownRightEventHandler handler) {
+        public event __PresetsDialog_PTZStartDownRightEventHandler PTZStartDownRight { add { var handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if(m_ConnectionPoint == null)
@@ -754,7 +754,7 @@ namespace BribeTro {
         /// <summary>
         /// Removes one PTZStartDownRight subscription. Other helpers keep their connections.
         /// </summary>
-        public void remove_PTZStartDownRight(__PresetsDialog_PTZStartDownRightEventHandler handler) {
+        remove { var handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if(m_aEventSinkHelpers != null) {
@@ -776,13 +776,13 @@ namespace BribeTro {
             } finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes to PTZStartZoomIn. The zoom start and stop events are separate from the pan
         /// and tilt directions.
         /// </summary>
-        public void add_PTZStartZoomIn(__PresetsDialog_PTZStartZoomInEventHandler handler) {
+        public event __PresetsDialog_PTZStartZoomInEventHandler PTZStartZoomIn { add { var handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if(m_ConnectionPoint == null)
@@ -801,7 +801,7 @@ namespace BribeTro {
         /// <summary>
         /// Removes the first matching PTZStartZoomIn helper and unadvises it.
         /// </summary>
-        public void remove_PTZStartZoomIn(__PresetsDialog_PTZStartZoomInEventHandler handler) {
+        remove { var handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if(m_aEventSinkHelpers != null) {
@@ -823,12 +823,12 @@ namespace BribeTro {
             } finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes to PTZStartZoomOut with a dedicated connection.
         /// </summary>
-        public void add_PTZStartZoomOut(__PresetsDialog_PTZStartZoomOutEventHandler handler) {
+        public event __PresetsDialog_PTZStartZoomOutEventHandler PTZStartZoomOut { add { var handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if(m_ConnectionPoint == null)
@@ -848,7 +848,7 @@ namespace BribeTro {
         /// Removes one PTZStartZoomOut subscription. When nothing is subscribed, the null list
         /// makes this a no-op.
         /// </summary>
-        public void remove_PTZStartZoomOut(__PresetsDialog_PTZStartZoomOutEventHandler handler) {
+        remove { var handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if(m_aEventSinkHelpers != null) {
@@ -870,12 +870,12 @@ namespace BribeTro {
             } finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes to PTZStopRight. It is independent of any PTZStartRight subscription.
         /// </summary>
-        public void add_PTZStopRight(__PresetsDialog_PTZStopRightEventHandler handler) {
+        public event __PresetsDialog_PTZStopRightEventHandler PTZStopRight { add { var handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if(m_ConnectionPoint == null)
@@ -894,7 +894,7 @@ namespace BribeTro {
         /// <summary>
         /// Removes one PTZStopRight subscription matched by delegate equality.
         /// </summary>
-        public void remove_PTZStopRight(__PresetsDialog_PTZStopRightEventHandler handler) {
+        remove { var handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if(m_aEventSinkHelpers != null) {
@@ -916,12 +916,12 @@ namespace BribeTro {
             } finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes to PTZStopLeft, running Init first if no connection point is held.
         /// </summary>
-        public void add_PTZStopLeft(__PresetsDialog_PTZStopLeftEventHandler handler) {
+        public event __PresetsDialog_PTZStopLeftEventHandler PTZStopLeft { add { var handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if(m_ConnectionPoint == null)
@@ -940,7 +940,7 @@ namespace BribeTro {
         /// <summary>
         /// Removes the first helper whose PTZStopLeft delegate equals the handler.
         /// </summary>
-        public void remove_PTZStopLeft(__PresetsDialog_PTZStopLeftEventHandler handler) {
+        remove { var handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if(m_aEventSinkHelpers != null) {
@@ -962,12 +962,12 @@ namespace BribeTro {
             } finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes to PTZStopUp. Each add yields one more connection.
         /// </summary>
-        public void add_PTZStopUp(__PresetsDialog_PTZStopUpEventHandler handler) {
+        public event __PresetsDialog_PTZStopUpEventHandler PTZStopUp { add { var handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if(m_ConnectionPoint == null)
@@ -986,7 +986,7 @@ namespace BribeTro {
         /// <summary>
         /// Removes one PTZStopUp subscription, dropping one connection.
         /// </summary>
-        public void remove_PTZStopUp(__PresetsDialog_PTZStopUpEventHandler handler) {
+        remove { var handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if(m_aEventSinkHelpers != null) {
@@ -1008,12 +1008,12 @@ namespace BribeTro {
             } finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes to PTZStopDown with a new helper and cookie.
         /// </summary>
-        public void add_PTZStopDown(__PresetsDialog_PTZStopDownEventHandler handler) {
+        public event __PresetsDialog_PTZStopDownEventHandler PTZStopDown { add { var handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if(m_ConnectionPoint == null)
@@ -1033,7 +1033,7 @@ namespace BribeTro {
         /// Removes one PTZStopDown subscription. The connection point is released only when this
         /// was the last helper of any event.
         /// </summary>
-        public void remove_PTZStopDown(__PresetsDialog_PTZStopDownEventHandler handler) {
+        remove { var handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if(m_aEventSinkHelpers != null) {
@@ -1055,12 +1055,12 @@ namespace BribeTro {
             } finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes to PTZStopUpLeft. The helper is stored only after Advise succeeded.
         /// </summary>
-        public void add_PTZStopUpLeft(__PresetsDialog_PTZStopUpLeftEventHandler handler) {
+        public event __PresetsDialog_PTZStopUpLeftEventHandler PTZStopUpLeft { add { var handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if(m_ConnectionPoint == null)
@@ -1079,7 +1079,7 @@ namespace BribeTro {
         /// <summary>
         /// Removes one PTZStopUpLeft subscription. Helpers of the start events are skipped.
         /// </summary>
-        public void remove_PTZStopUpLeft(__PresetsDialog_PTZStopUpLeftEventHandler handler) {
+        remove { var handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if(m_aEventSinkHelpers != null) {
@@ -1101,12 +1101,12 @@ namespace BribeTro {
             } finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes to PTZStopUpRight under the monitor.
         /// </summary>
-        public void add_PTZStopUpRight(__PresetsDialog_PTZStopUpRightEventHandler handler) {
+        public event __PresetsDialog_PTZStopUpRightEventHandler PTZStopUpRight { add { var handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if(m_ConnectionPoint == null)
@@ -1125,7 +1125,7 @@ namespace BribeTro {
         /// <summary>
         /// Removes the first matching PTZStopUpRight helper and unadvises its cookie.
         /// </summary>
-        public void remove_PTZStopUpRight(__PresetsDialog_PTZStopUpRightEventHandler handler) {
+        remove { var handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if(m_aEventSinkHelpers != null) {
@@ -1147,12 +1147,12 @@ namespace BribeTro {
             } finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes to PTZStopDownLeft with a connection of its own.
         /// </summary>
-        public void add_PTZStopDownLeft(__PresetsDialog_PTZStopDownLeftEventHandler handler) {
+        public event __PresetsDialog_PTZStopDownLeftEventHandler PTZStopDownLeft { add { var handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if(m_ConnectionPoint == null)
@@ -1171,7 +1171,7 @@ namespace BribeTro {
         /// <summary>
         /// Removes one PTZStopDownLeft subscription. An unknown handler does nothing.
         /// </summary>
-        public void remove_PTZStopDownLeft(__PresetsDialog_PTZStopDownLeftEventHandler handler) {
+        remove { var handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if(m_aEventSinkHelpers != null) {
@@ -1193,12 +1193,12 @@ namespace BribeTro {
             } finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes to PTZStopDownRight, advising a new helper.
         /// </summary>
-        public void add_PTZStopDownRight(__PresetsDialog_PTZStopDownRightEventHandler handler) {
+        public event __PresetsDialog_PTZStopDownRightEventHandler PTZStopDownRight { add { var handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if(m_ConnectionPoint == null)
@@ -1218,7 +1218,7 @@ namespace BribeTro {
         /// Removes one PTZStopDownRight subscription, and releases the connection point if the list
         /// becomes empty.
         /// </summary>
-        public void remove_PTZStopDownRight(__PresetsDialog_PTZStopDownRightEventHandler handler) {
+        remove { var handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if(m_aEventSinkHelpers != null) {
@@ -1240,12 +1240,12 @@ namespace BribeTro {
             } finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes to PTZStopZoomIn.
         /// </summary>
-        public void add_PTZStopZoomIn(__PresetsDialog_PTZStopZoomInEventHandler handler) {
+        public event __PresetsDialog_PTZStopZoomInEventHandler PTZStopZoomIn { add { var handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if(m_ConnectionPoint == null)
@@ -1264,7 +1264,7 @@ namespace BribeTro {
         /// <summary>
         /// Removes one PTZStopZoomIn subscription matched by delegate equality.
         /// </summary>
-        public void remove_PTZStopZoomIn(__PresetsDialog_PTZStopZoomInEventHandler handler) {
+        remove { var handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if(m_aEventSinkHelpers != null) {
@@ -1286,12 +1286,12 @@ namespace BribeTro {
             } finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes to PTZStopZoomOut with a dedicated helper and cookie.
         /// </summary>
-        public void add_PTZStopZoomOut(__PresetsDialog_PTZStopZoomOutEventHandler handler) {
+        public event __PresetsDialog_PTZStopZoomOutEventHandler PTZStopZoomOut { add { var handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if(m_ConnectionPoint == null)
@@ -1310,7 +1310,7 @@ namespace BribeTro {
         /// <summary>
         /// Removes the first helper whose PTZStopZoomOut delegate equals the handler.
         /// </summary>
-        public void remove_PTZStopZoomOut(__PresetsDialog_PTZStopZoomOutEventHandler handler) {
+        remove { var handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if(m_aEventSinkHelpers != null) {
@@ -1332,13 +1332,13 @@ namespace BribeTro {
             } finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes to ZoomSliderChanged. Like every other add, it creates one connection per
         /// call.
         /// </summary>
-        public void add_ZoomSliderChanged(__PresetsDialog_ZoomSliderChangedEventHandler handler) {
+        public event __PresetsDialog_ZoomSliderChangedEventHandler ZoomSliderChanged { add { var handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if(m_ConnectionPoint == null)
@@ -1358,7 +1358,7 @@ namespace BribeTro {
         /// Removes one ZoomSliderChanged subscription. Other helpers and the connection point stay
         /// in place unless this was the last helper.
         /// </summary>
-        public void remove_ZoomSliderChanged(__PresetsDialog_ZoomSliderChangedEventHandler handler) {
+        remove { var handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if(m_aEventSinkHelpers != null) {
@@ -1380,13 +1380,13 @@ namespace BribeTro {
             } finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes to PtzAbsolutePositionning through a new helper on the shared connection
         /// point.
         /// </summary>
-        public void add_PtzAbsolutePositionning(__PresetsDialog_PtzAbsolutePositionningEventHandler handler) {
+        public event __PresetsDialog_PtzAbsolutePositionningEventHandler PtzAbsolutePositionning { add { var handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if(m_ConnectionPoint == null)
@@ -1405,7 +1405,7 @@ namespace BribeTro {
         /// <summary>
         /// Removes the first matching PtzAbsolutePositionning helper and unadvises it.
         /// </summary>
-        public void remove_PtzAbsolutePositionning(__PresetsDialog_PtzAbsolutePositionningEventHandler handler) {
+        remove { var handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if(m_aEventSinkHelpers != null) {
@@ -1427,12 +1427,12 @@ namespace BribeTro {
             } finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes to WindowRectDrawn. The cookie is stored before the helper enters the list.
         /// </summary>
-        public void add_WindowRectDrawn(__PresetsDialog_WindowRectDrawnEventHandler handler) {
+        public event __PresetsDialog_WindowRectDrawnEventHandler WindowRectDrawn { add { var handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if(m_ConnectionPoint == null)
@@ -1452,7 +1452,7 @@ namespace BribeTro {
         /// Removes one WindowRectDrawn subscription. With nothing subscribed, the call returns
         /// without effect.
         /// </summary>
-        public void remove_WindowRectDrawn(__PresetsDialog_WindowRectDrawnEventHandler handler) {
+        remove { var handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if(m_aEventSinkHelpers != null) {
@@ -1474,12 +1474,12 @@ namespace BribeTro {
             } finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes to WindowRightClick, running Init first when no connection point is held.
         /// </summary>
-        public void add_WindowRightClick(__PresetsDialog_WindowRightClickEventHandler handler) {
+        public event __PresetsDialog_WindowRightClickEventHandler WindowRightClick { add { var handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if(m_ConnectionPoint == null)
@@ -1499,7 +1499,7 @@ namespace BribeTro {
         /// Removes one WindowRightClick subscription, and releases the connection point when it was
         /// the last helper of any event.
         /// </summary>
-        public void remove_WindowRightClick(__PresetsDialog_WindowRightClickEventHandler handler) {
+        remove { var handler = value;
             System.Threading.Monitor.Enter(this);
             try {
                 if(m_aEventSinkHelpers != null) {
@@ -1521,7 +1521,7 @@ namespace BribeTro {
             } finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Only stores the container; no connection point is looked up until the first add. The
@@ -1537,7 +1537,7 @@ namespace BribeTro {
         /// from running it a second time.
         /// </summary>
         public void Dispose() {
-            Finalize();
+            Cleanup();
             GC.SuppressFinalize(this);
         }
     }

@@ -9,7 +9,7 @@ namespace BribeTro
     /// creation fails.
     /// </summary>
     [ClassInterface((short) 0), ComSourceInterfaces("BribeTro.__MainDialogPanel\0\0"), Guid("41713486-F509-40D8-BB70-19EBDA12AF88"), TypeLibType(0x20), ComImport]
-    public class MainDialogPanelClass : MainDialogPanel, _MainDialogPanel, __MainDialogPanel_Event
+    public partial class MainDialogPanelClass : MainDialogPanel, _MainDialogPanel, __MainDialogPanel_Event
     {
         /// <summary>
         /// Each DispId must match the dispatch id in the COM type library; renumbering or

@@ -59,7 +59,7 @@ namespace BribeTro {
         /// Adds the CameraClick event handler.
         /// </summary>
         /// <param name="handler">Event handler to add</param>
-        public void add_CameraClick(__SplitVideoWnd_CameraClickEventHandler handler) {
+        public event __SplitVideoWnd_CameraClickEventHandler CameraClick { add { var handler = value;
             // Add and remove lock the provider, so the Init check, the Advise call and the list
             // update happen as one step per call.
             lock (this) {
@@ -85,7 +85,7 @@ namespace BribeTro {
         /// Removes the CameraClick event handler.
         /// </summary>
         /// <param name="handler">Event handler to remove</param>
-        public void remove_CameraClick(__SplitVideoWnd_CameraClickEventHandler handler) {
+        remove { var handler = value;
             lock (this) {
                 // The list is null before the first add and after the last removal. Removal then
                 // does nothing, as it also does when no helper matches.
@@ -125,13 +125,13 @@ namespace BribeTro {
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         /// Adds the CameraRightClick event handler.
         /// </summary>
         /// <param name="handler">Event handler to add</param>
-        public void add_CameraRightClick(__SplitVideoWnd_CameraRightClickEventHandler handler) {
+        public event __SplitVideoWnd_CameraRightClickEventHandler CameraRightClick { add { var handler = value;
             lock (this) {
                 // If this is the first use then initialize
                 if ((this.m_ConnectionPoint == null)) {
@@ -150,7 +150,7 @@ namespace BribeTro {
         /// Removes the CameraRightClick event handler.
         /// </summary>
         /// <param name="handler">Event handler to remove</param>
-        public void remove_CameraRightClick(__SplitVideoWnd_CameraRightClickEventHandler handler) {
+        remove { var handler = value;
             lock (this) {
                 if ((this.m_aEventSinkHelpers != null)) {
                     int len = this.m_aEventSinkHelpers.Count;
@@ -177,13 +177,13 @@ namespace BribeTro {
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         /// Adds the CameraRightClick2 event handler.
         /// </summary>
         /// <param name="handler">Event handler to add</param>
-        public void add_CameraRightClick2(__SplitVideoWnd_CameraRightClick2EventHandler handler) {
+        public event __SplitVideoWnd_CameraRightClick2EventHandler CameraRightClick2 { add { var handler = value;
             lock (this) {
                 // If this is the first use then initialize
                 if ((this.m_ConnectionPoint == null)) {
@@ -202,7 +202,7 @@ namespace BribeTro {
         /// Removes the CameraRightClick2 event handler.
         /// </summary>
         /// <param name="handler">Event handler to remove</param>
-        public void remove_CameraRightClick2(__SplitVideoWnd_CameraRightClick2EventHandler handler) {
+        remove { var handler = value;
             lock (this) {
                 if ((this.m_aEventSinkHelpers != null)) {
                     int len = this.m_aEventSinkHelpers.Count;
@@ -228,13 +228,13 @@ namespace BribeTro {
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         /// Adds the CameraDblClick event handler.
         /// </summary>
         /// <param name="handler">Event handler to add</param>
-        public void add_CameraDblClick(__SplitVideoWnd_CameraDblClickEventHandler handler) {
+        public event __SplitVideoWnd_CameraDblClickEventHandler CameraDblClick { add { var handler = value;
             lock (this) {
                 // If this is the first use then initialize
                 if ((this.m_ConnectionPoint == null)) {
@@ -253,7 +253,7 @@ namespace BribeTro {
         /// Removes the CameraDblClick event handler.
         /// </summary>
         /// <param name="handler">Event handler to remove</param>
-        public void remove_CameraDblClick(__SplitVideoWnd_CameraDblClickEventHandler handler) {
+        remove { var handler = value;
             lock (this) {
                 if ((this.m_aEventSinkHelpers != null)) {
                     int len = this.m_aEventSinkHelpers.Count;
@@ -279,13 +279,13 @@ namespace BribeTro {
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         /// Adds the CameraTitleClick event handler.
         /// </summary>
         /// <param name="handler">Event handler to add</param>
-        public void add_CameraTitleClick(__SplitVideoWnd_CameraTitleClickEventHandler handler) {
+        public event __SplitVideoWnd_CameraTitleClickEventHandler CameraTitleClick { add { var handler = value;
             lock (this) {
                 // If this is the first use then initialize
                 if ((this.m_ConnectionPoint == null)) {
@@ -304,7 +304,7 @@ namespace BribeTro {
         /// Removes the CameraTitleClick event handler.
         /// </summary>
         /// <param name="handler">Event handler to remove</param>
-        public void remove_CameraTitleClick(__SplitVideoWnd_CameraTitleClickEventHandler handler) {
+        remove { var handler = value;
             lock (this) {
                 if ((this.m_aEventSinkHelpers != null)) {
                     int len = this.m_aEventSinkHelpers.Count;
@@ -330,13 +330,13 @@ namespace BribeTro {
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         /// Adds the WindowRectDrawBegin event handler.
         /// </summary>
         /// <param name="handler">Event handler to add</param>
-        public void add_WindowRectDrawBegin(__SplitVideoWnd_WindowRectDrawBeginEventHandler handler) {
+        public event __SplitVideoWnd_WindowRectDrawBeginEventHandler WindowRectDrawBegin { add { var handler = value;
             lock (this) {
                 // If this is the first use then initialize
                 if ((this.m_ConnectionPoint == null)) {
@@ -355,7 +355,7 @@ namespace BribeTro {
         /// Removes the WindowRectDrawBegin event handler.
         /// </summary>
         /// <param name="handler">Event handler to remove</param>
-        public void remove_WindowRectDrawBegin(__SplitVideoWnd_WindowRectDrawBeginEventHandler handler) {
+        remove { var handler = value;
             lock (this) {
                 if ((this.m_aEventSinkHelpers != null)) {
                     int len = this.m_aEventSinkHelpers.Count;
@@ -381,13 +381,13 @@ namespace BribeTro {
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         /// Adds the WindowRectDrawn event handler.
         /// </summary>
         /// <param name="handler">Event handler to add</param>
-        public void add_WindowRectDrawn(__SplitVideoWnd_WindowRectDrawnEventHandler handler) {
+        public event __SplitVideoWnd_WindowRectDrawnEventHandler WindowRectDrawn { add { var handler = value;
             lock (this) {
                 // If this is the first use then initialize
                 if ((this.m_ConnectionPoint == null)) {
@@ -406,7 +406,7 @@ namespace BribeTro {
         /// Removes the WindowRectDrawn event handler.
         /// </summary>
         /// <param name="handler">Event handler to remove</param>
-        public void remove_WindowRectDrawn(__SplitVideoWnd_WindowRectDrawnEventHandler handler) {
+        remove { var handler = value;
             lock (this) {
                 if ((this.m_aEventSinkHelpers != null)) {
                     int len = this.m_aEventSinkHelpers.Count;
@@ -432,7 +432,7 @@ namespace BribeTro {
                     }
                 }
             }
-        }
+        } }
         /// <summary>
         /// Constructor.
         /// </summary>
@@ -450,7 +450,7 @@ namespace BribeTro {
         public void Dispose() {
             // Finalize is called directly here. SuppressFinalize then keeps the garbage collector
             // from calling it again for this object.
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -546,7 +546,7 @@ namespace BribeTro {
         /// Adds the ButtonActivate event handler.
         /// </summary>
         /// <param name="handler">Event handler to add</param>
-        public void add_ButtonActivate(__SplashDialog_ButtonActivateEventHandler handler) {
+        public event __SplashDialog_ButtonActivateEventHandler ButtonActivate { add { var handler = value;
             lock (this) {
                 // If this is the first use then initialize
                 if ((this.m_ConnectionPoint == null)) {
@@ -567,7 +567,7 @@ namespace BribeTro {
         /// Removes the ButtonActivate event handler.
         /// </summary>
         /// <param name="handler">Event handler to remove</param>
-        public void remove_ButtonActivate(__SplashDialog_ButtonActivateEventHandler handler) {
+        remove { var handler = value;
             lock (this) {
                 if ((this.m_aEventSinkHelpers != null)) {
                     int len = this.m_aEventSinkHelpers.Count;
@@ -599,13 +599,13 @@ namespace BribeTro {
                     }
                 }
             }
-        }
+        } }
         
         /// <summary>
         /// Adds the ButtonExit event handler.
         /// </summary>
         /// <param name="handler">Event handler to add</param>
-        public void add_ButtonExit(__SplashDialog_ButtonExitEventHandler handler) {
+        public event __SplashDialog_ButtonExitEventHandler ButtonExit { add { var handler = value;
             lock (this) {
                 // If this is the first use then initialize
                 if ((this.m_ConnectionPoint == null)) {
@@ -624,7 +624,7 @@ namespace BribeTro {
         /// Removes the ButtonExit event handler.
         /// </summary>
         /// <param name="handler">Event handler to remove</param>
-        public void remove_ButtonExit(__SplashDialog_ButtonExitEventHandler handler) {
+        remove { var handler = value;
             lock (this) {
                 if ((this.m_aEventSinkHelpers != null)) {
                     int len = this.m_aEventSinkHelpers.Count;
@@ -650,7 +650,7 @@ namespace BribeTro {
                     }
                 }
             }
-        }
+        } }
         /// <summary>
         /// Constructor.
         /// </summary>
@@ -667,7 +667,7 @@ namespace BribeTro {
         public void Dispose() {
             // Finalize is called directly. SuppressFinalize keeps the garbage collector from
             // calling it again.
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }

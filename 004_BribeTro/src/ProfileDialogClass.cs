@@ -11,7 +11,7 @@ namespace BribeTro
     /// Guid must stay equal to the registered class id, or creating the object fails.
     /// </summary>
     [ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("BribeTro.__ProfileDialog\0\0"), Guid("CE35872F-D1DE-48B4-84F5-D8FBBB0507C8"), TypeLibType(TypeLibTypeFlags.FControl), ComImport]
-    public class ProfileDialogClass : _ProfileDialog, ProfileDialog, __ProfileDialog_Event
+    public partial class ProfileDialogClass : _ProfileDialog, ProfileDialog, __ProfileDialog_Event
     {
         /// <summary>
         /// Each DispId must match the dispatch id in the control's type library; changing one or

@@ -13,7 +13,7 @@ namespace BribeTro
 	[TypeLibType(TypeLibTypeFlags.FControl)]
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComSourceInterfaces("BribeTro.__RecordingDialog\0\0")]
-	public class RecordingDialogClass : RecordingDialog, _RecordingDialog, __RecordingDialog_Event
+	public partial class RecordingDialogClass : RecordingDialog, _RecordingDialog, __RecordingDialog_Event
 	{
 		#region Methods
 

@@ -13,7 +13,7 @@ namespace BribeTro
 	[TypeLibType(TypeLibTypeFlags.FControl)]
 	[ClassInterface(ClassInterfaceType.None)]
 	[ComSourceInterfaces("BribeTro.__RemotePtzCfgDialog\0\0")]
-	public class RemotePtzCfgDialogClass : RemotePtzCfgDialog, _RemotePtzCfgDialog, __RemotePtzCfgDialog_Event
+	public partial class RemotePtzCfgDialogClass : RemotePtzCfgDialog, _RemotePtzCfgDialog, __RemotePtzCfgDialog_Event
 	{
 		#region Methods
 

@@ -10,7 +10,7 @@ namespace BribeTro
     /// </summary>
     [ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("BribeTro.__RemotePtzDialog\0\0"), Guid("94D2495F-F590-49D1-9A49-7B822F91FCEB"), TypeLibType(TypeLibTypeFlags.FControl)]
     [ComImport]
-    public class RemotePtzDialogClass : RemotePtzDialog, _RemotePtzDialog, __RemotePtzDialog_Event
+    public partial class RemotePtzDialogClass : RemotePtzDialog, _RemotePtzDialog, __RemotePtzDialog_Event
     {
         /// <summary>
         /// DispIds are fixed by the native library and are not in declaration order; renumbering or

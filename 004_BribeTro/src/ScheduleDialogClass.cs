@@ -10,7 +10,7 @@ namespace BribeTro
     /// </summary>
     [ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("BribeTro.__ScheduleDialog\0\0"), Guid("6957863E-EB03-4544-9450-4E14C4E2566C"), TypeLibType(TypeLibTypeFlags.FControl)]
     [ComImport]
-    public class ScheduleDialogClass : ScheduleDialog, _ScheduleDialog, __ScheduleDialog_Event
+    public partial class ScheduleDialogClass : ScheduleDialog, _ScheduleDialog, __ScheduleDialog_Event
     {
         [DispId(0x60030010), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern int ClearSpecialDayList();

@@ -10,7 +10,7 @@ namespace BribeTro
     /// </summary>
     [ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("BribeTro.__ServerConnectDialog\0\0"), Guid("9EBEF699-0BBC-46DE-B448-BA2386AE3EA8"), TypeLibType(TypeLibTypeFlags.FControl)]
     [ComImport]
-    public class ServerConnectDialogClass : ServerConnectDialog, _ServerConnectDialog, __ServerConnectDialog_Event
+    public partial class ServerConnectDialogClass : ServerConnectDialog, _ServerConnectDialog, __ServerConnectDialog_Event
     {
         [DispId(0x60030034), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Clear();

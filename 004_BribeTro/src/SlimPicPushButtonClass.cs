@@ -10,7 +10,7 @@ namespace BribeTro
     /// </summary>
     [ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("BribeTro.__SlimPicPushButton\0\0"), Guid("22818DE7-05C1-49A0-BBF8-E6AB9E81DAF5"), TypeLibType(TypeLibTypeFlags.FControl)]
     [ComImport]
-    public class SlimPicPushButtonClass : SlimPicPushButton, _SlimPicPushButton, __SlimPicPushButton_Event
+    public partial class SlimPicPushButtonClass : SlimPicPushButton, _SlimPicPushButton, __SlimPicPushButton_Event
     {
         /// <summary>
         /// Reports the state set by PushButton or UnpushButton, or changed by the user.

@@ -9,7 +9,7 @@ namespace BribeTro
     /// </summary>
     [ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("BribeTro.__SmallCheckCombo\0\0"), Guid("873AAC31-7A43-4B1E-9501-B02439309A9C"), TypeLibType(TypeLibTypeFlags.FControl)]
     [ComImport]
-    public class SmallCheckComboClass : SmallCheckCombo, _SmallCheckCombo, __SmallCheckCombo_Event
+    public partial class SmallCheckComboClass : SmallCheckCombo, _SmallCheckCombo, __SmallCheckCombo_Event
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x6003000C)]
         public virtual extern void AddItem([In, MarshalAs(UnmanagedType.BStr)] string oStr);

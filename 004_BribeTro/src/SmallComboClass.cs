@@ -10,7 +10,7 @@ namespace BribeTro
     /// </summary>
     [ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("BribeTro.__SmallCombo\0\0"), Guid("4A9CC463-648E-4581-A413-49BF1818CC5A"), TypeLibType(TypeLibTypeFlags.FControl)]
     [ComImport]
-    public class SmallComboClass : SmallCombo, _SmallCombo, __SmallCombo_Event
+    public partial class SmallComboClass : SmallCombo, _SmallCombo, __SmallCombo_Event
     {
         /// <summary>
         /// The string is by-ref in/out, so the native side may change the caller's variable; pass a

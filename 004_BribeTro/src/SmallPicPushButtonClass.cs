@@ -10,7 +10,7 @@ namespace BribeTro
     /// </summary>
     [ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("BribeTro.__SmallPicPushButton\0\0"), Guid("6AC43A5E-E632-4B8E-81D2-245C250B3739"), TypeLibType(TypeLibTypeFlags.FControl)]
     [ComImport]
-    public class SmallPicPushButtonClass : SmallPicPushButton, _SmallPicPushButton, __SmallPicPushButton_Event
+    public partial class SmallPicPushButtonClass : SmallPicPushButton, _SmallPicPushButton, __SmallPicPushButton_Event
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x6003001D)]
         public virtual extern bool IsButtonPushed();

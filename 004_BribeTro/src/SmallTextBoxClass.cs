@@ -10,7 +10,7 @@ namespace BribeTro
     /// </summary>
     [ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("BribeTro.__SmallTextBox\0\0"), Guid("440CBF3D-4648-4539-8866-728ABABA1B53"), TypeLibType(TypeLibTypeFlags.FControl)]
     [ComImport]
-    public class SmallTextBoxClass : SmallTextBox, _SmallTextBox, __SmallTextBox_Event
+    public partial class SmallTextBoxClass : SmallTextBox, _SmallTextBox, __SmallTextBox_Event
     {
         [DispId(0x60030008), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void EnableNumericOnly([In] bool bEnable);

@@ -11,7 +11,7 @@ namespace BribeTro
     [ComSourceInterfaces("BribeTro.__SplashDialog\0\0")]
     [Guid("E5FAC91A-7005-477C-AA59-A0D0BA3F8F89")]
     [ComImport]
-    public class SplashDialogClass : _SplashDialog, SplashDialog, __SplashDialog_Event
+    public partial class SplashDialogClass : _SplashDialog, SplashDialog, __SplashDialog_Event
     {
         /// <summary>
         /// Both LoadOemSkin methods use DispId 1610809371, this one and

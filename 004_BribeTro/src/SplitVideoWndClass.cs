@@ -11,7 +11,7 @@ namespace BribeTro
     [ComSourceInterfaces("BribeTro.__SplitVideoWnd\0\0")]
     [Guid("B4DD4EB0-E49F-4842-BA8B-53F07008D36B")]
     [ComImport]
-    public class SplitVideoWndClass : _SplitVideoWnd, SplitVideoWnd, __SplitVideoWnd_Event
+    public partial class SplitVideoWndClass : _SplitVideoWnd, SplitVideoWnd, __SplitVideoWnd_Event
     {
         /// <summary>
         /// These DispIds run in sequence from 1610809344 to 1610809349, then jump to 1610809369.

@@ -11,7 +11,7 @@ namespace BribeTro
     [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("BribeTro.__StatusWnd\0\0")]
     [TypeLibType(TypeLibTypeFlags.FControl)]
-    public class StatusWndClass : _StatusWnd, StatusWnd, __StatusWnd_Event
+    public partial class StatusWndClass : _StatusWnd, StatusWnd, __StatusWnd_Event
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809346)]

@@ -11,7 +11,7 @@ namespace BribeTro
     [Guid("5E080755-8C89-430D-9F3E-12828F40A497")]
     [TypeLibType(TypeLibTypeFlags.FControl)]
     [ComImport]
-    public class SystemDialogClass : _SystemDialog, SystemDialog, __SystemDialog_Event
+    public partial class SystemDialogClass : _SystemDialog, SystemDialog, __SystemDialog_Event
     {
         /// <summary>
         /// The DispIds in this class are not contiguous. Every value must stay as the native type

@@ -13,7 +13,7 @@ namespace BribeTro
     [TypeLibType(TypeLibTypeFlags.FControl)]
     [ComSourceInterfaces("BribeTro.__TransPicPedestrian\0\0")]
     [ComImport]
-    public class TransPicPedestrianClass : _TransPicPedestrian, TransPicPedestrian, __TransPicPedestrian_Event
+    public partial class TransPicPedestrianClass : _TransPicPedestrian, TransPicPedestrian, __TransPicPedestrian_Event
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809354)]

@@ -12,7 +12,7 @@ namespace BribeTro
     [TypeLibType(TypeLibTypeFlags.FControl)]
     [ComImport]
     [ClassInterface(ClassInterfaceType.None)]
-    public class UserAccountDialogClass : _UserAccountDialog, UserAccountDialog, __UserAccountDialog_Event
+    public partial class UserAccountDialogClass : _UserAccountDialog, UserAccountDialog, __UserAccountDialog_Event
     {
         [DispId(1610809430)]
         [MethodImpl(MethodImplOptions.InternalCall)]

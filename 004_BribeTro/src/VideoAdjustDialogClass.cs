@@ -13,7 +13,7 @@ namespace BribeTro
     [ComSourceInterfaces("BribeTro.__VideoAdjustDialog\0\0")]
     [TypeLibType(TypeLibTypeFlags.FControl)]
     [ComImport]
-    public class VideoAdjustDialogClass : _VideoAdjustDialog, VideoAdjustDialog, __VideoAdjustDialog_Event
+    public partial class VideoAdjustDialogClass : _VideoAdjustDialog, VideoAdjustDialog, __VideoAdjustDialog_Event
     {
         [DispId(1610809353)]
         [MethodImpl(MethodImplOptions.InternalCall)]

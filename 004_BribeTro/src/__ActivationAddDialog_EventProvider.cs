@@ -34,8 +34,8 @@ namespace BribeTro
             m_ConnectionPoint = (IConnectionPoint)tmp_ConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
-        public void add_ButtonActivateOnline(__ActivationAddDialog_ButtonActivateOnlineEventHandler pDelegate)
-        {
+        public event __ActivationAddDialog_ButtonActivateOnlineEventHandler ButtonActivateOnline { add
+        { var pDelegate = value;
             // Every add_ and remove_ in this class locks this same object, because all five events
             // share the list and the connection point.
             System.Threading.Monitor.Enter(this);
@@ -59,8 +59,8 @@ namespace BribeTro
                 System.Threading.Monitor.Exit(this);
             }
         }
-        public void remove_ButtonActivateOnline(__ActivationAddDialog_ButtonActivateOnlineEventHandler pDelegate)
-        {
+        remove
+        { var pDelegate = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -97,10 +97,10 @@ namespace BribeTro
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
-        public void add_ButtonActivateByPhone(__ActivationAddDialog_ButtonActivateByPhoneEventHandler pDelegate)
-        {
+        public event __ActivationAddDialog_ButtonActivateByPhoneEventHandler ButtonActivateByPhone { add
+        { var pDelegate = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -118,8 +118,8 @@ namespace BribeTro
                 System.Threading.Monitor.Exit(this);
             }
         }
-        public void remove_ButtonActivateByPhone(__ActivationAddDialog_ButtonActivateByPhoneEventHandler pDelegate)
-        {
+        remove
+        { var pDelegate = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -152,10 +152,10 @@ namespace BribeTro
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
-        public void add_ButtonRemoveOnline(__ActivationAddDialog_ButtonRemoveOnlineEventHandler pDelegate)
-        {
+        public event __ActivationAddDialog_ButtonRemoveOnlineEventHandler ButtonRemoveOnline { add
+        { var pDelegate = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -173,8 +173,8 @@ namespace BribeTro
                 System.Threading.Monitor.Exit(this);
             }
         }
-        public void remove_ButtonRemoveOnline(__ActivationAddDialog_ButtonRemoveOnlineEventHandler pDelegate)
-        {
+        remove
+        { var pDelegate = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -206,10 +206,10 @@ namespace BribeTro
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
-        public void add_ButtonRemoveByPhone(__ActivationAddDialog_ButtonRemoveByPhoneEventHandler pDelegate)
-        {
+        public event __ActivationAddDialog_ButtonRemoveByPhoneEventHandler ButtonRemoveByPhone { add
+        { var pDelegate = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -227,8 +227,8 @@ namespace BribeTro
                 System.Threading.Monitor.Exit(this);
             }
         }
-        public void remove_ButtonRemoveByPhone(__ActivationAddDialog_ButtonRemoveByPhoneEventHandler pDelegate)
-        {
+        remove
+        { var pDelegate = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -259,10 +259,10 @@ namespace BribeTro
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
-        public void add_ButtonCancel(__ActivationAddDialog_ButtonCancelEventHandler pDelegate)
-        {
+        public event __ActivationAddDialog_ButtonCancelEventHandler ButtonCancel { add
+        { var pDelegate = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -280,8 +280,8 @@ namespace BribeTro
                 System.Threading.Monitor.Exit(this);
             }
         }
-        public void remove_ButtonCancel(__ActivationAddDialog_ButtonCancelEventHandler pDelegate)
-        {
+        remove
+        { var pDelegate = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -314,7 +314,7 @@ namespace BribeTro
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         public __ActivationAddDialog_EventProvider(object pRCW)
         {
@@ -325,7 +325,7 @@ namespace BribeTro
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
         }
         #endregion

@@ -44,7 +44,7 @@ namespace BribeTro {
             this.m_aEventSinkHelpers = new ArrayList();
         }
         
-        public void add_ButtonClose(__ActivationDialog2_ButtonCloseEventHandler fptr_ButtonCloseDelegate) {
+        public event __ActivationDialog2_ButtonCloseEventHandler ButtonClose { add { var fptr_ButtonCloseDelegate = value;
             // Every add and remove holds the lock on this instance, so Init, Advise and the
             // release in remove never interleave between threads.
             Monitor.Enter(this);
@@ -71,7 +71,7 @@ namespace BribeTro {
             }
         }
         
-        public void remove_ButtonClose(__ActivationDialog2_ButtonCloseEventHandler fptr_ButtonCloseDelegate) {
+        remove { var fptr_ButtonCloseDelegate = value;
             Monitor.Enter(this);
             try {
                 // A null list means nothing has been added yet or the last handler was removed, so
@@ -113,9 +113,9 @@ namespace BribeTro {
             finally {
                 Monitor.Exit(this);
             }
-        }
+        } }
 
-        public void add_ButtonAdd(__ActivationDialog2_ButtonAddEventHandler fptr_ButtonAddDelegate) {
+        public event __ActivationDialog2_ButtonAddEventHandler ButtonAdd { add { var fptr_ButtonAddDelegate = value;
             Monitor.Enter(this);
             try {
                 if ((this.m_ConnectionPoint == null)) {
@@ -133,7 +133,7 @@ namespace BribeTro {
             }
         }
         
-        public void remove_ButtonAdd(__ActivationDialog2_ButtonAddEventHandler fptr_ButtonAddDelegate) {
+        remove { var fptr_ButtonAddDelegate = value;
             Monitor.Enter(this);
             try {
                 if ((this.m_aEventSinkHelpers != null)) {
@@ -160,9 +160,9 @@ namespace BribeTro {
             finally {
                 Monitor.Exit(this);
             }
-        }
+        } }
         
-        public void add_ButtonRemove(__ActivationDialog2_ButtonRemoveEventHandler fptr_ButtonRemoveDelegate) {
+        public event __ActivationDialog2_ButtonRemoveEventHandler ButtonRemove { add { var fptr_ButtonRemoveDelegate = value;
             Monitor.Enter(this);
             try {
                 if ((this.m_ConnectionPoint == null)) {
@@ -180,7 +180,7 @@ namespace BribeTro {
             }
         }
         
-        public void remove_ButtonRemove(__ActivationDialog2_ButtonRemoveEventHandler fptr_ButtonRemoveDelegate) {
+        remove { var fptr_ButtonRemoveDelegate = value;
             Monitor.Enter(this);
             try {
                 if ((this.m_aEventSinkHelpers != null)) {
@@ -207,9 +207,9 @@ namespace BribeTro {
             finally {
                 Monitor.Exit(this);
             }
-        }
+        } }
 
-        public void add_ButtonRemoveAll(__ActivationDialog2_ButtonRemoveAllEventHandler fptr_ButtonRemoveAllDelegate) {
+        public event __ActivationDialog2_ButtonRemoveAllEventHandler ButtonRemoveAll { add { var fptr_ButtonRemoveAllDelegate = value;
             Monitor.Enter(this);
             try {
                 if ((this.m_ConnectionPoint == null)) {
@@ -227,7 +227,7 @@ namespace BribeTro {
             }
         }
         
-        public void remove_ButtonRemoveAll(__ActivationDialog2_ButtonRemoveAllEventHandler fptr_ButtonRemoveAllDelegate) {
+        remove { var fptr_ButtonRemoveAllDelegate = value;
             Monitor.Enter(this);
             try {
                 if ((this.m_aEventSinkHelpers != null)) {
@@ -254,7 +254,7 @@ namespace BribeTro {
             finally {
                 Monitor.Exit(this);
             }
-        }
+        } }
         
         /// <summary>
         /// The cast throws if the object does not implement IConnectionPointContainer. No

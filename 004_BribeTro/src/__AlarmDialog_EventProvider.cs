@@ -53,8 +53,8 @@ namespace BribeTro
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
-        public void add_ButtonAccept(BribeTro.__AlarmDialog_ButtonAcceptEventHandler handler)
-        {
+        public event BribeTro.__AlarmDialog_ButtonAcceptEventHandler ButtonAccept { add
+        { var handler = value;
             // The same lock guards every add and remove, since all four events share the list and
             // connection point.
             lock (this)
@@ -74,8 +74,8 @@ namespace BribeTro
             }
         }
         
-        public void remove_ButtonAccept(BribeTro.__AlarmDialog_ButtonAcceptEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_aEventSinkHelpers != null))
@@ -109,10 +109,10 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
         
-        public void add_ButtonCancel(BribeTro.__AlarmDialog_ButtonCancelEventHandler handler)
-        {
+        public event BribeTro.__AlarmDialog_ButtonCancelEventHandler ButtonCancel { add
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_ConnectionPoint == null))
@@ -129,8 +129,8 @@ namespace BribeTro
             }
         }
         
-        public void remove_ButtonCancel(BribeTro.__AlarmDialog_ButtonCancelEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_aEventSinkHelpers != null))
@@ -161,10 +161,10 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
         
-        public void add_ButtonPattern(BribeTro.__AlarmDialog_ButtonPatternEventHandler handler)
-        {
+        public event BribeTro.__AlarmDialog_ButtonPatternEventHandler ButtonPattern { add
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_ConnectionPoint == null))
@@ -181,8 +181,8 @@ namespace BribeTro
             }
         }
         
-        public void remove_ButtonPattern(BribeTro.__AlarmDialog_ButtonPatternEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_aEventSinkHelpers != null))
@@ -214,10 +214,10 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
         
-        public void add_PatternChanged(BribeTro.__AlarmDialog_PatternChangedEventHandler handler)
-        {
+        public event BribeTro.__AlarmDialog_PatternChangedEventHandler PatternChanged { add
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_ConnectionPoint == null))
@@ -234,8 +234,8 @@ namespace BribeTro
             }
         }
         
-        public void remove_PatternChanged(BribeTro.__AlarmDialog_PatternChangedEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_aEventSinkHelpers != null))
@@ -267,7 +267,7 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
         
         public __AlarmDialog_EventProvider(object pUnkCP)
         {
@@ -276,7 +276,7 @@ namespace BribeTro
 
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             GC.SuppressFinalize(this);
         }
     }

@@ -46,8 +46,8 @@ namespace BribeTro {
         /// Each call advises a new sink helper of its own. The same handler added twice gets two
         /// helpers and two cookies, and it needs two remove calls.
         /// </summary>
-        public void add_PTZStopUpRight(__CameraDialog_PTZStopUpRightEventHandler NewSink)
-        {
+        public event __CameraDialog_PTZStopUpRightEventHandler PTZStopUpRight { add
+        { var NewSink = value;
           // Locking the provider serializes every add and remove, so Init, Advise and changes to
           // the list never interleave.
           lock (this)
@@ -77,8 +77,8 @@ namespace BribeTro {
         /// OldSink under delegate equality. An unknown handler, or null, matches nothing and the
         /// call has no effect.
         /// </summary>
-        public void remove_PTZStopUpRight(__CameraDialog_PTZStopUpRightEventHandler OldSink)
-        {
+        remove
+        { var OldSink = value;
           lock (this)
           {
             // Reached when nothing was ever subscribed, or when every subscription has already
@@ -116,14 +116,14 @@ namespace BribeTro {
               }
             }
           }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a PTZStopDownLeft handler through its own advised helper, with the same steps
         /// as add_PTZStopUpRight.
         /// </summary>
-        public void add_PTZStopDownLeft(__CameraDialog_PTZStopDownLeftEventHandler NewSink)
-        {
+        public event __CameraDialog_PTZStopDownLeftEventHandler PTZStopDownLeft { add
+        { var NewSink = value;
           lock (this)
           {
             if (m_ConnectionPoint == null)
@@ -142,8 +142,8 @@ namespace BribeTro {
         /// Drops the earliest PTZStopDownLeft helper whose delegate equals OldSink, with the same
         /// rules as remove_PTZStopUpRight.
         /// </summary>
-        public void remove_PTZStopDownLeft(__CameraDialog_PTZStopDownLeftEventHandler OldSink)
-        {
+        remove
+        { var OldSink = value;
           lock (this)
           {
             if (m_aEventSinkHelpers == null)
@@ -166,14 +166,14 @@ namespace BribeTro {
               }
             }
           }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a PTZStopDownRight handler; each call advises one new helper and stores its
         /// cookie.
         /// </summary>
-        public void add_PTZStopDownRight(__CameraDialog_PTZStopDownRightEventHandler NewSink)
-        {
+        public event __CameraDialog_PTZStopDownRightEventHandler PTZStopDownRight { add
+        { var NewSink = value;
           lock (this)
           {
             if (m_ConnectionPoint == null)
@@ -192,8 +192,8 @@ namespace BribeTro {
         /// Removes one PTZStopDownRight subscription and releases the connection point when it was
         /// the last helper.
         /// </summary>
-        public void remove_PTZStopDownRight(__CameraDialog_PTZStopDownRightEventHandler OldSink)
-        {
+        remove
+        { var OldSink = value;
           lock (this)
           {
             if (m_aEventSinkHelpers == null)
@@ -216,13 +216,13 @@ namespace BribeTro {
               }
             }
           }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a PTZStopZoomIn handler through a separately advised helper.
         /// </summary>
-        public void add_PTZStopZoomIn(__CameraDialog_PTZStopZoomInEventHandler NewSink)
-        {
+        public event __CameraDialog_PTZStopZoomInEventHandler PTZStopZoomIn { add
+        { var NewSink = value;
           lock (this)
           {
             if (m_ConnectionPoint == null)
@@ -241,8 +241,8 @@ namespace BribeTro {
         /// Removes the first matching PTZStopZoomIn helper. A handler that does not match leaves
         /// everything unchanged.
         /// </summary>
-        public void remove_PTZStopZoomIn(__CameraDialog_PTZStopZoomInEventHandler OldSink)
-        {
+        remove
+        { var OldSink = value;
           lock (this)
           {
             if (m_aEventSinkHelpers == null)
@@ -265,14 +265,14 @@ namespace BribeTro {
               }
             }
           }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a PTZStopZoomOut handler; the connection point is found on demand if it is
         /// null.
         /// </summary>
-        public void add_PTZStopZoomOut(__CameraDialog_PTZStopZoomOutEventHandler NewSink)
-        {
+        public event __CameraDialog_PTZStopZoomOutEventHandler PTZStopZoomOut { add
+        { var NewSink = value;
           lock (this)
           {
             if (m_ConnectionPoint == null)
@@ -290,8 +290,8 @@ namespace BribeTro {
         /// <summary>
         /// Removes one PTZStopZoomOut subscription; it returns at once when the list is null.
         /// </summary>
-        public void remove_PTZStopZoomOut(__CameraDialog_PTZStopZoomOutEventHandler OldSink)
-        {
+        remove
+        { var OldSink = value;
           lock (this)
           {
             if (m_aEventSinkHelpers == null)
@@ -314,13 +314,13 @@ namespace BribeTro {
               }
             }
           }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a ZoomSliderChanged handler with its own cookie.
         /// </summary>
-        public void add_ZoomSliderChanged(__CameraDialog_ZoomSliderChangedEventHandler NewSink)
-        {
+        public event __CameraDialog_ZoomSliderChangedEventHandler ZoomSliderChanged { add
+        { var NewSink = value;
           lock (this)
           {
             if (m_ConnectionPoint == null)
@@ -338,8 +338,8 @@ namespace BribeTro {
         /// <summary>
         /// Removes the earliest ZoomSliderChanged helper whose delegate equals OldSink.
         /// </summary>
-        public void remove_ZoomSliderChanged(__CameraDialog_ZoomSliderChangedEventHandler OldSink)
-        {
+        remove
+        { var OldSink = value;
           lock (this)
           {
             if (m_aEventSinkHelpers == null)
@@ -362,13 +362,13 @@ namespace BribeTro {
               }
             }
           }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a PtzAbsolutePositionning handler; each call is a separate Advise.
         /// </summary>
-        public void add_PtzAbsolutePositionning(__CameraDialog_PtzAbsolutePositionningEventHandler NewSink)
-        {
+        public event __CameraDialog_PtzAbsolutePositionningEventHandler PtzAbsolutePositionning { add
+        { var NewSink = value;
           lock (this)
           {
             if (m_ConnectionPoint == null)
@@ -386,8 +386,8 @@ namespace BribeTro {
         /// <summary>
         /// Removes one PtzAbsolutePositionning subscription; duplicates need one call each.
         /// </summary>
-        public void remove_PtzAbsolutePositionning(__CameraDialog_PtzAbsolutePositionningEventHandler OldSink)
-        {
+        remove
+        { var OldSink = value;
           lock (this)
           {
             if (m_aEventSinkHelpers == null)
@@ -410,13 +410,13 @@ namespace BribeTro {
               }
             }
           }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a WindowRectDrawn handler through a new helper.
         /// </summary>
-        public void add_WindowRectDrawn(__CameraDialog_WindowRectDrawnEventHandler NewSink)
-        {
+        public event __CameraDialog_WindowRectDrawnEventHandler WindowRectDrawn { add
+        { var NewSink = value;
           lock (this)
           {
             if (m_ConnectionPoint == null)
@@ -434,8 +434,8 @@ namespace BribeTro {
         /// <summary>
         /// Removes the first matching WindowRectDrawn helper and unadvises its cookie.
         /// </summary>
-        public void remove_WindowRectDrawn(__CameraDialog_WindowRectDrawnEventHandler OldSink)
-        {
+        remove
+        { var OldSink = value;
           lock (this)
           {
             if (m_aEventSinkHelpers == null)
@@ -458,13 +458,13 @@ namespace BribeTro {
               }
             }
           }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a WindowRightClick handler; the helper is listed only after Advise succeeds.
         /// </summary>
-        public void add_WindowRightClick(__CameraDialog_WindowRightClickEventHandler NewSink)
-        {
+        public event __CameraDialog_WindowRightClickEventHandler WindowRightClick { add
+        { var NewSink = value;
           lock (this)
           {
             if (m_ConnectionPoint == null)
@@ -482,8 +482,8 @@ namespace BribeTro {
         /// <summary>
         /// Removes one WindowRightClick subscription; the last removal resets both fields to null.
         /// </summary>
-        public void remove_WindowRightClick(__CameraDialog_WindowRightClickEventHandler OldSink)
-        {
+        remove
+        { var OldSink = value;
           lock (this)
           {
             if (m_aEventSinkHelpers == null)
@@ -506,13 +506,13 @@ namespace BribeTro {
               }
             }
           }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a ButtonClose handler with a newly advised helper.
         /// </summary>
-        public void add_ButtonClose(__CameraDialog_ButtonCloseEventHandler NewSink)
-        {
+        public event __CameraDialog_ButtonCloseEventHandler ButtonClose { add
+        { var NewSink = value;
           lock (this)
           {
             if (m_ConnectionPoint == null)
@@ -530,8 +530,8 @@ namespace BribeTro {
         /// <summary>
         /// Removes the earliest ButtonClose helper whose delegate equals OldSink.
         /// </summary>
-        public void remove_ButtonClose(__CameraDialog_ButtonCloseEventHandler OldSink)
-        {
+        remove
+        { var OldSink = value;
           lock (this)
           {
             if (m_aEventSinkHelpers == null)
@@ -554,13 +554,13 @@ namespace BribeTro {
               }
             }
           }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a ButtonShowMenu handler; each add is advised on its own.
         /// </summary>
-        public void add_ButtonShowMenu(__CameraDialog_ButtonShowMenuEventHandler NewSink)
-        {
+        public event __CameraDialog_ButtonShowMenuEventHandler ButtonShowMenu { add
+        { var NewSink = value;
           lock (this)
           {
             if (m_ConnectionPoint == null)
@@ -578,8 +578,8 @@ namespace BribeTro {
         /// <summary>
         /// Removes one ButtonShowMenu subscription; it has no effect when nothing matches.
         /// </summary>
-        public void remove_ButtonShowMenu(__CameraDialog_ButtonShowMenuEventHandler OldSink)
-        {
+        remove
+        { var OldSink = value;
           lock (this)
           {
             if (m_aEventSinkHelpers == null)
@@ -602,13 +602,13 @@ namespace BribeTro {
               }
             }
           }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a ButtonHideMenu handler through its own helper and cookie.
         /// </summary>
-        public void add_ButtonHideMenu(__CameraDialog_ButtonHideMenuEventHandler NewSink)
-        {
+        public event __CameraDialog_ButtonHideMenuEventHandler ButtonHideMenu { add
+        { var NewSink = value;
           lock (this)
           {
             if (m_ConnectionPoint == null)
@@ -626,8 +626,8 @@ namespace BribeTro {
         /// <summary>
         /// Removes the first matching ButtonHideMenu helper; helpers for other events are skipped.
         /// </summary>
-        public void remove_ButtonHideMenu(__CameraDialog_ButtonHideMenuEventHandler OldSink)
-        {
+        remove
+        { var OldSink = value;
           lock (this)
           {
             if (m_aEventSinkHelpers == null)
@@ -650,13 +650,13 @@ namespace BribeTro {
               }
             }
           }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a ButtonReset handler; Init runs first when the connection point is null.
         /// </summary>
-        public void add_ButtonReset(__CameraDialog_ButtonResetEventHandler NewSink)
-        {
+        public event __CameraDialog_ButtonResetEventHandler ButtonReset { add
+        { var NewSink = value;
           lock (this)
           {
             if (m_ConnectionPoint == null)
@@ -675,8 +675,8 @@ namespace BribeTro {
         /// Removes one ButtonReset subscription and releases the connection point after the last
         /// one.
         /// </summary>
-        public void remove_ButtonReset(__CameraDialog_ButtonResetEventHandler OldSink)
-        {
+        remove
+        { var OldSink = value;
           lock (this)
           {
             if (m_aEventSinkHelpers == null)
@@ -699,13 +699,13 @@ namespace BribeTro {
               }
             }
           }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a ButtonEnter handler with a separate Advise call.
         /// </summary>
-        public void add_ButtonEnter(__CameraDialog_ButtonEnterEventHandler NewSink)
-        {
+        public event __CameraDialog_ButtonEnterEventHandler ButtonEnter { add
+        { var NewSink = value;
           lock (this)
           {
             if (m_ConnectionPoint == null)
@@ -723,8 +723,8 @@ namespace BribeTro {
         /// <summary>
         /// Removes the earliest ButtonEnter helper whose delegate equals OldSink.
         /// </summary>
-        public void remove_ButtonEnter(__CameraDialog_ButtonEnterEventHandler OldSink)
-        {
+        remove
+        { var OldSink = value;
           lock (this)
           {
             if (m_aEventSinkHelpers == null)
@@ -747,13 +747,13 @@ namespace BribeTro {
               }
             }
           }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a ButtonEsc handler; adding it twice creates two helpers.
         /// </summary>
-        public void add_ButtonEsc(__CameraDialog_ButtonEscEventHandler NewSink)
-        {
+        public event __CameraDialog_ButtonEscEventHandler ButtonEsc { add
+        { var NewSink = value;
           lock (this)
           {
             if (m_ConnectionPoint == null)
@@ -771,8 +771,8 @@ namespace BribeTro {
         /// <summary>
         /// Removes one ButtonEsc subscription per call.
         /// </summary>
-        public void remove_ButtonEsc(__CameraDialog_ButtonEscEventHandler OldSink)
-        {
+        remove
+        { var OldSink = value;
           lock (this)
           {
             if (m_aEventSinkHelpers == null)
@@ -795,13 +795,13 @@ namespace BribeTro {
               }
             }
           }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a ButtonOk handler through a newly advised helper.
         /// </summary>
-        public void add_ButtonOk(__CameraDialog_ButtonOkEventHandler NewSink)
-        {
+        public event __CameraDialog_ButtonOkEventHandler ButtonOk { add
+        { var NewSink = value;
           lock (this)
           {
             if (m_ConnectionPoint == null)
@@ -819,8 +819,8 @@ namespace BribeTro {
         /// <summary>
         /// Removes the first matching ButtonOk helper and unadvises it.
         /// </summary>
-        public void remove_ButtonOk(__CameraDialog_ButtonOkEventHandler OldSink)
-        {
+        remove
+        { var OldSink = value;
           lock (this)
           {
             if (m_aEventSinkHelpers == null)
@@ -843,13 +843,13 @@ namespace BribeTro {
               }
             }
           }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a ButtonMenuUp handler with its own cookie.
         /// </summary>
-        public void add_ButtonMenuUp(__CameraDialog_ButtonMenuUpEventHandler NewSink)
-        {
+        public event __CameraDialog_ButtonMenuUpEventHandler ButtonMenuUp { add
+        { var NewSink = value;
           lock (this)
           {
             if (m_ConnectionPoint == null)
@@ -867,8 +867,8 @@ namespace BribeTro {
         /// <summary>
         /// Removes one ButtonMenuUp subscription; it returns at once when the list is null.
         /// </summary>
-        public void remove_ButtonMenuUp(__CameraDialog_ButtonMenuUpEventHandler OldSink)
-        {
+        remove
+        { var OldSink = value;
           lock (this)
           {
             if (m_aEventSinkHelpers == null)
@@ -891,13 +891,13 @@ namespace BribeTro {
               }
             }
           }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a ButtonMenuDown handler; each call advises one helper.
         /// </summary>
-        public void add_ButtonMenuDown(__CameraDialog_ButtonMenuDownEventHandler NewSink)
-        {
+        public event __CameraDialog_ButtonMenuDownEventHandler ButtonMenuDown { add
+        { var NewSink = value;
           lock (this)
           {
             if (m_ConnectionPoint == null)
@@ -915,8 +915,8 @@ namespace BribeTro {
         /// <summary>
         /// Removes the earliest ButtonMenuDown helper whose delegate equals OldSink.
         /// </summary>
-        public void remove_ButtonMenuDown(__CameraDialog_ButtonMenuDownEventHandler OldSink)
-        {
+        remove
+        { var OldSink = value;
           lock (this)
           {
             if (m_aEventSinkHelpers == null)
@@ -939,13 +939,13 @@ namespace BribeTro {
               }
             }
           }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a ButtonMenuLeft handler through a separate helper.
         /// </summary>
-        public void add_ButtonMenuLeft(__CameraDialog_ButtonMenuLeftEventHandler NewSink)
-        {
+        public event __CameraDialog_ButtonMenuLeftEventHandler ButtonMenuLeft { add
+        { var NewSink = value;
           lock (this)
           {
             if (m_ConnectionPoint == null)
@@ -963,8 +963,8 @@ namespace BribeTro {
         /// <summary>
         /// Removes one ButtonMenuLeft subscription; the last removal releases the connection point.
         /// </summary>
-        public void remove_ButtonMenuLeft(__CameraDialog_ButtonMenuLeftEventHandler OldSink)
-        {
+        remove
+        { var OldSink = value;
           lock (this)
           {
             if (m_aEventSinkHelpers == null)
@@ -987,13 +987,13 @@ namespace BribeTro {
               }
             }
           }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a ButtonMenuRight handler with a newly advised helper.
         /// </summary>
-        public void add_ButtonMenuRight(__CameraDialog_ButtonMenuRightEventHandler NewSink)
-        {
+        public event __CameraDialog_ButtonMenuRightEventHandler ButtonMenuRight { add
+        { var NewSink = value;
           lock (this)
           {
             if (m_ConnectionPoint == null)
@@ -1011,8 +1011,8 @@ namespace BribeTro {
         /// <summary>
         /// Removes the first matching ButtonMenuRight helper; an unknown handler is ignored.
         /// </summary>
-        public void remove_ButtonMenuRight(__CameraDialog_ButtonMenuRightEventHandler OldSink)
-        {
+        remove
+        { var OldSink = value;
           lock (this)
           {
             if (m_aEventSinkHelpers == null)
@@ -1035,13 +1035,13 @@ namespace BribeTro {
               }
             }
           }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a ButtonPlus handler; its cookie is kept for the remove call.
         /// </summary>
-        public void add_ButtonPlus(__CameraDialog_ButtonPlusEventHandler NewSink)
-        {
+        public event __CameraDialog_ButtonPlusEventHandler ButtonPlus { add
+        { var NewSink = value;
           lock (this)
           {
             if (m_ConnectionPoint == null)
@@ -1059,8 +1059,8 @@ namespace BribeTro {
         /// <summary>
         /// Removes one ButtonPlus subscription per call.
         /// </summary>
-        public void remove_ButtonPlus(__CameraDialog_ButtonPlusEventHandler OldSink)
-        {
+        remove
+        { var OldSink = value;
           lock (this)
           {
             if (m_aEventSinkHelpers == null)
@@ -1083,13 +1083,13 @@ namespace BribeTro {
               }
             }
           }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a ButtonMinus handler through its own helper.
         /// </summary>
-        public void add_ButtonMinus(__CameraDialog_ButtonMinusEventHandler NewSink)
-        {
+        public event __CameraDialog_ButtonMinusEventHandler ButtonMinus { add
+        { var NewSink = value;
           lock (this)
           {
             if (m_ConnectionPoint == null)
@@ -1107,8 +1107,8 @@ namespace BribeTro {
         /// <summary>
         /// Removes the earliest ButtonMinus helper whose delegate equals OldSink.
         /// </summary>
-        public void remove_ButtonMinus(__CameraDialog_ButtonMinusEventHandler OldSink)
-        {
+        remove
+        { var OldSink = value;
           lock (this)
           {
             if (m_aEventSinkHelpers == null)
@@ -1131,13 +1131,13 @@ namespace BribeTro {
               }
             }
           }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a ButtonIrisClose handler with a separate Advise call.
         /// </summary>
-        public void add_ButtonIrisClose(__CameraDialog_ButtonIrisCloseEventHandler NewSink)
-        {
+        public event __CameraDialog_ButtonIrisCloseEventHandler ButtonIrisClose { add
+        { var NewSink = value;
           lock (this)
           {
             if (m_ConnectionPoint == null)
@@ -1155,8 +1155,8 @@ namespace BribeTro {
         /// <summary>
         /// Removes one ButtonIrisClose subscription and unadvises its cookie.
         /// </summary>
-        public void remove_ButtonIrisClose(__CameraDialog_ButtonIrisCloseEventHandler OldSink)
-        {
+        remove
+        { var OldSink = value;
           lock (this)
           {
             if (m_aEventSinkHelpers == null)
@@ -1179,13 +1179,13 @@ namespace BribeTro {
               }
             }
           }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a ButtonIrisOpen handler; each add gets its own helper.
         /// </summary>
-        public void add_ButtonIrisOpen(__CameraDialog_ButtonIrisOpenEventHandler NewSink)
-        {
+        public event __CameraDialog_ButtonIrisOpenEventHandler ButtonIrisOpen { add
+        { var NewSink = value;
           lock (this)
           {
             if (m_ConnectionPoint == null)
@@ -1203,8 +1203,8 @@ namespace BribeTro {
         /// <summary>
         /// Removes the first matching ButtonIrisOpen helper; the list is reset after the last one.
         /// </summary>
-        public void remove_ButtonIrisOpen(__CameraDialog_ButtonIrisOpenEventHandler OldSink)
-        {
+        remove
+        { var OldSink = value;
           lock (this)
           {
             if (m_aEventSinkHelpers == null)
@@ -1227,13 +1227,13 @@ namespace BribeTro {
               }
             }
           }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a ButtonFocusNear handler through a newly advised helper.
         /// </summary>
-        public void add_ButtonFocusNear(__CameraDialog_ButtonFocusNearEventHandler NewSink)
-        {
+        public event __CameraDialog_ButtonFocusNearEventHandler ButtonFocusNear { add
+        { var NewSink = value;
           lock (this)
           {
             if (m_ConnectionPoint == null)
@@ -1251,8 +1251,8 @@ namespace BribeTro {
         /// <summary>
         /// Removes one ButtonFocusNear subscription; it has no effect when nothing matches.
         /// </summary>
-        public void remove_ButtonFocusNear(__CameraDialog_ButtonFocusNearEventHandler OldSink)
-        {
+        remove
+        { var OldSink = value;
           lock (this)
           {
             if (m_aEventSinkHelpers == null)
@@ -1275,13 +1275,13 @@ namespace BribeTro {
               }
             }
           }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a ButtonFocusFar handler with its own cookie.
         /// </summary>
-        public void add_ButtonFocusFar(__CameraDialog_ButtonFocusFarEventHandler NewSink)
-        {
+        public event __CameraDialog_ButtonFocusFarEventHandler ButtonFocusFar { add
+        { var NewSink = value;
           lock (this)
           {
             if (m_ConnectionPoint == null)
@@ -1299,8 +1299,8 @@ namespace BribeTro {
         /// <summary>
         /// Removes the earliest ButtonFocusFar helper whose delegate equals OldSink.
         /// </summary>
-        public void remove_ButtonFocusFar(__CameraDialog_ButtonFocusFarEventHandler OldSink)
-        {
+        remove
+        { var OldSink = value;
           lock (this)
           {
             if (m_aEventSinkHelpers == null)
@@ -1323,13 +1323,13 @@ namespace BribeTro {
               }
             }
           }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a PTZStartRight handler; Init runs first when needed.
         /// </summary>
-        public void add_PTZStartRight(__CameraDialog_PTZStartRightEventHandler NewSink)
-        {
+        public event __CameraDialog_PTZStartRightEventHandler PTZStartRight { add
+        { var NewSink = value;
           lock (this)
           {
             if (m_ConnectionPoint == null)
@@ -1347,8 +1347,8 @@ namespace BribeTro {
         /// <summary>
         /// Removes one PTZStartRight subscription per call.
         /// </summary>
-        public void remove_PTZStartRight(__CameraDialog_PTZStartRightEventHandler OldSink)
-        {
+        remove
+        { var OldSink = value;
           lock (this)
           {
             if (m_aEventSinkHelpers == null)
@@ -1371,13 +1371,13 @@ namespace BribeTro {
               }
             }
           }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a PTZStartLeft handler through a separate helper.
         /// </summary>
-        public void add_PTZStartLeft(__CameraDialog_PTZStartLeftEventHandler NewSink)
-        {
+        public event __CameraDialog_PTZStartLeftEventHandler PTZStartLeft { add
+        { var NewSink = value;
           lock (this)
           {
             if (m_ConnectionPoint == null)
@@ -1395,8 +1395,8 @@ namespace BribeTro {
         /// <summary>
         /// Removes the first matching PTZStartLeft helper and unadvises it.
         /// </summary>
-        public void remove_PTZStartLeft(__CameraDialog_PTZStartLeftEventHandler OldSink)
-        {
+        remove
+        { var OldSink = value;
           lock (this)
           {
             if (m_aEventSinkHelpers == null)
@@ -1419,13 +1419,13 @@ namespace BribeTro {
               }
             }
           }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a PTZStartUp handler with a newly advised helper.
         /// </summary>
-        public void add_PTZStartUp(__CameraDialog_PTZStartUpEventHandler NewSink)
-        {
+        public event __CameraDialog_PTZStartUpEventHandler PTZStartUp { add
+        { var NewSink = value;
           lock (this)
           {
             if (m_ConnectionPoint == null)
@@ -1443,8 +1443,8 @@ namespace BribeTro {
         /// <summary>
         /// Removes one PTZStartUp subscription; the last removal releases the connection point.
         /// </summary>
-        public void remove_PTZStartUp(__CameraDialog_PTZStartUpEventHandler OldSink)
-        {
+        remove
+        { var OldSink = value;
           lock (this)
           {
             if (m_aEventSinkHelpers == null)
@@ -1467,13 +1467,13 @@ namespace BribeTro {
               }
             }
           }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a PTZStartDown handler; each call is its own Advise.
         /// </summary>
-        public void add_PTZStartDown(__CameraDialog_PTZStartDownEventHandler NewSink)
-        {
+        public event __CameraDialog_PTZStartDownEventHandler PTZStartDown { add
+        { var NewSink = value;
           lock (this)
           {
             if (m_ConnectionPoint == null)
@@ -1491,8 +1491,8 @@ namespace BribeTro {
         /// <summary>
         /// Removes the earliest PTZStartDown helper whose delegate equals OldSink.
         /// </summary>
-        public void remove_PTZStartDown(__CameraDialog_PTZStartDownEventHandler OldSink)
-        {
+        remove
+        { var OldSink = value;
           lock (this)
           {
             if (m_aEventSinkHelpers == null)
@@ -1515,13 +1515,13 @@ namespace BribeTro {
               }
             }
           }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a PTZStartUpLeft handler through its own helper and cookie.
         /// </summary>
-        public void add_PTZStartUpLeft(__CameraDialog_PTZStartUpLeftEventHandler NewSink)
-        {
+        public event __CameraDialog_PTZStartUpLeftEventHandler PTZStartUpLeft { add
+        { var NewSink = value;
           lock (this)
           {
             if (m_ConnectionPoint == null)
@@ -1539,8 +1539,8 @@ namespace BribeTro {
         /// <summary>
         /// Removes one PTZStartUpLeft subscription; helpers for other events are skipped.
         /// </summary>
-        public void remove_PTZStartUpLeft(__CameraDialog_PTZStartUpLeftEventHandler OldSink)
-        {
+        remove
+        { var OldSink = value;
           lock (this)
           {
             if (m_aEventSinkHelpers == null)
@@ -1563,13 +1563,13 @@ namespace BribeTro {
               }
             }
           }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a PTZStartUpRight handler with a separate helper.
         /// </summary>
-        public void add_PTZStartUpRight(__CameraDialog_PTZStartUpRightEventHandler NewSink)
-        {
+        public event __CameraDialog_PTZStartUpRightEventHandler PTZStartUpRight { add
+        { var NewSink = value;
           lock (this)
           {
             if (m_ConnectionPoint == null)
@@ -1587,8 +1587,8 @@ namespace BribeTro {
         /// <summary>
         /// Removes the first matching PTZStartUpRight helper.
         /// </summary>
-        public void remove_PTZStartUpRight(__CameraDialog_PTZStartUpRightEventHandler OldSink)
-        {
+        remove
+        { var OldSink = value;
           lock (this)
           {
             if (m_aEventSinkHelpers == null)
@@ -1611,13 +1611,13 @@ namespace BribeTro {
               }
             }
           }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a PTZStartDownLeft handler; adding it twice needs two removes.
         /// </summary>
-        public void add_PTZStartDownLeft(__CameraDialog_PTZStartDownLeftEventHandler NewSink)
-        {
+        public event __CameraDialog_PTZStartDownLeftEventHandler PTZStartDownLeft { add
+        { var NewSink = value;
           lock (this)
           {
             if (m_ConnectionPoint == null)
@@ -1635,8 +1635,8 @@ namespace BribeTro {
         /// <summary>
         /// Removes one PTZStartDownLeft subscription per call.
         /// </summary>
-        public void remove_PTZStartDownLeft(__CameraDialog_PTZStartDownLeftEventHandler OldSink)
-        {
+        remove
+        { var OldSink = value;
           lock (this)
           {
             if (m_aEventSinkHelpers == null)
@@ -1659,13 +1659,13 @@ namespace BribeTro {
               }
             }
           }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a PTZStartDownRight handler through a newly advised helper.
         /// </summary>
-        public void add_PTZStartDownRight(__CameraDialog_PTZStartDownRightEventHandler NewSink)
-        {
+        public event __CameraDialog_PTZStartDownRightEventHandler PTZStartDownRight { add
+        { var NewSink = value;
           lock (this)
           {
             if (m_ConnectionPoint == null)
@@ -1683,8 +1683,8 @@ namespace BribeTro {
         /// <summary>
         /// Removes the earliest PTZStartDownRight helper whose delegate equals OldSink.
         /// </summary>
-        public void remove_PTZStartDownRight(__CameraDialog_PTZStartDownRightEventHandler OldSink)
-        {
+        remove
+        { var OldSink = value;
           lock (this)
           {
             if (m_aEventSinkHelpers == null)
@@ -1707,13 +1707,13 @@ namespace BribeTro {
               }
             }
           }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a PTZStartZoomIn handler with its own cookie.
         /// </summary>
-        public void add_PTZStartZoomIn(__CameraDialog_PTZStartZoomInEventHandler NewSink)
-        {
+        public event __CameraDialog_PTZStartZoomInEventHandler PTZStartZoomIn { add
+        { var NewSink = value;
           lock (this)
           {
             if (m_ConnectionPoint == null)
@@ -1731,8 +1731,8 @@ namespace BribeTro {
         /// <summary>
         /// Removes one PTZStartZoomIn subscription; it returns at once when the list is null.
         /// </summary>
-        public void remove_PTZStartZoomIn(__CameraDialog_PTZStartZoomInEventHandler OldSink)
-        {
+        remove
+        { var OldSink = value;
           lock (this)
           {
             if (m_aEventSinkHelpers == null)
@@ -1755,13 +1755,13 @@ namespace BribeTro {
               }
             }
           }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a PTZStartZoomOut handler; each call advises one helper.
         /// </summary>
-        public void add_PTZStartZoomOut(__CameraDialog_PTZStartZoomOutEventHandler NewSink)
-        {
+        public event __CameraDialog_PTZStartZoomOutEventHandler PTZStartZoomOut { add
+        { var NewSink = value;
           lock (this)
           {
             if (m_ConnectionPoint == null)
@@ -1779,8 +1779,8 @@ namespace BribeTro {
         /// <summary>
         /// Removes the first matching PTZStartZoomOut helper and unadvises it.
         /// </summary>
-        public void remove_PTZStartZoomOut(__CameraDialog_PTZStartZoomOutEventHandler OldSink)
-        {
+        remove
+        { var OldSink = value;
           lock (this)
           {
             if (m_aEventSinkHelpers == null)
@@ -1803,13 +1803,13 @@ namespace BribeTro {
               }
             }
           }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a PTZStopRight handler through a separate helper.
         /// </summary>
-        public void add_PTZStopRight(__CameraDialog_PTZStopRightEventHandler NewSink)
-        {
+        public event __CameraDialog_PTZStopRightEventHandler PTZStopRight { add
+        { var NewSink = value;
           lock (this)
           {
             if (m_ConnectionPoint == null)
@@ -1827,8 +1827,8 @@ namespace BribeTro {
         /// <summary>
         /// Removes one PTZStopRight subscription; the last removal resets both fields.
         /// </summary>
-        public void remove_PTZStopRight(__CameraDialog_PTZStopRightEventHandler OldSink)
-        {
+        remove
+        { var OldSink = value;
           lock (this)
           {
             if (m_aEventSinkHelpers == null)
@@ -1851,13 +1851,13 @@ namespace BribeTro {
               }
             }
           }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a PTZStopLeft handler with a newly advised helper.
         /// </summary>
-        public void add_PTZStopLeft(__CameraDialog_PTZStopLeftEventHandler NewSink)
-        {
+        public event __CameraDialog_PTZStopLeftEventHandler PTZStopLeft { add
+        { var NewSink = value;
           lock (this)
           {
             if (m_ConnectionPoint == null)
@@ -1875,8 +1875,8 @@ namespace BribeTro {
         /// <summary>
         /// Removes the earliest PTZStopLeft helper whose delegate equals OldSink.
         /// </summary>
-        public void remove_PTZStopLeft(__CameraDialog_PTZStopLeftEventHandler OldSink)
-        {
+        remove
+        { var OldSink = value;
           lock (this)
           {
             if (m_aEventSinkHelpers == null)
@@ -1899,13 +1899,13 @@ namespace BribeTro {
               }
             }
           }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a PTZStopUp handler; Init runs first when the connection point is null.
         /// </summary>
-        public void add_PTZStopUp(__CameraDialog_PTZStopUpEventHandler NewSink)
-        {
+        public event __CameraDialog_PTZStopUpEventHandler PTZStopUp { add
+        { var NewSink = value;
           lock (this)
           {
             if (m_ConnectionPoint == null)
@@ -1923,8 +1923,8 @@ namespace BribeTro {
         /// <summary>
         /// Removes one PTZStopUp subscription per call.
         /// </summary>
-        public void remove_PTZStopUp(__CameraDialog_PTZStopUpEventHandler OldSink)
-        {
+        remove
+        { var OldSink = value;
           lock (this)
           {
             if (m_aEventSinkHelpers == null)
@@ -1947,13 +1947,13 @@ namespace BribeTro {
               }
             }
           }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a PTZStopDown handler through its own helper.
         /// </summary>
-        public void add_PTZStopDown(__CameraDialog_PTZStopDownEventHandler NewSink)
-        {
+        public event __CameraDialog_PTZStopDownEventHandler PTZStopDown { add
+        { var NewSink = value;
           lock (this)
           {
             if (m_ConnectionPoint == null)
@@ -1971,8 +1971,8 @@ namespace BribeTro {
         /// <summary>
         /// Removes the first matching PTZStopDown helper; an unknown handler is ignored.
         /// </summary>
-        public void remove_PTZStopDown(__CameraDialog_PTZStopDownEventHandler OldSink)
-        {
+        remove
+        { var OldSink = value;
           lock (this)
           {
             if (m_aEventSinkHelpers == null)
@@ -1995,13 +1995,13 @@ namespace BribeTro {
               }
             }
           }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a PTZStopUpLeft handler with a separate Advise call.
         /// </summary>
-        public void add_PTZStopUpLeft(__CameraDialog_PTZStopUpLeftEventHandler NewSink)
-        {
+        public event __CameraDialog_PTZStopUpLeftEventHandler PTZStopUpLeft { add
+        { var NewSink = value;
           lock (this)
           {
             if (m_ConnectionPoint == null)
@@ -2020,8 +2020,8 @@ namespace BribeTro {
         /// Removes one PTZStopUpLeft subscription and releases the connection point after the last
         /// helper.
         /// </summary>
-        public void remove_PTZStopUpLeft(__CameraDialog_PTZStopUpLeftEventHandler OldSink)
-        {
+        remove
+        { var OldSink = value;
           lock (this)
           {
             if (m_aEventSinkHelpers == null)
@@ -2044,7 +2044,7 @@ namespace BribeTro {
               }
             }
           }
-        }
+        } }
 
         /// <summary>
         /// Only stores the container; nothing is advised until the first add. The cast throws

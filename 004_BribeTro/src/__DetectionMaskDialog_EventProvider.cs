@@ -13,7 +13,7 @@ namespace BribeTro {
     /// add and remove calls lock this instance, so Init, Advise, Unadvise and the list changes made
     /// by them never interleave.
     /// </summary>
-    internal sealed class __DetectionMaskDialog_EventProvider : __DetectionMaskDialog_Event, IDisposable
+    internal sealed partial class __DetectionMaskDialog_EventProvider : __DetectionMaskDialog_Event, IDisposable
     {
         /// <summary>
         /// Held for the provider's whole lifetime. Init queries it again each time the connection
@@ -54,7 +54,7 @@ namespace BribeTro {
         /// added. Adding the same h twice therefore leaves two helpers holding it, each needing its
         /// own remove.
         /// </summary>
-        public  void add_PTZStartZoomIn(__DetectionMaskDialog_PTZStartZoomInEventHandler h) {
+        public event __DetectionMaskDialog_PTZStartZoomInEventHandler PTZStartZoomIn { add { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 // The connection point is looked up lazily on the first add, and again after the
@@ -89,7 +89,7 @@ namespace BribeTro {
         /// changes and no COM call is made when the handler was never added or when no handler is
         /// registered at all.
         /// </summary>
-        public  void remove_PTZStartZoomIn(__DetectionMaskDialog_PTZStartZoomInEventHandler h) {
+        remove { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 // m_aEventSinkHelpers is null before the first add and again after the last
@@ -139,13 +139,13 @@ namespace BribeTro {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes h to PTZStartZoomOut through a newly advised sink that stores h in
         /// m_PTZStartZoomOutDelegate. Repeated adds of one handler create separate helpers.
         /// </summary>
-        public  void add_PTZStartZoomOut(__DetectionMaskDialog_PTZStartZoomOutEventHandler h) {
+        public event __DetectionMaskDialog_PTZStartZoomOutEventHandler PTZStartZoomOut { add { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_ConnectionPoint == null) {
@@ -167,7 +167,7 @@ namespace BribeTro {
         /// Drops the first helper whose m_PTZStartZoomOutDelegate equals h and unadvises it. When
         /// that was the last helper, the connection point is released as well.
         /// </summary>
-        public  void remove_PTZStartZoomOut(__DetectionMaskDialog_PTZStartZoomOutEventHandler h) {
+        remove { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_aEventSinkHelpers != null)
@@ -191,13 +191,13 @@ namespace BribeTro {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes h to PTZStopRight. The first add after a teardown runs Init again before
         /// advising.
         /// </summary>
-        public  void add_PTZStopRight(__DetectionMaskDialog_PTZStopRightEventHandler h) {
+        public event __DetectionMaskDialog_PTZStopRightEventHandler PTZStopRight { add { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_ConnectionPoint == null) {
@@ -219,7 +219,7 @@ namespace BribeTro {
         /// Unsubscribes one registration of h for PTZStopRight. Only m_PTZStopRightDelegate is
         /// inspected, and an unmatched h leaves everything as it was.
         /// </summary>
-        public  void remove_PTZStopRight(__DetectionMaskDialog_PTZStopRightEventHandler h) {
+        remove { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_aEventSinkHelpers != null)
@@ -243,13 +243,13 @@ namespace BribeTro {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes h to PTZStopLeft with its own sink and cookie. Nothing is recorded if Advise
         /// throws.
         /// </summary>
-        public  void add_PTZStopLeft(__DetectionMaskDialog_PTZStopLeftEventHandler h) {
+        public event __DetectionMaskDialog_PTZStopLeftEventHandler PTZStopLeft { add { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_ConnectionPoint == null) {
@@ -271,7 +271,7 @@ namespace BribeTro {
         /// Removes the first PTZStopLeft helper equal to h. Other helpers and their connections are
         /// untouched unless the list empties.
         /// </summary>
-        public  void remove_PTZStopLeft(__DetectionMaskDialog_PTZStopLeftEventHandler h) {
+        remove { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_aEventSinkHelpers != null)
@@ -295,13 +295,13 @@ namespace BribeTro {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes h to PTZStopUp. The helper stores h in m_PTZStopUpDelegate and goes into the
         /// list only after Advise succeeds.
         /// </summary>
-        public  void add_PTZStopUp(__DetectionMaskDialog_PTZStopUpEventHandler h) {
+        public event __DetectionMaskDialog_PTZStopUpEventHandler PTZStopUp { add { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_ConnectionPoint == null) {
@@ -323,7 +323,7 @@ namespace BribeTro {
         /// Unsubscribes one PTZStopUp registration of h. Removing the only remaining helper resets
         /// both fields to null.
         /// </summary>
-        public  void remove_PTZStopUp(__DetectionMaskDialog_PTZStopUpEventHandler h) {
+        remove { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_aEventSinkHelpers != null)
@@ -347,13 +347,13 @@ namespace BribeTro {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes h to PTZStopDown through a new advised sink. Each add costs one COM
         /// connection.
         /// </summary>
-        public  void add_PTZStopDown(__DetectionMaskDialog_PTZStopDownEventHandler h) {
+        public event __DetectionMaskDialog_PTZStopDownEventHandler PTZStopDown { add { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_ConnectionPoint == null) {
@@ -375,7 +375,7 @@ namespace BribeTro {
         /// Drops the first helper whose m_PTZStopDownDelegate equals h. Calling it with no
         /// subscriptions at all does nothing.
         /// </summary>
-        public  void remove_PTZStopDown(__DetectionMaskDialog_PTZStopDownEventHandler h) {
+        remove { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_aEventSinkHelpers != null)
@@ -399,12 +399,12 @@ namespace BribeTro {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes h to PTZStopUpLeft. Repeated adds of one handler create separate helpers.
         /// </summary>
-        public  void add_PTZStopUpLeft(__DetectionMaskDialog_PTZStopUpLeftEventHandler h) {
+        public event __DetectionMaskDialog_PTZStopUpLeftEventHandler PTZStopUpLeft { add { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_ConnectionPoint == null) {
@@ -426,7 +426,7 @@ namespace BribeTro {
         /// Removes one PTZStopUpLeft registration of h. A second registration of the same handler
         /// needs a second call.
         /// </summary>
-        public  void remove_PTZStopUpLeft(__DetectionMaskDialog_PTZStopUpLeftEventHandler h) {
+        remove { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_aEventSinkHelpers != null)
@@ -450,13 +450,13 @@ namespace BribeTro {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes h to PTZStopUpRight with its own cookie, which remove later passes to
         /// Unadvise.
         /// </summary>
-        public  void add_PTZStopUpRight(__DetectionMaskDialog_PTZStopUpRightEventHandler h) {
+        public event __DetectionMaskDialog_PTZStopUpRightEventHandler PTZStopUpRight { add { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_ConnectionPoint == null) {
@@ -478,7 +478,7 @@ namespace BribeTro {
         /// Unsubscribes h from PTZStopUpRight by matching m_PTZStopUpRightDelegate. The last
         /// removal releases the connection point.
         /// </summary>
-        public  void remove_PTZStopUpRight(__DetectionMaskDialog_PTZStopUpRightEventHandler h) {
+        remove { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_aEventSinkHelpers != null)
@@ -502,12 +502,12 @@ namespace BribeTro {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes h to PTZStopDownLeft. Init runs first if no connection point is held.
         /// </summary>
-        public  void add_PTZStopDownLeft(__DetectionMaskDialog_PTZStopDownLeftEventHandler h) {
+        public event __DetectionMaskDialog_PTZStopDownLeftEventHandler PTZStopDownLeft { add { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_ConnectionPoint == null) {
@@ -529,7 +529,7 @@ namespace BribeTro {
         /// Removes the first PTZStopDownLeft helper equal to h and unadvises its cookie. The rest
         /// of the list keeps its order.
         /// </summary>
-        public  void remove_PTZStopDownLeft(__DetectionMaskDialog_PTZStopDownLeftEventHandler h) {
+        remove { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_aEventSinkHelpers != null)
@@ -553,13 +553,13 @@ namespace BribeTro {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes h to PTZStopDownRight through a new sink. Nothing is added to the list if
         /// Advise throws.
         /// </summary>
-        public  void add_PTZStopDownRight(__DetectionMaskDialog_PTZStopDownRightEventHandler h) {
+        public event __DetectionMaskDialog_PTZStopDownRightEventHandler PTZStopDownRight { add { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_ConnectionPoint == null) {
@@ -580,7 +580,7 @@ namespace BribeTro {
         /// <summary>
         /// Unsubscribes one PTZStopDownRight registration of h. An unmatched h is a no-op.
         /// </summary>
-        public  void remove_PTZStopDownRight(__DetectionMaskDialog_PTZStopDownRightEventHandler h) {
+        remove { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_aEventSinkHelpers != null)
@@ -604,12 +604,12 @@ namespace BribeTro {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes h to PTZStopZoomIn. The helper carries only m_PTZStopZoomInDelegate.
         /// </summary>
-        public  void add_PTZStopZoomIn(__DetectionMaskDialog_PTZStopZoomInEventHandler h) {
+        public event __DetectionMaskDialog_PTZStopZoomInEventHandler PTZStopZoomIn { add { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_ConnectionPoint == null) {
@@ -631,7 +631,7 @@ namespace BribeTro {
         /// Drops the first helper whose m_PTZStopZoomInDelegate equals h. Emptying the list resets
         /// the provider to its unsubscribed state.
         /// </summary>
-        public  void remove_PTZStopZoomIn(__DetectionMaskDialog_PTZStopZoomInEventHandler h) {
+        remove { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_aEventSinkHelpers != null)
@@ -655,13 +655,13 @@ namespace BribeTro {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes h to PTZStopZoomOut with a separately advised sink. Duplicate adds are not
         /// merged.
         /// </summary>
-        public  void add_PTZStopZoomOut(__DetectionMaskDialog_PTZStopZoomOutEventHandler h) {
+        public event __DetectionMaskDialog_PTZStopZoomOutEventHandler PTZStopZoomOut { add { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_ConnectionPoint == null) {
@@ -683,7 +683,7 @@ namespace BribeTro {
         /// Removes one PTZStopZoomOut registration of h. Helpers for other events are skipped
         /// because this field is null on them.
         /// </summary>
-        public  void remove_PTZStopZoomOut(__DetectionMaskDialog_PTZStopZoomOutEventHandler h) {
+        remove { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_aEventSinkHelpers != null)
@@ -707,12 +707,12 @@ namespace BribeTro {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes h to ZoomSliderChanged. Each call adds exactly one helper and one connection.
         /// </summary>
-        public  void add_ZoomSliderChanged(__DetectionMaskDialog_ZoomSliderChangedEventHandler h) {
+        public event __DetectionMaskDialog_ZoomSliderChangedEventHandler ZoomSliderChanged { add { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_ConnectionPoint == null) {
@@ -734,7 +734,7 @@ namespace BribeTro {
         /// Unsubscribes h from ZoomSliderChanged by matching m_ZoomSliderChangedDelegate. The last
         /// removal releases the connection point.
         /// </summary>
-        public  void remove_ZoomSliderChanged(__DetectionMaskDialog_ZoomSliderChangedEventHandler h) {
+        remove { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_aEventSinkHelpers != null)
@@ -758,13 +758,13 @@ namespace BribeTro {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes h to PtzAbsolutePositionning through a new advised sink stored in the helper
         /// list.
         /// </summary>
-        public  void add_PtzAbsolutePositionning(__DetectionMaskDialog_PtzAbsolutePositionningEventHandler h) {
+        public event __DetectionMaskDialog_PtzAbsolutePositionningEventHandler PtzAbsolutePositionning { add { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_ConnectionPoint == null) {
@@ -786,7 +786,7 @@ namespace BribeTro {
         /// Removes the first PtzAbsolutePositionning helper equal to h. It does nothing when no
         /// helper matches.
         /// </summary>
-        public  void remove_PtzAbsolutePositionning(__DetectionMaskDialog_PtzAbsolutePositionningEventHandler h) {
+        remove { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_aEventSinkHelpers != null)
@@ -810,13 +810,13 @@ namespace BribeTro {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes h to ButtonPattern. If this is the first add after a teardown, Init runs
         /// again.
         /// </summary>
-        public  void add_ButtonPattern(__DetectionMaskDialog_ButtonPatternEventHandler h) {
+        public event __DetectionMaskDialog_ButtonPatternEventHandler ButtonPattern { add { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_ConnectionPoint == null) {
@@ -838,7 +838,7 @@ namespace BribeTro {
         /// Unsubscribes one ButtonPattern registration of h and unadvises its cookie. Others stay
         /// advised.
         /// </summary>
-        public  void remove_ButtonPattern(__DetectionMaskDialog_ButtonPatternEventHandler h) {
+        remove { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_aEventSinkHelpers != null)
@@ -862,12 +862,12 @@ namespace BribeTro {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes h to PatternChanged with its own sink. Repeated adds create separate helpers.
         /// </summary>
-        public  void add_PatternChanged(__DetectionMaskDialog_PatternChangedEventHandler h) {
+        public event __DetectionMaskDialog_PatternChangedEventHandler PatternChanged { add { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_ConnectionPoint == null) {
@@ -889,7 +889,7 @@ namespace BribeTro {
         /// Drops the first helper whose m_PatternChangedDelegate equals h. Removing the only helper
         /// nulls both fields.
         /// </summary>
-        public  void remove_PatternChanged(__DetectionMaskDialog_PatternChangedEventHandler h) {
+        remove { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_aEventSinkHelpers != null)
@@ -913,13 +913,13 @@ namespace BribeTro {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes h to AllZonesMaskingPatternChanged. The helper is listed only after Advise
         /// returns.
         /// </summary>
-        public  void add_AllZonesMaskingPatternChanged(__DetectionMaskDialog_AllZonesMaskingPatternChangedEventHandler h) {
+        public event __DetectionMaskDialog_AllZonesMaskingPatternChangedEventHandler AllZonesMaskingPatternChanged { add { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_ConnectionPoint == null) {
@@ -940,7 +940,7 @@ namespace BribeTro {
         /// <summary>
         /// Removes one AllZonesMaskingPatternChanged registration of h. An unmatched h is a no-op.
         /// </summary>
-        public  void remove_AllZonesMaskingPatternChanged(__DetectionMaskDialog_AllZonesMaskingPatternChangedEventHandler h) {
+        remove { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_aEventSinkHelpers != null)
@@ -964,12 +964,12 @@ namespace BribeTro {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes h to AllZonesPriorityPatternChanged through a newly advised sink.
         /// </summary>
-        public  void add_AllZonesPriorityPatternChanged(__DetectionMaskDialog_AllZonesPriorityPatternChangedEventHandler h) {
+        public event __DetectionMaskDialog_AllZonesPriorityPatternChangedEventHandler AllZonesPriorityPatternChanged { add { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_ConnectionPoint == null) {
@@ -991,7 +991,7 @@ namespace BribeTro {
         /// Unsubscribes h from AllZonesPriorityPatternChanged by matching its own delegate field
         /// only.
         /// </summary>
-        public  void remove_AllZonesPriorityPatternChanged(__DetectionMaskDialog_AllZonesPriorityPatternChangedEventHandler h) {
+        remove { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_aEventSinkHelpers != null)
@@ -1015,12 +1015,12 @@ namespace BribeTro {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes h to AllZonesTransitionPatternChanged. Each add is a separate COM connection.
         /// </summary>
-        public  void add_AllZonesTransitionPatternChanged(__DetectionMaskDialog_AllZonesTransitionPatternChangedEventHandler h) {
+        public event __DetectionMaskDialog_AllZonesTransitionPatternChangedEventHandler AllZonesTransitionPatternChanged { add { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_ConnectionPoint == null) {
@@ -1042,7 +1042,7 @@ namespace BribeTro {
         /// Removes the first AllZonesTransitionPatternChanged helper equal to h. The last removal
         /// releases the connection point.
         /// </summary>
-        public  void remove_AllZonesTransitionPatternChanged(__DetectionMaskDialog_AllZonesTransitionPatternChangedEventHandler h) {
+        remove { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_aEventSinkHelpers != null)
@@ -1066,12 +1066,12 @@ namespace BribeTro {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes h to WindowRectDrawn with a separate sink and cookie.
         /// </summary>
-        public  void add_WindowRectDrawn(__DetectionMaskDialog_WindowRectDrawnEventHandler h) {
+        public event __DetectionMaskDialog_WindowRectDrawnEventHandler WindowRectDrawn { add { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_ConnectionPoint == null) {
@@ -1093,7 +1093,7 @@ namespace BribeTro {
         /// Unsubscribes one WindowRectDrawn registration of h. A duplicate registration needs
         /// another call.
         /// </summary>
-        public  void remove_WindowRectDrawn(__DetectionMaskDialog_WindowRectDrawnEventHandler h) {
+        remove { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_aEventSinkHelpers != null)
@@ -1117,12 +1117,12 @@ namespace BribeTro {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes h to WindowRightClick. Init runs first when no connection point is held.
         /// </summary>
-        public  void add_WindowRightClick(__DetectionMaskDialog_WindowRightClickEventHandler h) {
+        public event __DetectionMaskDialog_WindowRightClickEventHandler WindowRightClick { add { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_ConnectionPoint == null) {
@@ -1143,7 +1143,7 @@ namespace BribeTro {
         /// <summary>
         /// Drops the first helper whose m_WindowRightClickDelegate equals h and unadvises it.
         /// </summary>
-        public  void remove_WindowRightClick(__DetectionMaskDialog_WindowRightClickEventHandler h) {
+        remove { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_aEventSinkHelpers != null)
@@ -1167,12 +1167,12 @@ namespace BribeTro {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes h to VideoWndMouseDown through a new sink that holds only this handler.
         /// </summary>
-        public  void add_VideoWndMouseDown(__DetectionMaskDialog_VideoWndMouseDownEventHandler h) {
+        public event __DetectionMaskDialog_VideoWndMouseDownEventHandler VideoWndMouseDown { add { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_ConnectionPoint == null) {
@@ -1194,7 +1194,7 @@ namespace BribeTro {
         /// Removes one VideoWndMouseDown registration of h. It does nothing while no handler is
         /// registered.
         /// </summary>
-        public  void remove_VideoWndMouseDown(__DetectionMaskDialog_VideoWndMouseDownEventHandler h) {
+        remove { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_aEventSinkHelpers != null)
@@ -1218,12 +1218,12 @@ namespace BribeTro {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes h to VideoWndMouseMove. Duplicate adds leave duplicate helpers.
         /// </summary>
-        public  void add_VideoWndMouseMove(__DetectionMaskDialog_VideoWndMouseMoveEventHandler h) {
+        public event __DetectionMaskDialog_VideoWndMouseMoveEventHandler VideoWndMouseMove { add { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_ConnectionPoint == null) {
@@ -1245,7 +1245,7 @@ namespace BribeTro {
         /// Unsubscribes h from VideoWndMouseMove. Emptying the list resets the provider so that the
         /// next add looks up the connection point again.
         /// </summary>
-        public  void remove_VideoWndMouseMove(__DetectionMaskDialog_VideoWndMouseMoveEventHandler h) {
+        remove { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_aEventSinkHelpers != null)
@@ -1269,12 +1269,12 @@ namespace BribeTro {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes h to VideoWndMouseUp. The helper is listed only after a successful Advise.
         /// </summary>
-        public  void add_VideoWndMouseUp(__DetectionMaskDialog_VideoWndMouseUpEventHandler h) {
+        public event __DetectionMaskDialog_VideoWndMouseUpEventHandler VideoWndMouseUp { add { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_ConnectionPoint == null) {
@@ -1296,7 +1296,7 @@ namespace BribeTro {
         /// Removes the first VideoWndMouseUp helper equal to h. Other events' helpers are left
         /// alone.
         /// </summary>
-        public  void remove_VideoWndMouseUp(__DetectionMaskDialog_VideoWndMouseUpEventHandler h) {
+        remove { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_aEventSinkHelpers != null)
@@ -1320,12 +1320,12 @@ namespace BribeTro {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes h to ButtonDraw with its own advised sink.
         /// </summary>
-        public  void add_ButtonDraw(__DetectionMaskDialog_ButtonDrawEventHandler h) {
+        public event __DetectionMaskDialog_ButtonDrawEventHandler ButtonDraw { add { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_ConnectionPoint == null) {
@@ -1346,7 +1346,7 @@ namespace BribeTro {
         /// <summary>
         /// Unsubscribes one ButtonDraw registration of h by matching m_ButtonDrawDelegate.
         /// </summary>
-        public  void remove_ButtonDraw(__DetectionMaskDialog_ButtonDrawEventHandler h) {
+        remove { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_aEventSinkHelpers != null)
@@ -1370,12 +1370,12 @@ namespace BribeTro {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes h to ButtonErase. Each add costs one connection.
         /// </summary>
-        public  void add_ButtonErase(__DetectionMaskDialog_ButtonEraseEventHandler h) {
+        public event __DetectionMaskDialog_ButtonEraseEventHandler ButtonErase { add { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_ConnectionPoint == null) {
@@ -1397,7 +1397,7 @@ namespace BribeTro {
         /// Drops the first helper whose m_ButtonEraseDelegate equals h. The last removal releases
         /// the connection point.
         /// </summary>
-        public  void remove_ButtonErase(__DetectionMaskDialog_ButtonEraseEventHandler h) {
+        remove { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_aEventSinkHelpers != null)
@@ -1421,12 +1421,12 @@ namespace BribeTro {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes h to ButtonClear through a new sink and cookie.
         /// </summary>
-        public  void add_ButtonClear(__DetectionMaskDialog_ButtonClearEventHandler h) {
+        public event __DetectionMaskDialog_ButtonClearEventHandler ButtonClear { add { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_ConnectionPoint == null) {
@@ -1447,7 +1447,7 @@ namespace BribeTro {
         /// <summary>
         /// Removes one ButtonClear registration of h. An unmatched h changes nothing.
         /// </summary>
-        public  void remove_ButtonClear(__DetectionMaskDialog_ButtonClearEventHandler h) {
+        remove { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_aEventSinkHelpers != null)
@@ -1471,12 +1471,12 @@ namespace BribeTro {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes h to ButtonCloseZone. Repeated adds are kept as separate helpers.
         /// </summary>
-        public  void add_ButtonCloseZone(__DetectionMaskDialog_ButtonCloseZoneEventHandler h) {
+        public event __DetectionMaskDialog_ButtonCloseZoneEventHandler ButtonCloseZone { add { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_ConnectionPoint == null) {
@@ -1497,7 +1497,7 @@ namespace BribeTro {
         /// <summary>
         /// Unsubscribes h from ButtonCloseZone and unadvises that helper's cookie only.
         /// </summary>
-        public  void remove_ButtonCloseZone(__DetectionMaskDialog_ButtonCloseZoneEventHandler h) {
+        remove { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_aEventSinkHelpers != null)
@@ -1521,12 +1521,12 @@ namespace BribeTro {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes h to ButtonAccept. Init runs if this is the first subscription.
         /// </summary>
-        public  void add_ButtonAccept(__DetectionMaskDialog_ButtonAcceptEventHandler h) {
+        public event __DetectionMaskDialog_ButtonAcceptEventHandler ButtonAccept { add { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_ConnectionPoint == null) {
@@ -1548,7 +1548,7 @@ namespace BribeTro {
         /// Removes the first ButtonAccept helper equal to h. Removing the only helper nulls both
         /// fields.
         /// </summary>
-        public  void remove_ButtonAccept(__DetectionMaskDialog_ButtonAcceptEventHandler h) {
+        remove { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_aEventSinkHelpers != null)
@@ -1572,12 +1572,12 @@ namespace BribeTro {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes h to ButtonCancel with a separately advised sink.
         /// </summary>
-        public  void add_ButtonCancel(__DetectionMaskDialog_ButtonCancelEventHandler h) {
+        public event __DetectionMaskDialog_ButtonCancelEventHandler ButtonCancel { add { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_ConnectionPoint == null) {
@@ -1599,7 +1599,7 @@ namespace BribeTro {
         /// Unsubscribes one ButtonCancel registration of h. A second registration needs a second
         /// call.
         /// </summary>
-        public  void remove_ButtonCancel(__DetectionMaskDialog_ButtonCancelEventHandler h) {
+        remove { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_aEventSinkHelpers != null)
@@ -1623,12 +1623,12 @@ namespace BribeTro {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes h to ButtonPositionning. The helper stores only m_ButtonPositionningDelegate.
         /// </summary>
-        public  void add_ButtonPositionning(__DetectionMaskDialog_ButtonPositionningEventHandler h) {
+        public event __DetectionMaskDialog_ButtonPositionningEventHandler ButtonPositionning { add { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_ConnectionPoint == null) {
@@ -1649,7 +1649,7 @@ namespace BribeTro {
         /// <summary>
         /// Drops the first helper whose m_ButtonPositionningDelegate equals h and unadvises it.
         /// </summary>
-        public  void remove_ButtonPositionning(__DetectionMaskDialog_ButtonPositionningEventHandler h) {
+        remove { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_aEventSinkHelpers != null)
@@ -1673,13 +1673,13 @@ namespace BribeTro {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes h to ButtonMaskingZones through a new sink. Nothing is recorded if Advise
         /// throws.
         /// </summary>
-        public  void add_ButtonMaskingZones(__DetectionMaskDialog_ButtonMaskingZonesEventHandler h) {
+        public event __DetectionMaskDialog_ButtonMaskingZonesEventHandler ButtonMaskingZones { add { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_ConnectionPoint == null) {
@@ -1701,7 +1701,7 @@ namespace BribeTro {
         /// Removes one ButtonMaskingZones registration of h. The last removal releases the
         /// connection point.
         /// </summary>
-        public  void remove_ButtonMaskingZones(__DetectionMaskDialog_ButtonMaskingZonesEventHandler h) {
+        remove { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_aEventSinkHelpers != null)
@@ -1725,12 +1725,12 @@ namespace BribeTro {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes h to ButtonPriorityZones with its own cookie.
         /// </summary>
-        public  void add_ButtonPriorityZones(__DetectionMaskDialog_ButtonPriorityZonesEventHandler h) {
+        public event __DetectionMaskDialog_ButtonPriorityZonesEventHandler ButtonPriorityZones { add { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_ConnectionPoint == null) {
@@ -1751,7 +1751,7 @@ namespace BribeTro {
         /// <summary>
         /// Unsubscribes h from ButtonPriorityZones. It does nothing when no helper matches.
         /// </summary>
-        public  void remove_ButtonPriorityZones(__DetectionMaskDialog_ButtonPriorityZonesEventHandler h) {
+        remove { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_aEventSinkHelpers != null)
@@ -1775,12 +1775,12 @@ namespace BribeTro {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes h to ButtonTransitionZones. Each call adds one helper.
         /// </summary>
-        public  void add_ButtonTransitionZones(__DetectionMaskDialog_ButtonTransitionZonesEventHandler h) {
+        public event __DetectionMaskDialog_ButtonTransitionZonesEventHandler ButtonTransitionZones { add { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_ConnectionPoint == null) {
@@ -1801,7 +1801,7 @@ namespace BribeTro {
         /// <summary>
         /// Removes the first ButtonTransitionZones helper equal to h and unadvises its cookie.
         /// </summary>
-        public  void remove_ButtonTransitionZones(__DetectionMaskDialog_ButtonTransitionZonesEventHandler h) {
+        remove { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_aEventSinkHelpers != null)
@@ -1825,12 +1825,12 @@ namespace BribeTro {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes h to ButtonDimensionZones through a newly advised sink.
         /// </summary>
-        public  void add_ButtonDimensionZones(__DetectionMaskDialog_ButtonDimensionZonesEventHandler h) {
+        public event __DetectionMaskDialog_ButtonDimensionZonesEventHandler ButtonDimensionZones { add { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_ConnectionPoint == null) {
@@ -1852,7 +1852,7 @@ namespace BribeTro {
         /// Unsubscribes one ButtonDimensionZones registration of h. Emptying the list nulls both
         /// fields.
         /// </summary>
-        public  void remove_ButtonDimensionZones(__DetectionMaskDialog_ButtonDimensionZonesEventHandler h) {
+        remove { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_aEventSinkHelpers != null)
@@ -1876,12 +1876,12 @@ namespace BribeTro {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes h to ButtonAllZones. Duplicate adds are not merged.
         /// </summary>
-        public  void add_ButtonAllZones(__DetectionMaskDialog_ButtonAllZonesEventHandler h) {
+        public event __DetectionMaskDialog_ButtonAllZonesEventHandler ButtonAllZones { add { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_ConnectionPoint == null) {
@@ -1903,7 +1903,7 @@ namespace BribeTro {
         /// Drops the first helper whose m_ButtonAllZonesDelegate equals h. Other helpers stay
         /// advised.
         /// </summary>
-        public  void remove_ButtonAllZones(__DetectionMaskDialog_ButtonAllZonesEventHandler h) {
+        remove { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_aEventSinkHelpers != null)
@@ -1927,12 +1927,12 @@ namespace BribeTro {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes h to ButtonToggleArrow with a separate sink and cookie.
         /// </summary>
-        public  void add_ButtonToggleArrow(__DetectionMaskDialog_ButtonToggleArrowEventHandler h) {
+        public event __DetectionMaskDialog_ButtonToggleArrowEventHandler ButtonToggleArrow { add { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_ConnectionPoint == null) {
@@ -1953,7 +1953,7 @@ namespace BribeTro {
         /// <summary>
         /// Removes one ButtonToggleArrow registration of h. An unmatched h is a no-op.
         /// </summary>
-        public  void remove_ButtonToggleArrow(__DetectionMaskDialog_ButtonToggleArrowEventHandler h) {
+        remove { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_aEventSinkHelpers != null)
@@ -1977,12 +1977,12 @@ namespace BribeTro {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes h to ZoneAdded. Init runs first when no connection point is held.
         /// </summary>
-        public  void add_ZoneAdded(__DetectionMaskDialog_ZoneAddedEventHandler h) {
+        public event __DetectionMaskDialog_ZoneAddedEventHandler ZoneAdded { add { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_ConnectionPoint == null) {
@@ -2004,7 +2004,7 @@ namespace BribeTro {
         /// Unsubscribes h from ZoneAdded by matching m_ZoneAddedDelegate. The last removal releases
         /// the connection point.
         /// </summary>
-        public  void remove_ZoneAdded(__DetectionMaskDialog_ZoneAddedEventHandler h) {
+        remove { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_aEventSinkHelpers != null)
@@ -2028,12 +2028,12 @@ namespace BribeTro {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes h to ZoneDeleted through a new advised sink.
         /// </summary>
-        public  void add_ZoneDeleted(__DetectionMaskDialog_ZoneDeletedEventHandler h) {
+        public event __DetectionMaskDialog_ZoneDeletedEventHandler ZoneDeleted { add { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_ConnectionPoint == null) {
@@ -2055,7 +2055,7 @@ namespace BribeTro {
         /// Removes the first ZoneDeleted helper equal to h. A duplicate registration needs another
         /// call.
         /// </summary>
-        public  void remove_ZoneDeleted(__DetectionMaskDialog_ZoneDeletedEventHandler h) {
+        remove { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_aEventSinkHelpers != null)
@@ -2079,12 +2079,12 @@ namespace BribeTro {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes h to SwitchZoneOrder. The helper is listed only after Advise succeeds.
         /// </summary>
-        public  void add_SwitchZoneOrder(__DetectionMaskDialog_SwitchZoneOrderEventHandler h) {
+        public event __DetectionMaskDialog_SwitchZoneOrderEventHandler SwitchZoneOrder { add { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_ConnectionPoint == null) {
@@ -2105,7 +2105,7 @@ namespace BribeTro {
         /// <summary>
         /// Unsubscribes one SwitchZoneOrder registration of h and unadvises its cookie.
         /// </summary>
-        public  void remove_SwitchZoneOrder(__DetectionMaskDialog_SwitchZoneOrderEventHandler h) {
+        remove { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_aEventSinkHelpers != null)
@@ -2129,12 +2129,12 @@ namespace BribeTro {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes h to ZoneSelected with its own sink. Repeated adds create separate helpers.
         /// </summary>
-        public  void add_ZoneSelected(__DetectionMaskDialog_ZoneSelectedEventHandler h) {
+        public event __DetectionMaskDialog_ZoneSelectedEventHandler ZoneSelected { add { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_ConnectionPoint == null) {
@@ -2156,7 +2156,7 @@ namespace BribeTro {
         /// Drops the first helper whose m_ZoneSelectedDelegate equals h. Removing the only helper
         /// nulls both fields.
         /// </summary>
-        public  void remove_ZoneSelected(__DetectionMaskDialog_ZoneSelectedEventHandler h) {
+        remove { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_aEventSinkHelpers != null)
@@ -2180,12 +2180,12 @@ namespace BribeTro {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes h to DimensionZonesModeChanged. Each add is one connection.
         /// </summary>
-        public  void add_DimensionZonesModeChanged(__DetectionMaskDialog_DimensionZonesModeChangedEventHandler h) {
+        public event __DetectionMaskDialog_DimensionZonesModeChangedEventHandler DimensionZonesModeChanged { add { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_ConnectionPoint == null) {
@@ -2207,7 +2207,7 @@ namespace BribeTro {
         /// Removes one DimensionZonesModeChanged registration of h. It does nothing when none
         /// matches.
         /// </summary>
-        public  void remove_DimensionZonesModeChanged(__DetectionMaskDialog_DimensionZonesModeChangedEventHandler h) {
+        remove { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_aEventSinkHelpers != null)
@@ -2231,12 +2231,12 @@ namespace BribeTro {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes h to ButtonObjectMoveLeft through a newly advised sink.
         /// </summary>
-        public  void add_ButtonObjectMoveLeft(__DetectionMaskDialog_ButtonObjectMoveLeftEventHandler h) {
+        public event __DetectionMaskDialog_ButtonObjectMoveLeftEventHandler ButtonObjectMoveLeft { add { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_ConnectionPoint == null) {
@@ -2258,7 +2258,7 @@ namespace BribeTro {
         /// Unsubscribes h from ButtonObjectMoveLeft. The last removal releases the connection
         /// point.
         /// </summary>
-        public  void remove_ButtonObjectMoveLeft(__DetectionMaskDialog_ButtonObjectMoveLeftEventHandler h) {
+        remove { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_aEventSinkHelpers != null)
@@ -2282,12 +2282,12 @@ namespace BribeTro {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes h to ButtonObjectMoveRight with a separate cookie.
         /// </summary>
-        public  void add_ButtonObjectMoveRight(__DetectionMaskDialog_ButtonObjectMoveRightEventHandler h) {
+        public event __DetectionMaskDialog_ButtonObjectMoveRightEventHandler ButtonObjectMoveRight { add { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_ConnectionPoint == null) {
@@ -2308,7 +2308,7 @@ namespace BribeTro {
         /// <summary>
         /// Removes the first ButtonObjectMoveRight helper equal to h. Other helpers are untouched.
         /// </summary>
-        public  void remove_ButtonObjectMoveRight(__DetectionMaskDialog_ButtonObjectMoveRightEventHandler h) {
+        remove { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_aEventSinkHelpers != null)
@@ -2332,12 +2332,12 @@ namespace BribeTro {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes h to ButtonObjectMoveUp. Init runs if no connection point is held.
         /// </summary>
-        public  void add_ButtonObjectMoveUp(__DetectionMaskDialog_ButtonObjectMoveUpEventHandler h) {
+        public event __DetectionMaskDialog_ButtonObjectMoveUpEventHandler ButtonObjectMoveUp { add { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_ConnectionPoint == null) {
@@ -2359,7 +2359,7 @@ namespace BribeTro {
         /// Unsubscribes one ButtonObjectMoveUp registration of h by matching
         /// m_ButtonObjectMoveUpDelegate.
         /// </summary>
-        public  void remove_ButtonObjectMoveUp(__DetectionMaskDialog_ButtonObjectMoveUpEventHandler h) {
+        remove { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_aEventSinkHelpers != null)
@@ -2383,13 +2383,13 @@ namespace BribeTro {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes h to ButtonObjectMoveDown through a new sink. Nothing is recorded if Advise
         /// throws.
         /// </summary>
-        public  void add_ButtonObjectMoveDown(__DetectionMaskDialog_ButtonObjectMoveDownEventHandler h) {
+        public event __DetectionMaskDialog_ButtonObjectMoveDownEventHandler ButtonObjectMoveDown { add { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_ConnectionPoint == null) {
@@ -2410,7 +2410,7 @@ namespace BribeTro {
         /// <summary>
         /// Drops the first helper whose m_ButtonObjectMoveDownDelegate equals h and unadvises it.
         /// </summary>
-        public  void remove_ButtonObjectMoveDown(__DetectionMaskDialog_ButtonObjectMoveDownEventHandler h) {
+        remove { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_aEventSinkHelpers != null)
@@ -2434,12 +2434,12 @@ namespace BribeTro {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes h to ButtonObjectSizeMinus. Duplicate adds leave duplicate helpers.
         /// </summary>
-        public  void add_ButtonObjectSizeMinus(__DetectionMaskDialog_ButtonObjectSizeMinusEventHandler h) {
+        public event __DetectionMaskDialog_ButtonObjectSizeMinusEventHandler ButtonObjectSizeMinus { add { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_ConnectionPoint == null) {
@@ -2461,7 +2461,7 @@ namespace BribeTro {
         /// Removes one ButtonObjectSizeMinus registration of h. Emptying the list nulls both
         /// fields.
         /// </summary>
-        public  void remove_ButtonObjectSizeMinus(__DetectionMaskDialog_ButtonObjectSizeMinusEventHandler h) {
+        remove { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_aEventSinkHelpers != null)
@@ -2485,12 +2485,12 @@ namespace BribeTro {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes h to ButtonObjectSizePlus with its own advised sink.
         /// </summary>
-        public  void add_ButtonObjectSizePlus(__DetectionMaskDialog_ButtonObjectSizePlusEventHandler h) {
+        public event __DetectionMaskDialog_ButtonObjectSizePlusEventHandler ButtonObjectSizePlus { add { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_ConnectionPoint == null) {
@@ -2511,7 +2511,7 @@ namespace BribeTro {
         /// <summary>
         /// Unsubscribes h from ButtonObjectSizePlus. An unmatched h changes nothing.
         /// </summary>
-        public  void remove_ButtonObjectSizePlus(__DetectionMaskDialog_ButtonObjectSizePlusEventHandler h) {
+        remove { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_aEventSinkHelpers != null)
@@ -2535,12 +2535,12 @@ namespace BribeTro {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes h to PTZStartRight. Each call adds one helper and one connection.
         /// </summary>
-        public  void add_PTZStartRight(__DetectionMaskDialog_PTZStartRightEventHandler h) {
+        public event __DetectionMaskDialog_PTZStartRightEventHandler PTZStartRight { add { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_ConnectionPoint == null) {
@@ -2562,7 +2562,7 @@ namespace BribeTro {
         /// Removes the first PTZStartRight helper equal to h. The last removal releases the
         /// connection point.
         /// </summary>
-        public  void remove_PTZStartRight(__DetectionMaskDialog_PTZStartRightEventHandler h) {
+        remove { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_aEventSinkHelpers != null)
@@ -2586,12 +2586,12 @@ namespace BribeTro {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes h to PTZStartLeft through a new sink and cookie.
         /// </summary>
-        public  void add_PTZStartLeft(__DetectionMaskDialog_PTZStartLeftEventHandler h) {
+        public event __DetectionMaskDialog_PTZStartLeftEventHandler PTZStartLeft { add { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_ConnectionPoint == null) {
@@ -2612,7 +2612,7 @@ namespace BribeTro {
         /// <summary>
         /// Unsubscribes one PTZStartLeft registration of h. A duplicate needs another call.
         /// </summary>
-        public  void remove_PTZStartLeft(__DetectionMaskDialog_PTZStartLeftEventHandler h) {
+        remove { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_aEventSinkHelpers != null)
@@ -2636,12 +2636,12 @@ namespace BribeTro {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes h to PTZStartUp. The helper is listed only after Advise succeeds.
         /// </summary>
-        public  void add_PTZStartUp(__DetectionMaskDialog_PTZStartUpEventHandler h) {
+        public event __DetectionMaskDialog_PTZStartUpEventHandler PTZStartUp { add { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_ConnectionPoint == null) {
@@ -2662,7 +2662,7 @@ namespace BribeTro {
         /// <summary>
         /// Drops the first helper whose m_PTZStartUpDelegate equals h and unadvises it.
         /// </summary>
-        public  void remove_PTZStartUp(__DetectionMaskDialog_PTZStartUpEventHandler h) {
+        remove { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_aEventSinkHelpers != null)
@@ -2686,12 +2686,12 @@ namespace BribeTro {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes h to PTZStartDown. Init runs first when no connection point is held.
         /// </summary>
-        public  void add_PTZStartDown(__DetectionMaskDialog_PTZStartDownEventHandler h) {
+        public event __DetectionMaskDialog_PTZStartDownEventHandler PTZStartDown { add { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_ConnectionPoint == null) {
@@ -2712,7 +2712,7 @@ namespace BribeTro {
         /// <summary>
         /// Removes one PTZStartDown registration of h. Removing the only helper nulls both fields.
         /// </summary>
-        public  void remove_PTZStartDown(__DetectionMaskDialog_PTZStartDownEventHandler h) {
+        remove { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_aEventSinkHelpers != null)
@@ -2736,12 +2736,12 @@ namespace BribeTro {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes h to PTZStartUpLeft with a separately advised sink.
         /// </summary>
-        public  void add_PTZStartUpLeft(__DetectionMaskDialog_PTZStartUpLeftEventHandler h) {
+        public event __DetectionMaskDialog_PTZStartUpLeftEventHandler PTZStartUpLeft { add { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_ConnectionPoint == null) {
@@ -2762,7 +2762,7 @@ namespace BribeTro {
         /// <summary>
         /// Unsubscribes h from PTZStartUpLeft by matching m_PTZStartUpLeftDelegate only.
         /// </summary>
-        public  void remove_PTZStartUpLeft(__DetectionMaskDialog_PTZStartUpLeftEventHandler h) {
+        remove { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_aEventSinkHelpers != null)
@@ -2786,12 +2786,12 @@ namespace BribeTro {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes h to PTZStartUpRight. Repeated adds create separate helpers.
         /// </summary>
-        public  void add_PTZStartUpRight(__DetectionMaskDialog_PTZStartUpRightEventHandler h) {
+        public event __DetectionMaskDialog_PTZStartUpRightEventHandler PTZStartUpRight { add { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_ConnectionPoint == null) {
@@ -2812,7 +2812,7 @@ namespace BribeTro {
         /// <summary>
         /// Removes the first PTZStartUpRight helper equal to h. It does nothing when none matches.
         /// </summary>
-        public  void remove_PTZStartUpRight(__DetectionMaskDialog_PTZStartUpRightEventHandler h) {
+        remove { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_aEventSinkHelpers != null)
@@ -2836,12 +2836,12 @@ namespace BribeTro {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes h to PTZStartDownLeft through a newly advised sink.
         /// </summary>
-        public  void add_PTZStartDownLeft(__DetectionMaskDialog_PTZStartDownLeftEventHandler h) {
+        public event __DetectionMaskDialog_PTZStartDownLeftEventHandler PTZStartDownLeft { add { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_ConnectionPoint == null) {
@@ -2863,7 +2863,7 @@ namespace BribeTro {
         /// Unsubscribes one PTZStartDownLeft registration of h. The last removal releases the
         /// connection point.
         /// </summary>
-        public  void remove_PTZStartDownLeft(__DetectionMaskDialog_PTZStartDownLeftEventHandler h) {
+        remove { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_aEventSinkHelpers != null)
@@ -2887,13 +2887,13 @@ namespace BribeTro {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes h to PTZStartDownRight with its own cookie. Nothing is recorded if Advise
         /// throws.
         /// </summary>
-        public  void add_PTZStartDownRight(__DetectionMaskDialog_PTZStartDownRightEventHandler h) {
+        public event __DetectionMaskDialog_PTZStartDownRightEventHandler PTZStartDownRight { add { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_ConnectionPoint == null) {
@@ -2915,7 +2915,7 @@ namespace BribeTro {
         /// Drops the first helper whose m_PTZStartDownRightDelegate equals h and unadvises it.
         /// Other helpers stay advised.
         /// </summary>
-        public  void remove_PTZStartDownRight(__DetectionMaskDialog_PTZStartDownRightEventHandler h) {
+        remove { var h = value;
             try {
                 System.Threading.Monitor.Enter(this);
                 if (m_aEventSinkHelpers != null)
@@ -2939,7 +2939,7 @@ namespace BribeTro {
             finally {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         /// <summary>
         /// The container is only stored here, and no COM call happens until the first add. For a
         /// COM object the cast queries for IConnectionPointContainer and throws
@@ -2954,7 +2954,7 @@ namespace BribeTro {
         /// the finalizer again for this object.
         /// </summary>
         public void Dispose() {
-            Finalize();
+            Cleanup();
             GC.SuppressFinalize(this);
         }
     }    

@@ -26,8 +26,8 @@ namespace BribeTro
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 
-		public void add_SelChange(__EditGrid_SelChangeEventHandler h)
-		{
+		public event __EditGrid_SelChangeEventHandler SelChange { add
+		{ var h = value;
 			// The lock keeps Init, Advise and the list update from interleaving with another add
 			// or remove.
 			System.Threading.Monitor.Enter(this);
@@ -52,8 +52,8 @@ namespace BribeTro
 			}
 		}
 
-		public void remove_SelChange(__EditGrid_SelChangeEventHandler h)
-		{
+		remove
+		{ var h = value;
 			System.Threading.Monitor.Enter(this);
 			try
 			{
@@ -97,7 +97,7 @@ namespace BribeTro
 			{
 				System.Threading.Monitor.Exit(this);
 			}
-		}
+		} }
 
 		public __EditGrid_EventProvider(object RCWObject)
 		{

@@ -29,8 +29,8 @@ namespace BribeTro
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 
-		public void add_ButtonAccept(__FtpSettingsDialog_ButtonAcceptEventHandler h)
-		{
+		public event __FtpSettingsDialog_ButtonAcceptEventHandler ButtonAccept { add
+		{ var h = value;
 			// The lock keeps Init, Advise and the list update from interleaving across threads.
 			System.Threading.Monitor.Enter(this);
 			try
@@ -53,8 +53,8 @@ namespace BribeTro
 			}
 		}
 
-		public void remove_ButtonAccept(__FtpSettingsDialog_ButtonAcceptEventHandler h)
-		{
+		remove
+		{ var h = value;
 			System.Threading.Monitor.Enter(this);
 			try
 			{
@@ -97,10 +97,10 @@ namespace BribeTro
 			{
 				System.Threading.Monitor.Exit(this);
 			}
-		}
+		} }
 
-		public void add_ButtonCancel(__FtpSettingsDialog_ButtonCancelEventHandler h)
-		{
+		public event __FtpSettingsDialog_ButtonCancelEventHandler ButtonCancel { add
+		{ var h = value;
 			System.Threading.Monitor.Enter(this);
 			try
 			{
@@ -121,8 +121,8 @@ namespace BribeTro
 			}
 		}
 
-		public void remove_ButtonCancel(__FtpSettingsDialog_ButtonCancelEventHandler h)
-		{
+		remove
+		{ var h = value;
 			System.Threading.Monitor.Enter(this);
 			try
 			{
@@ -164,7 +164,7 @@ namespace BribeTro
 			{
 				System.Threading.Monitor.Exit(this);
 			}
-		}
+		} }
 
 		public __FtpSettingsDialog_EventProvider(object RCWObject)
 		{

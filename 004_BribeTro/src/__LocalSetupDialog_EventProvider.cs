@@ -64,8 +64,8 @@ namespace BribeTro
         /// </summary>
         /// <param name="('ButtonAccept' is a method of an C# class. This class must be of the type delegate with the same signature as that of method 'ButtonAccept')"></param>
         /// <returns>void</returns>
-        public void add_ButtonAccept(__LocalSetupDialog_ButtonAcceptEventHandler handler)
-        {
+        public event __LocalSetupDialog_ButtonAcceptEventHandler ButtonAccept { add
+        { var handler = value;
             // Add and remove share the connection point and the sink list, and remove can null
             // both. Locking on the instance keeps a concurrent add from advising on a connection
             // point that is being released.
@@ -100,8 +100,8 @@ namespace BribeTro
         /// </summary>
         /// <param name="('ButtonAccept' is method of an c# class. This class must be same delegate as the signature of method 'ButtonAccept')"></param>
         /// <returns>void</returns>
-        public void remove_ButtonAccept(__LocalSetupDialog_ButtonAcceptEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 // If nothing was ever added, or everything was removed, the list is null and
@@ -146,15 +146,15 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Called to add the 'EventHandler' to interface.
         /// </summary>
         /// <param name="('ButtonCancel' is a method of an C# class. This class must be of the type delegate with the same signature as that of method 'ButtonCancel')"></param>
         /// <returns>void</returns>
-        public void add_ButtonCancel(__LocalSetupDialog_ButtonCancelEventHandler handler)
-        {
+        public event __LocalSetupDialog_ButtonCancelEventHandler ButtonCancel { add
+        { var handler = value;
             // Same pattern as ButtonAccept. Every add uses its own sink, so it can share the
             // connection point with handlers of other events.
             lock (this)
@@ -177,8 +177,8 @@ namespace BribeTro
         /// </summary>
         /// <param name="('ButtonCancel' is method of an c# class. This class must be same delegate as the signature of method 'ButtonCancel')"></param>
         /// <returns>void</returns>
-        public void remove_ButtonCancel(__LocalSetupDialog_ButtonCancelEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if (m_aEventSinkHelpers != null)
@@ -204,15 +204,15 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Called to add the 'EventHandler' to interface.
         /// </summary>
         /// <param name="('ButtonAddServer' is a method of an C# class. This class must be of the type delegate with the same signature as that of method 'ButtonAddServer')"></param>
         /// <returns>void</returns>
-        public void add_ButtonAddServer(__LocalSetupDialog_ButtonAddServerEventHandler handler)
-        {
+        public event __LocalSetupDialog_ButtonAddServerEventHandler ButtonAddServer { add
+        { var handler = value;
             // Same lazy connect, advise and record steps as ButtonAccept, storing the
             // ButtonAddServer delegate.
             lock (this)
@@ -235,8 +235,8 @@ namespace BribeTro
         /// </summary>
         /// <param name="('ButtonAddServer' is method of an c# class. This class must be same delegate as the signature of method 'ButtonAddServer')"></param>
         /// <returns>void</returns>
-        public void remove_ButtonAddServer(__LocalSetupDialog_ButtonAddServerEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if (m_aEventSinkHelpers != null)
@@ -262,15 +262,15 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Called to add the 'EventHandler' to interface.
         /// </summary>
         /// <param name="('ButtonModifyServer' is a method of an C# class. This class must be of the type delegate with the same signature as that of method 'ButtonModifyServer')"></param>
         /// <returns>void</returns>
-        public void add_ButtonModifyServer(__LocalSetupDialog_ButtonModifyServerEventHandler handler)
-        {
+        public event __LocalSetupDialog_ButtonModifyServerEventHandler ButtonModifyServer { add
+        { var handler = value;
             // Same pattern as ButtonAccept, storing the ButtonModifyServer delegate.
             lock (this)
             {
@@ -292,8 +292,8 @@ namespace BribeTro
         /// </summary>
         /// <param name="('ButtonModifyServer' is method of an c# class. This class must be same delegate as the signature of method 'ButtonModifyServer')"></param>
         /// <returns>void</returns>
-        public void remove_ButtonModifyServer(__LocalSetupDialog_ButtonModifyServerEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if (m_aEventSinkHelpers != null)
@@ -318,15 +318,15 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Called to add the 'EventHandler' to interface.
         /// </summary>
         /// <param name="('ButtonDeleteServer' is a method of an C# class. This class must be of the type delegate with the same signature as that of method 'ButtonDeleteServer')"></param>
         /// <returns>void</returns>
-        public void add_ButtonDeleteServer(__LocalSetupDialog_ButtonDeleteServerEventHandler handler)
-        {
+        public event __LocalSetupDialog_ButtonDeleteServerEventHandler ButtonDeleteServer { add
+        { var handler = value;
             // Same pattern as ButtonAccept, storing the ButtonDeleteServer delegate.
             lock (this)
             {
@@ -348,8 +348,8 @@ namespace BribeTro
         /// </summary>
         /// <param name="('ButtonDeleteServer' is method of an c# class. This class must be same delegate as the signature of method 'ButtonDeleteServer')"></param>
         /// <returns>void</returns>
-        public void remove_ButtonDeleteServer(__LocalSetupDialog_ButtonDeleteServerEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if (m_aEventSinkHelpers != null)
@@ -375,15 +375,15 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Called to add the 'EventHandler' to interface.
         /// </summary>
         /// <param name="('SwitchOrder' is a method of an C# class. This class must be of the type delegate with the same signature as that of method 'SwitchOrder')"></param>
         /// <returns>void</returns>
-        public void add_SwitchOrder(__LocalSetupDialog_SwitchOrderEventHandler handler)
-        {
+        public event __LocalSetupDialog_SwitchOrderEventHandler SwitchOrder { add
+        { var handler = value;
             // Same pattern as ButtonAccept, storing the SwitchOrder delegate.
             lock (this)
             {
@@ -405,8 +405,8 @@ namespace BribeTro
         /// </summary>
         /// <param name="('SwitchOrder' is method of an c# class. This class must be same delegate as the signature of method 'SwitchOrder')"></param>
         /// <returns>void</returns>
-        public void remove_SwitchOrder(__LocalSetupDialog_SwitchOrderEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if (m_aEventSinkHelpers != null)
@@ -431,15 +431,15 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Called to add the 'EventHandler' to interface.
         /// </summary>
         /// <param name="('ButtonAddGroup' is a method of an C# class. This class must be of the type delegate with the same signature as that of method 'ButtonAddGroup')"></param>
         /// <returns>void</returns>
-        public void add_ButtonAddGroup(__LocalSetupDialog_ButtonAddGroupEventHandler handler)
-        {
+        public event __LocalSetupDialog_ButtonAddGroupEventHandler ButtonAddGroup { add
+        { var handler = value;
             // Same pattern as ButtonAccept, storing the ButtonAddGroup delegate.
             lock (this)
             {
@@ -461,8 +461,8 @@ namespace BribeTro
         /// </summary>
         /// <param name="('ButtonAddGroup' is method of an c# class. This class must be same delegate as the signature of method 'ButtonAddGroup')"></param>
         /// <returns>void</returns>
-        public void remove_ButtonAddGroup(__LocalSetupDialog_ButtonAddGroupEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if (m_aEventSinkHelpers != null)
@@ -487,15 +487,15 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Called to add the 'EventHandler' to interface.
         /// </summary>
         /// <param name="('ButtonModifyGroup' is a method of an C# class. This class must be of the type delegate with the same signature as that of method 'ButtonModifyGroup')"></param>
         /// <returns>void</returns>
-        public void add_ButtonModifyGroup(__LocalSetupDialog_ButtonModifyGroupEventHandler handler)
-        {
+        public event __LocalSetupDialog_ButtonModifyGroupEventHandler ButtonModifyGroup { add
+        { var handler = value;
             // Same pattern as ButtonAccept, storing the ButtonModifyGroup delegate.
             lock (this)
             {
@@ -517,8 +517,8 @@ namespace BribeTro
         /// </summary>
         /// <param name="('ButtonModifyGroup' is method of an c# class. This class must be same delegate as the signature of method 'ButtonModifyGroup')"></param>
         /// <returns>void</returns>
-        public void remove_ButtonModifyGroup(__LocalSetupDialog_ButtonModifyGroupEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if (m_aEventSinkHelpers != null)
@@ -543,15 +543,15 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Called to add the 'EventHandler' to interface.
         /// </summary>
         /// <param name="('ButtonDeleteGroup' is a method of an C# class. This class must be of the type delegate with the same signature as that of method 'ButtonDeleteGroup')"></param>
         /// <returns>void</returns>
-        public void add_ButtonDeleteGroup(__LocalSetupDialog_ButtonDeleteGroupEventHandler handler)
-        {
+        public event __LocalSetupDialog_ButtonDeleteGroupEventHandler ButtonDeleteGroup { add
+        { var handler = value;
             // Same pattern as ButtonAccept, storing the ButtonDeleteGroup delegate.
             lock (this)
             {
@@ -573,8 +573,8 @@ namespace BribeTro
         /// </summary>
         /// <param name="('ButtonDeleteGroup' is method of an c# class. This class must be same delegate as the signature of method 'ButtonDeleteGroup')"></param>
         /// <returns>void</returns>
-        public void remove_ButtonDeleteGroup(__LocalSetupDialog_ButtonDeleteGroupEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if (m_aEventSinkHelpers != null)
@@ -599,15 +599,15 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Called to add the 'EventHandler' to interface.
         /// </summary>
         /// <param name="('SwitchOrderGroup' is a method of an C# class. This class must be of the type delegate with the same signature as that of method 'SwitchOrderGroup')"></param>
         /// <returns>void</returns>
-        public void add_SwitchOrderGroup(__LocalSetupDialog_SwitchOrderGroupEventHandler handler)
-        {
+        public event __LocalSetupDialog_SwitchOrderGroupEventHandler SwitchOrderGroup { add
+        { var handler = value;
             // Same pattern as ButtonAccept, storing the SwitchOrderGroup delegate.
             lock (this)
             {
@@ -629,8 +629,8 @@ namespace BribeTro
         /// </summary>
         /// <param name="('SwitchOrderGroup' is method of an c# class. This class must be same delegate as the signature of method 'SwitchOrderGroup')"></param>
         /// <returns>void</returns>
-        public void remove_SwitchOrderGroup(__LocalSetupDialog_SwitchOrderGroupEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if (m_aEventSinkHelpers != null)
@@ -655,7 +655,7 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Constructor.
@@ -678,7 +678,7 @@ namespace BribeTro
         public void Dispose()
         {
             // Runs the finalization cleanup right away, on the caller's thread.
-            Finalize();
+            Cleanup();
             // Since the cleanup already ran, this keeps the runtime from running the finalizer a
             // second time.
             GC.SuppressFinalize(this);

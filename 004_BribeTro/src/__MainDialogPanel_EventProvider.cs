@@ -46,8 +46,8 @@ namespace BribeTro
         /// gets its own COM connection, so adding the same handler twice gives two connections and
         /// two calls per event.
         /// </summary>
-        public void add_BtnCallPreset(__MainDialogPanel_BtnCallPresetEventHandler handler)
-        {
+        public event __MainDialogPanel_BtnCallPresetEventHandler BtnCallPreset { add
+        { var handler = value;
             // Serializes add and remove on this instance, so that Init, the list and the release
             // of the connection point are never interleaved between threads.
             lock (this)
@@ -75,8 +75,8 @@ namespace BribeTro
         /// Unsubscribes one BtnCallPreset handler. Every remove_ method follows these same steps,
         /// differing only in which delegate field it compares.
         /// </summary>
-        public void remove_BtnCallPreset(__MainDialogPanel_BtnCallPresetEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 // Nothing has been subscribed, or the last handler was already removed. Removing
@@ -128,14 +128,14 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a BtnOptions handler with its own sink and cookie on the shared connection
         /// point, which is bound on first use.
         /// </summary>
-        public void add_BtnOptions(__MainDialogPanel_BtnOptionsEventHandler handler)
-        {
+        public event __MainDialogPanel_BtnOptionsEventHandler BtnOptions { add
+        { var handler = value;
             lock (this)
             {
                 if (m_ConnectionPoint == null)
@@ -154,8 +154,8 @@ namespace BribeTro
         /// Unsubscribes the first helper whose BtnOptions delegate equals the handler. It releases
         /// the connection point when that helper was the last one listed.
         /// </summary>
-        public void remove_BtnOptions(__MainDialogPanel_BtnOptionsEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if (m_aEventSinkHelpers == null)
@@ -181,14 +181,14 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a BtnConnectServer handler. A repeated add creates a second sink, so the
         /// handler then runs twice per event.
         /// </summary>
-        public void add_BtnConnectServer(__MainDialogPanel_BtnConnectServerEventHandler handler)
-        {
+        public event __MainDialogPanel_BtnConnectServerEventHandler BtnConnectServer { add
+        { var handler = value;
             lock (this)
             {
                 if (m_ConnectionPoint == null)
@@ -207,8 +207,8 @@ namespace BribeTro
         /// Unsubscribes one BtnConnectServer handler. It does nothing if none matches or nothing is
         /// subscribed.
         /// </summary>
-        public void remove_BtnConnectServer(__MainDialogPanel_BtnConnectServerEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if (m_aEventSinkHelpers == null)
@@ -232,13 +232,13 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a BtnDisconnectServer handler through a separate advised sink.
         /// </summary>
-        public void add_BtnDisconnectServer(__MainDialogPanel_BtnDisconnectServerEventHandler handler)
-        {
+        public event __MainDialogPanel_BtnDisconnectServerEventHandler BtnDisconnectServer { add
+        { var handler = value;
             lock (this)
             {
                 if (m_ConnectionPoint == null)
@@ -257,8 +257,8 @@ namespace BribeTro
         /// Unsubscribes one BtnDisconnectServer handler. Removing the last helper of any event
         /// frees the connection point.
         /// </summary>
-        public void remove_BtnDisconnectServer(__MainDialogPanel_BtnDisconnectServerEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if (m_aEventSinkHelpers == null)
@@ -282,14 +282,14 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a ComboCameraChanged handler. Like every add_ method, it may call Init, which
         /// throws if the event interface is not found.
         /// </summary>
-        public void add_ComboCameraChanged(__MainDialogPanel_ComboCameraChangedEventHandler handler)
-        {
+        public event __MainDialogPanel_ComboCameraChangedEventHandler ComboCameraChanged { add
+        { var handler = value;
             lock (this)
             {
                 if (m_ConnectionPoint == null)
@@ -307,8 +307,8 @@ namespace BribeTro
         /// <summary>
         /// Unsubscribes one ComboCameraChanged handler, matched by delegate equality.
         /// </summary>
-        public void remove_ComboCameraChanged(__MainDialogPanel_ComboCameraChangedEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if (m_aEventSinkHelpers == null)
@@ -332,13 +332,13 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a ZoomSliderChanged handler through a new sink and cookie.
         /// </summary>
-        public void add_ZoomSliderChanged(__MainDialogPanel_ZoomSliderChangedEventHandler handler)
-        {
+        public event __MainDialogPanel_ZoomSliderChangedEventHandler ZoomSliderChanged { add
+        { var handler = value;
             lock (this)
             {
                 if (m_ConnectionPoint == null)
@@ -356,8 +356,8 @@ namespace BribeTro
         /// <summary>
         /// Unsubscribes one ZoomSliderChanged handler. Only the first match is unadvised.
         /// </summary>
-        public void remove_ZoomSliderChanged(__MainDialogPanel_ZoomSliderChangedEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if (m_aEventSinkHelpers == null)
@@ -381,14 +381,14 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a PtzAbsolutePositionning handler. The name is kept as the event declares it,
         /// since callers bind to it.
         /// </summary>
-        public void add_PtzAbsolutePositionning(__MainDialogPanel_PtzAbsolutePositionningEventHandler handler)
-        {
+        public event __MainDialogPanel_PtzAbsolutePositionningEventHandler PtzAbsolutePositionning { add
+        { var handler = value;
             lock (this)
             {
                 if (m_ConnectionPoint == null)
@@ -407,8 +407,8 @@ namespace BribeTro
         /// Unsubscribes one PtzAbsolutePositionning handler, releasing the connection point if it
         /// was the last helper.
         /// </summary>
-        public void remove_PtzAbsolutePositionning(__MainDialogPanel_PtzAbsolutePositionningEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if (m_aEventSinkHelpers == null)
@@ -432,13 +432,13 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a BtnManual handler with its own connection on the shared point.
         /// </summary>
-        public void add_BtnManual(__MainDialogPanel_BtnManualEventHandler handler)
-        {
+        public event __MainDialogPanel_BtnManualEventHandler BtnManual { add
+        { var handler = value;
             lock (this)
             {
                 if (m_ConnectionPoint == null)
@@ -456,8 +456,8 @@ namespace BribeTro
         /// <summary>
         /// Unsubscribes one BtnManual handler. A null list means there is nothing to remove.
         /// </summary>
-        public void remove_BtnManual(__MainDialogPanel_BtnManualEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if (m_aEventSinkHelpers == null)
@@ -481,13 +481,13 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a ComboServerChanged handler through a new advised sink.
         /// </summary>
-        public void add_ComboServerChanged(__MainDialogPanel_ComboServerChangedEventHandler handler)
-        {
+        public event __MainDialogPanel_ComboServerChangedEventHandler ComboServerChanged { add
+        { var handler = value;
             lock (this)
             {
                 if (m_ConnectionPoint == null)
@@ -506,8 +506,8 @@ namespace BribeTro
         /// Unsubscribes one ComboServerChanged handler. Helpers of other events are skipped by the
         /// null check.
         /// </summary>
-        public void remove_ComboServerChanged(__MainDialogPanel_ComboServerChangedEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if (m_aEventSinkHelpers == null)
@@ -531,13 +531,13 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a CheckBoxRememberMe handler; each add gives one more connection.
         /// </summary>
-        public void add_CheckBoxRememberMe(__MainDialogPanel_CheckBoxRememberMeEventHandler handler)
-        {
+        public event __MainDialogPanel_CheckBoxRememberMeEventHandler CheckBoxRememberMe { add
+        { var handler = value;
             lock (this)
             {
                 if (m_ConnectionPoint == null)
@@ -555,8 +555,8 @@ namespace BribeTro
         /// <summary>
         /// Unsubscribes one CheckBoxRememberMe handler, matched by delegate equality.
         /// </summary>
-        public void remove_CheckBoxRememberMe(__MainDialogPanel_CheckBoxRememberMeEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if (m_aEventSinkHelpers == null)
@@ -580,13 +580,13 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes an AlarmOutputClicked handler through a separate sink and cookie.
         /// </summary>
-        public void add_AlarmOutputClicked(__MainDialogPanel_AlarmOutputClickedEventHandler handler)
-        {
+        public event __MainDialogPanel_AlarmOutputClickedEventHandler AlarmOutputClicked { add
+        { var handler = value;
             lock (this)
             {
                 if (m_ConnectionPoint == null)
@@ -605,8 +605,8 @@ namespace BribeTro
         /// Unsubscribes one AlarmOutputClicked handler. Releasing happens only when the list
         /// empties.
         /// </summary>
-        public void remove_AlarmOutputClicked(__MainDialogPanel_AlarmOutputClickedEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if (m_aEventSinkHelpers == null)
@@ -630,13 +630,13 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a BtnGeneral handler on the shared connection point.
         /// </summary>
-        public void add_BtnGeneral(__MainDialogPanel_BtnGeneralEventHandler handler)
-        {
+        public event __MainDialogPanel_BtnGeneralEventHandler BtnGeneral { add
+        { var handler = value;
             lock (this)
             {
                 if (m_ConnectionPoint == null)
@@ -655,8 +655,8 @@ namespace BribeTro
         /// Unsubscribes one BtnGeneral handler. A handler that was never added leaves everything
         /// unchanged.
         /// </summary>
-        public void remove_BtnGeneral(__MainDialogPanel_BtnGeneralEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if (m_aEventSinkHelpers == null)
@@ -680,13 +680,13 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a BtnDetectionMask handler with its own advised sink.
         /// </summary>
-        public void add_BtnDetectionMask(__MainDialogPanel_BtnDetectionMaskEventHandler handler)
-        {
+        public event __MainDialogPanel_BtnDetectionMaskEventHandler BtnDetectionMask { add
+        { var handler = value;
             lock (this)
             {
                 if (m_ConnectionPoint == null)
@@ -704,8 +704,8 @@ namespace BribeTro
         /// <summary>
         /// Unsubscribes one BtnDetectionMask handler, stopping after the first match.
         /// </summary>
-        public void remove_BtnDetectionMask(__MainDialogPanel_BtnDetectionMaskEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if (m_aEventSinkHelpers == null)
@@ -729,13 +729,13 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a BtnPresets handler through a new sink and cookie.
         /// </summary>
-        public void add_BtnPresets(__MainDialogPanel_BtnPresetsEventHandler handler)
-        {
+        public event __MainDialogPanel_BtnPresetsEventHandler BtnPresets { add
+        { var handler = value;
             lock (this)
             {
                 if (m_ConnectionPoint == null)
@@ -753,8 +753,8 @@ namespace BribeTro
         /// <summary>
         /// Unsubscribes one BtnPresets handler. It frees the connection point if no helpers remain.
         /// </summary>
-        public void remove_BtnPresets(__MainDialogPanel_BtnPresetsEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if (m_aEventSinkHelpers == null)
@@ -778,13 +778,13 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a BtnTour handler; adding it twice makes it run twice per event.
         /// </summary>
-        public void add_BtnTour(__MainDialogPanel_BtnTourEventHandler handler)
-        {
+        public event __MainDialogPanel_BtnTourEventHandler BtnTour { add
+        { var handler = value;
             lock (this)
             {
                 if (m_ConnectionPoint == null)
@@ -802,8 +802,8 @@ namespace BribeTro
         /// <summary>
         /// Unsubscribes one BtnTour handler, matched by delegate equality.
         /// </summary>
-        public void remove_BtnTour(__MainDialogPanel_BtnTourEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if (m_aEventSinkHelpers == null)
@@ -827,13 +827,13 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a BtnSystem handler with its own connection.
         /// </summary>
-        public void add_BtnSystem(__MainDialogPanel_BtnSystemEventHandler handler)
-        {
+        public event __MainDialogPanel_BtnSystemEventHandler BtnSystem { add
+        { var handler = value;
             lock (this)
             {
                 if (m_ConnectionPoint == null)
@@ -851,8 +851,8 @@ namespace BribeTro
         /// <summary>
         /// Unsubscribes one BtnSystem handler. It is a no-op when nothing is subscribed.
         /// </summary>
-        public void remove_BtnSystem(__MainDialogPanel_BtnSystemEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if (m_aEventSinkHelpers == null)
@@ -876,13 +876,13 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a BtnProfiles handler through a separate advised sink.
         /// </summary>
-        public void add_BtnProfiles(__MainDialogPanel_BtnProfilesEventHandler handler)
-        {
+        public event __MainDialogPanel_BtnProfilesEventHandler BtnProfiles { add
+        { var handler = value;
             lock (this)
             {
                 if (m_ConnectionPoint == null)
@@ -901,8 +901,8 @@ namespace BribeTro
         /// Unsubscribes one BtnProfiles handler, releasing the connection point on the last
         /// removal.
         /// </summary>
-        public void remove_BtnProfiles(__MainDialogPanel_BtnProfilesEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if (m_aEventSinkHelpers == null)
@@ -926,13 +926,13 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a BtnSchedule handler on the shared connection point.
         /// </summary>
-        public void add_BtnSchedule(__MainDialogPanel_BtnScheduleEventHandler handler)
-        {
+        public event __MainDialogPanel_BtnScheduleEventHandler BtnSchedule { add
+        { var handler = value;
             lock (this)
             {
                 if (m_ConnectionPoint == null)
@@ -950,8 +950,8 @@ namespace BribeTro
         /// <summary>
         /// Unsubscribes one BtnSchedule handler. Only the first matching helper is removed.
         /// </summary>
-        public void remove_BtnSchedule(__MainDialogPanel_BtnScheduleEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if (m_aEventSinkHelpers == null)
@@ -975,13 +975,13 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a BtnAlarm handler with a new sink and cookie.
         /// </summary>
-        public void add_BtnAlarm(__MainDialogPanel_BtnAlarmEventHandler handler)
-        {
+        public event __MainDialogPanel_BtnAlarmEventHandler BtnAlarm { add
+        { var handler = value;
             lock (this)
             {
                 if (m_ConnectionPoint == null)
@@ -999,8 +999,8 @@ namespace BribeTro
         /// <summary>
         /// Unsubscribes one BtnAlarm handler, matched by delegate equality.
         /// </summary>
-        public void remove_BtnAlarm(__MainDialogPanel_BtnAlarmEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if (m_aEventSinkHelpers == null)
@@ -1024,13 +1024,13 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a BtnBridge handler through its own advised sink.
         /// </summary>
-        public void add_BtnBridge(__MainDialogPanel_BtnBridgeEventHandler handler)
-        {
+        public event __MainDialogPanel_BtnBridgeEventHandler BtnBridge { add
+        { var handler = value;
             lock (this)
             {
                 if (m_ConnectionPoint == null)
@@ -1048,8 +1048,8 @@ namespace BribeTro
         /// <summary>
         /// Unsubscribes one BtnBridge handler. It does nothing if no helper matches.
         /// </summary>
-        public void remove_BtnBridge(__MainDialogPanel_BtnBridgeEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if (m_aEventSinkHelpers == null)
@@ -1073,14 +1073,14 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a BtnCamera handler. Binding happens here if no handler is currently
         /// subscribed.
         /// </summary>
-        public void add_BtnCamera(__MainDialogPanel_BtnCameraEventHandler handler)
-        {
+        public event __MainDialogPanel_BtnCameraEventHandler BtnCamera { add
+        { var handler = value;
             lock (this)
             {
                 if (m_ConnectionPoint == null)
@@ -1098,8 +1098,8 @@ namespace BribeTro
         /// <summary>
         /// Unsubscribes one BtnCamera handler, freeing the connection point when the list empties.
         /// </summary>
-        public void remove_BtnCamera(__MainDialogPanel_BtnCameraEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if (m_aEventSinkHelpers == null)
@@ -1123,13 +1123,13 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a BtnEventLog handler with its own connection.
         /// </summary>
-        public void add_BtnEventLog(__MainDialogPanel_BtnEventLogEventHandler handler)
-        {
+        public event __MainDialogPanel_BtnEventLogEventHandler BtnEventLog { add
+        { var handler = value;
             lock (this)
             {
                 if (m_ConnectionPoint == null)
@@ -1147,8 +1147,8 @@ namespace BribeTro
         /// <summary>
         /// Unsubscribes one BtnEventLog handler; helpers of other events are untouched.
         /// </summary>
-        public void remove_BtnEventLog(__MainDialogPanel_BtnEventLogEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if (m_aEventSinkHelpers == null)
@@ -1172,13 +1172,13 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a BtnRecording handler through a new sink and cookie.
         /// </summary>
-        public void add_BtnRecording(__MainDialogPanel_BtnRecordingEventHandler handler)
-        {
+        public event __MainDialogPanel_BtnRecordingEventHandler BtnRecording { add
+        { var handler = value;
             lock (this)
             {
                 if (m_ConnectionPoint == null)
@@ -1196,8 +1196,8 @@ namespace BribeTro
         /// <summary>
         /// Unsubscribes one BtnRecording handler. Only the first match is unadvised.
         /// </summary>
-        public void remove_BtnRecording(__MainDialogPanel_BtnRecordingEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if (m_aEventSinkHelpers == null)
@@ -1221,14 +1221,14 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a PTZStartRight handler. Each Start event here has a matching Stop event with
         /// its own add_ and remove_ methods.
         /// </summary>
-        public void add_PTZStartRight(__MainDialogPanel_PTZStartRightEventHandler handler)
-        {
+        public event __MainDialogPanel_PTZStartRightEventHandler PTZStartRight { add
+        { var handler = value;
             lock (this)
             {
                 if (m_ConnectionPoint == null)
@@ -1246,8 +1246,8 @@ namespace BribeTro
         /// <summary>
         /// Unsubscribes one PTZStartRight handler; it does not affect PTZStopRight subscriptions.
         /// </summary>
-        public void remove_PTZStartRight(__MainDialogPanel_PTZStartRightEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if (m_aEventSinkHelpers == null)
@@ -1271,13 +1271,13 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a PTZStartLeft handler with its own advised sink.
         /// </summary>
-        public void add_PTZStartLeft(__MainDialogPanel_PTZStartLeftEventHandler handler)
-        {
+        public event __MainDialogPanel_PTZStartLeftEventHandler PTZStartLeft { add
+        { var handler = value;
             lock (this)
             {
                 if (m_ConnectionPoint == null)
@@ -1295,8 +1295,8 @@ namespace BribeTro
         /// <summary>
         /// Unsubscribes one PTZStartLeft handler, matched by delegate equality.
         /// </summary>
-        public void remove_PTZStartLeft(__MainDialogPanel_PTZStartLeftEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if (m_aEventSinkHelpers == null)
@@ -1320,13 +1320,13 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a PTZStartUp handler through a new sink and cookie.
         /// </summary>
-        public void add_PTZStartUp(__MainDialogPanel_PTZStartUpEventHandler handler)
-        {
+        public event __MainDialogPanel_PTZStartUpEventHandler PTZStartUp { add
+        { var handler = value;
             lock (this)
             {
                 if (m_ConnectionPoint == null)
@@ -1345,8 +1345,8 @@ namespace BribeTro
         /// Unsubscribes one PTZStartUp handler, releasing the connection point if it was the last
         /// helper.
         /// </summary>
-        public void remove_PTZStartUp(__MainDialogPanel_PTZStartUpEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if (m_aEventSinkHelpers == null)
@@ -1370,13 +1370,13 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a PTZStartDown handler on the shared connection point.
         /// </summary>
-        public void add_PTZStartDown(__MainDialogPanel_PTZStartDownEventHandler handler)
-        {
+        public event __MainDialogPanel_PTZStartDownEventHandler PTZStartDown { add
+        { var handler = value;
             lock (this)
             {
                 if (m_ConnectionPoint == null)
@@ -1394,8 +1394,8 @@ namespace BribeTro
         /// <summary>
         /// Unsubscribes one PTZStartDown handler. It is a no-op when nothing matches.
         /// </summary>
-        public void remove_PTZStartDown(__MainDialogPanel_PTZStartDownEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if (m_aEventSinkHelpers == null)
@@ -1419,13 +1419,13 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a PTZStartUpLeft handler with its own connection.
         /// </summary>
-        public void add_PTZStartUpLeft(__MainDialogPanel_PTZStartUpLeftEventHandler handler)
-        {
+        public event __MainDialogPanel_PTZStartUpLeftEventHandler PTZStartUpLeft { add
+        { var handler = value;
             lock (this)
             {
                 if (m_ConnectionPoint == null)
@@ -1443,8 +1443,8 @@ namespace BribeTro
         /// <summary>
         /// Unsubscribes one PTZStartUpLeft handler, stopping after the first match.
         /// </summary>
-        public void remove_PTZStartUpLeft(__MainDialogPanel_PTZStartUpLeftEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if (m_aEventSinkHelpers == null)
@@ -1468,13 +1468,13 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a PTZStartUpRight handler through a separate advised sink.
         /// </summary>
-        public void add_PTZStartUpRight(__MainDialogPanel_PTZStartUpRightEventHandler handler)
-        {
+        public event __MainDialogPanel_PTZStartUpRightEventHandler PTZStartUpRight { add
+        { var handler = value;
             lock (this)
             {
                 if (m_ConnectionPoint == null)
@@ -1492,8 +1492,8 @@ namespace BribeTro
         /// <summary>
         /// Unsubscribes one PTZStartUpRight handler, matched by delegate equality.
         /// </summary>
-        public void remove_PTZStartUpRight(__MainDialogPanel_PTZStartUpRightEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if (m_aEventSinkHelpers == null)
@@ -1517,13 +1517,13 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a PTZStartDownLeft handler with a new sink and cookie.
         /// </summary>
-        public void add_PTZStartDownLeft(__MainDialogPanel_PTZStartDownLeftEventHandler handler)
-        {
+        public event __MainDialogPanel_PTZStartDownLeftEventHandler PTZStartDownLeft { add
+        { var handler = value;
             lock (this)
             {
                 if (m_ConnectionPoint == null)
@@ -1542,8 +1542,8 @@ namespace BribeTro
         /// Unsubscribes one PTZStartDownLeft handler. It frees the connection point when no helpers
         /// remain.
         /// </summary>
-        public void remove_PTZStartDownLeft(__MainDialogPanel_PTZStartDownLeftEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if (m_aEventSinkHelpers == null)
@@ -1567,13 +1567,13 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a PTZStartDownRight handler on the shared connection point.
         /// </summary>
-        public void add_PTZStartDownRight(__MainDialogPanel_PTZStartDownRightEventHandler handler)
-        {
+        public event __MainDialogPanel_PTZStartDownRightEventHandler PTZStartDownRight { add
+        { var handler = value;
             lock (this)
             {
                 if (m_ConnectionPoint == null)
@@ -1591,8 +1591,8 @@ namespace BribeTro
         /// <summary>
         /// Unsubscribes one PTZStartDownRight handler; it does nothing if none is subscribed.
         /// </summary>
-        public void remove_PTZStartDownRight(__MainDialogPanel_PTZStartDownRightEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if (m_aEventSinkHelpers == null)
@@ -1616,13 +1616,13 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a PTZStartZoomIn handler through its own advised sink.
         /// </summary>
-        public void add_PTZStartZoomIn(__MainDialogPanel_PTZStartZoomInEventHandler handler)
-        {
+        public event __MainDialogPanel_PTZStartZoomInEventHandler PTZStartZoomIn { add
+        { var handler = value;
             lock (this)
             {
                 if (m_ConnectionPoint == null)
@@ -1640,8 +1640,8 @@ namespace BribeTro
         /// <summary>
         /// Unsubscribes one PTZStartZoomIn handler, matched by delegate equality.
         /// </summary>
-        public void remove_PTZStartZoomIn(__MainDialogPanel_PTZStartZoomInEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if (m_aEventSinkHelpers == null)
@@ -1665,13 +1665,13 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a PTZStartZoomOut handler with a new sink and cookie.
         /// </summary>
-        public void add_PTZStartZoomOut(__MainDialogPanel_PTZStartZoomOutEventHandler handler)
-        {
+        public event __MainDialogPanel_PTZStartZoomOutEventHandler PTZStartZoomOut { add
+        { var handler = value;
             lock (this)
             {
                 if (m_ConnectionPoint == null)
@@ -1689,8 +1689,8 @@ namespace BribeTro
         /// <summary>
         /// Unsubscribes one PTZStartZoomOut handler. Only the first match is removed.
         /// </summary>
-        public void remove_PTZStartZoomOut(__MainDialogPanel_PTZStartZoomOutEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if (m_aEventSinkHelpers == null)
@@ -1714,13 +1714,13 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a PTZStopRight handler. It is independent of any PTZStartRight subscription.
         /// </summary>
-        public void add_PTZStopRight(__MainDialogPanel_PTZStopRightEventHandler handler)
-        {
+        public event __MainDialogPanel_PTZStopRightEventHandler PTZStopRight { add
+        { var handler = value;
             lock (this)
             {
                 if (m_ConnectionPoint == null)
@@ -1739,8 +1739,8 @@ namespace BribeTro
         /// Unsubscribes one PTZStopRight handler, releasing the connection point on the last
         /// removal.
         /// </summary>
-        public void remove_PTZStopRight(__MainDialogPanel_PTZStopRightEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if (m_aEventSinkHelpers == null)
@@ -1764,13 +1764,13 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a PTZStopLeft handler with its own connection.
         /// </summary>
-        public void add_PTZStopLeft(__MainDialogPanel_PTZStopLeftEventHandler handler)
-        {
+        public event __MainDialogPanel_PTZStopLeftEventHandler PTZStopLeft { add
+        { var handler = value;
             lock (this)
             {
                 if (m_ConnectionPoint == null)
@@ -1788,8 +1788,8 @@ namespace BribeTro
         /// <summary>
         /// Unsubscribes one PTZStopLeft handler, matched by delegate equality.
         /// </summary>
-        public void remove_PTZStopLeft(__MainDialogPanel_PTZStopLeftEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if (m_aEventSinkHelpers == null)
@@ -1813,13 +1813,13 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a PTZStopUp handler through a new advised sink.
         /// </summary>
-        public void add_PTZStopUp(__MainDialogPanel_PTZStopUpEventHandler handler)
-        {
+        public event __MainDialogPanel_PTZStopUpEventHandler PTZStopUp { add
+        { var handler = value;
             lock (this)
             {
                 if (m_ConnectionPoint == null)
@@ -1837,8 +1837,8 @@ namespace BribeTro
         /// <summary>
         /// Unsubscribes one PTZStopUp handler. A null list means nothing to remove.
         /// </summary>
-        public void remove_PTZStopUp(__MainDialogPanel_PTZStopUpEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if (m_aEventSinkHelpers == null)
@@ -1862,13 +1862,13 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a PTZStopDown handler on the shared connection point.
         /// </summary>
-        public void add_PTZStopDown(__MainDialogPanel_PTZStopDownEventHandler handler)
-        {
+        public event __MainDialogPanel_PTZStopDownEventHandler PTZStopDown { add
+        { var handler = value;
             lock (this)
             {
                 if (m_ConnectionPoint == null)
@@ -1886,8 +1886,8 @@ namespace BribeTro
         /// <summary>
         /// Unsubscribes one PTZStopDown handler, stopping after the first match.
         /// </summary>
-        public void remove_PTZStopDown(__MainDialogPanel_PTZStopDownEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if (m_aEventSinkHelpers == null)
@@ -1911,13 +1911,13 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a PTZStopUpLeft handler with a new sink and cookie.
         /// </summary>
-        public void add_PTZStopUpLeft(__MainDialogPanel_PTZStopUpLeftEventHandler handler)
-        {
+        public event __MainDialogPanel_PTZStopUpLeftEventHandler PTZStopUpLeft { add
+        { var handler = value;
             lock (this)
             {
                 if (m_ConnectionPoint == null)
@@ -1936,8 +1936,8 @@ namespace BribeTro
         /// Unsubscribes one PTZStopUpLeft handler; it frees the connection point if it was the last
         /// helper.
         /// </summary>
-        public void remove_PTZStopUpLeft(__MainDialogPanel_PTZStopUpLeftEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if (m_aEventSinkHelpers == null)
@@ -1961,13 +1961,13 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a PTZStopUpRight handler through its own advised sink.
         /// </summary>
-        public void add_PTZStopUpRight(__MainDialogPanel_PTZStopUpRightEventHandler handler)
-        {
+        public event __MainDialogPanel_PTZStopUpRightEventHandler PTZStopUpRight { add
+        { var handler = value;
             lock (this)
             {
                 if (m_ConnectionPoint == null)
@@ -1985,8 +1985,8 @@ namespace BribeTro
         /// <summary>
         /// Unsubscribes one PTZStopUpRight handler, matched by delegate equality.
         /// </summary>
-        public void remove_PTZStopUpRight(__MainDialogPanel_PTZStopUpRightEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if (m_aEventSinkHelpers == null)
@@ -2010,13 +2010,13 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a PTZStopDownLeft handler with its own connection.
         /// </summary>
-        public void add_PTZStopDownLeft(__MainDialogPanel_PTZStopDownLeftEventHandler handler)
-        {
+        public event __MainDialogPanel_PTZStopDownLeftEventHandler PTZStopDownLeft { add
+        { var handler = value;
             lock (this)
             {
                 if (m_ConnectionPoint == null)
@@ -2034,8 +2034,8 @@ namespace BribeTro
         /// <summary>
         /// Unsubscribes one PTZStopDownLeft handler. It is a no-op when no helper matches.
         /// </summary>
-        public void remove_PTZStopDownLeft(__MainDialogPanel_PTZStopDownLeftEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if (m_aEventSinkHelpers == null)
@@ -2059,13 +2059,13 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a PTZStopDownRight handler through a new sink and cookie.
         /// </summary>
-        public void add_PTZStopDownRight(__MainDialogPanel_PTZStopDownRightEventHandler handler)
-        {
+        public event __MainDialogPanel_PTZStopDownRightEventHandler PTZStopDownRight { add
+        { var handler = value;
             lock (this)
             {
                 if (m_ConnectionPoint == null)
@@ -2084,8 +2084,8 @@ namespace BribeTro
         /// Unsubscribes one PTZStopDownRight handler, releasing the connection point when the list
         /// empties.
         /// </summary>
-        public void remove_PTZStopDownRight(__MainDialogPanel_PTZStopDownRightEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if (m_aEventSinkHelpers == null)
@@ -2109,13 +2109,13 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a PTZStopZoomIn handler on the shared connection point.
         /// </summary>
-        public void add_PTZStopZoomIn(__MainDialogPanel_PTZStopZoomInEventHandler handler)
-        {
+        public event __MainDialogPanel_PTZStopZoomInEventHandler PTZStopZoomIn { add
+        { var handler = value;
             lock (this)
             {
                 if (m_ConnectionPoint == null)
@@ -2133,8 +2133,8 @@ namespace BribeTro
         /// <summary>
         /// Unsubscribes one PTZStopZoomIn handler. Only the first matching helper is unadvised.
         /// </summary>
-        public void remove_PTZStopZoomIn(__MainDialogPanel_PTZStopZoomInEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if (m_aEventSinkHelpers == null)
@@ -2158,13 +2158,13 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Subscribes a PTZStopZoomOut handler with its own advised sink.
         /// </summary>
-        public void add_PTZStopZoomOut(__MainDialogPanel_PTZStopZoomOutEventHandler handler)
-        {
+        public event __MainDialogPanel_PTZStopZoomOutEventHandler PTZStopZoomOut { add
+        { var handler = value;
             lock (this)
             {
                 if (m_ConnectionPoint == null)
@@ -2183,8 +2183,8 @@ namespace BribeTro
         /// Unsubscribes one PTZStopZoomOut handler, matched by delegate equality; the last removal
         /// of any event frees the connection point.
         /// </summary>
-        public void remove_PTZStopZoomOut(__MainDialogPanel_PTZStopZoomOutEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if (m_aEventSinkHelpers == null)
@@ -2208,7 +2208,7 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
 
         /// <summary>
         /// Only stores the container. No COM lookup happens until the first handler is added, so
@@ -2226,7 +2226,7 @@ namespace BribeTro
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            Cleanup();
             // Stops the runtime from calling the finalizer again for this object after the
             // explicit call above.
             GC.SuppressFinalize(this);

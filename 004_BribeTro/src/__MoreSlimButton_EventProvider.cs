@@ -54,8 +54,8 @@ namespace BribeTro
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
-        public void add_ButtonClicked(BribeTro.__MoreSlimButton_ButtonClickedEventHandler handler)
-        {
+        public event BribeTro.__MoreSlimButton_ButtonClickedEventHandler ButtonClicked { add
+        { var handler = value;
             // Serializes Init, Advise and list changes between concurrent adds and removes.
             lock (this)
             {
@@ -74,8 +74,8 @@ namespace BribeTro
             }
         }
         
-        public void remove_ButtonClicked(BribeTro.__MoreSlimButton_ButtonClickedEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_aEventSinkHelpers != null))
@@ -109,7 +109,7 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
         
         public __MoreSlimButton_EventProvider(object pUnkCP)
         {
@@ -118,7 +118,7 @@ namespace BribeTro
 
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             GC.SuppressFinalize(this);
         }
     }

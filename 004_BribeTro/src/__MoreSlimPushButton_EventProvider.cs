@@ -52,8 +52,8 @@ namespace BribeTro
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
-        public void add_ButtonClicked(BribeTro.__MoreSlimPushButton_ButtonClickedEventHandler handler)
-        {
+        public event BribeTro.__MoreSlimPushButton_ButtonClickedEventHandler ButtonClicked { add
+        { var handler = value;
             // One lock guards the shared list and connection point for both events.
             lock (this)
             {
@@ -72,8 +72,8 @@ namespace BribeTro
             }
         }
         
-        public void remove_ButtonClicked(BribeTro.__MoreSlimPushButton_ButtonClickedEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_aEventSinkHelpers != null))
@@ -107,10 +107,10 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
         
-        public void add_ButtonUnclicked(BribeTro.__MoreSlimPushButton_ButtonUnclickedEventHandler handler)
-        {
+        public event BribeTro.__MoreSlimPushButton_ButtonUnclickedEventHandler ButtonUnclicked { add
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_ConnectionPoint == null))
@@ -127,8 +127,8 @@ namespace BribeTro
             }
         }
         
-        public void remove_ButtonUnclicked(BribeTro.__MoreSlimPushButton_ButtonUnclickedEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_aEventSinkHelpers != null))
@@ -160,7 +160,7 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
         
         public __MoreSlimPushButton_EventProvider(object pUnkCP)
         {
@@ -169,7 +169,7 @@ namespace BribeTro
 
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             GC.SuppressFinalize(this);
         }
     }

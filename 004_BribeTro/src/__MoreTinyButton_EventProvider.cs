@@ -50,8 +50,8 @@ namespace BribeTro
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
-        public void add_ButtonClicked(BribeTro.__MoreTinyButton_ButtonClickedEventHandler handler)
-        {
+        public event BribeTro.__MoreTinyButton_ButtonClickedEventHandler ButtonClicked { add
+        { var handler = value;
             // Keeps Init, Advise and list edits from interleaving between threads.
             lock (this)
             {
@@ -70,8 +70,8 @@ namespace BribeTro
             }
         }
         
-        public void remove_ButtonClicked(BribeTro.__MoreTinyButton_ButtonClickedEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_aEventSinkHelpers != null))
@@ -105,7 +105,7 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
         
         public __MoreTinyButton_EventProvider(object pUnkCP)
         {
@@ -114,7 +114,7 @@ namespace BribeTro
 
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             GC.SuppressFinalize(this);
         }
     }

@@ -53,7 +53,7 @@ namespace BribeTro {
         /// <summary>
         /// Each call advises a new helper, so one handler added twice is called twice per event.
         /// </summary>
-        public void add_ButtonClicked(__RecordingDialog_ButtonClickedEventHandler handler) {
+        public event __RecordingDialog_ButtonClickedEventHandler ButtonClicked { add { var handler = value;
             //lock this object
             System.Threading.Monitor.Enter(this);
             // The lock on this makes adds and removes for all events of this dialog run one at a
@@ -81,7 +81,7 @@ namespace BribeTro {
         /// Removes at most one helper per call; an unknown handler or a call before any add does
         /// nothing.
         /// </summary>
-        public void remove_ButtonClicked(__RecordingDialog_ButtonClickedEventHandler handler) {
+        remove { var handler = value;
             //lock this object
             System.Threading.Monitor.Enter(this);
             try {
@@ -118,12 +118,12 @@ namespace BribeTro {
                 //unlock this object
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         
         /// <summary>
         /// Same steps as add_ButtonClicked, with the handler in the SystemButtonClicked slot.
         /// </summary>
-        public void add_SystemButtonClicked(__RecordingDialog_SystemButtonClickedEventHandler handler) {
+        public event __RecordingDialog_SystemButtonClickedEventHandler SystemButtonClicked { add { var handler = value;
             //lock this object
             System.Threading.Monitor.Enter(this);
             try {
@@ -148,7 +148,7 @@ namespace BribeTro {
         /// Matches only helpers with an equal SystemButtonClicked delegate; the first match is
         /// removed.
         /// </summary>
-        public void remove_SystemButtonClicked(__RecordingDialog_SystemButtonClickedEventHandler handler) {
+        remove { var handler = value;
             //lock this object
             System.Threading.Monitor.Enter(this);
             try {
@@ -180,12 +180,12 @@ namespace BribeTro {
                 //unlock this object
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         
         /// <summary>
         /// Each call advises a new helper carrying only the ButtonAccept handler.
         /// </summary>
-        public void add_ButtonAccept(__RecordingDialog_ButtonAcceptEventHandler handler) {
+        public event __RecordingDialog_ButtonAcceptEventHandler ButtonAccept { add { var handler = value;
             //lock this object
             System.Threading.Monitor.Enter(this);
             try {
@@ -209,7 +209,7 @@ namespace BribeTro {
         /// <summary>
         /// If the handler was added twice, each call removes one of its helpers.
         /// </summary>
-        public void remove_ButtonAccept(__RecordingDialog_ButtonAcceptEventHandler handler) {
+        remove { var handler = value;
             //lock this object
             System.Threading.Monitor.Enter(this);
             try {
@@ -241,12 +241,12 @@ namespace BribeTro {
                 //unlock this object
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         
         /// <summary>
         /// Each call advises a new helper carrying only the ButtonCancel handler.
         /// </summary>
-        public void add_ButtonCancel(__RecordingDialog_ButtonCancelEventHandler handler) {
+        public event __RecordingDialog_ButtonCancelEventHandler ButtonCancel { add { var handler = value;
             //lock this object
             System.Threading.Monitor.Enter(this);
             try {
@@ -271,7 +271,7 @@ namespace BribeTro {
         /// Removing the last ButtonCancel handler closes the connection only if no other events
         /// still have handlers.
         /// </summary>
-        public void remove_ButtonCancel(__RecordingDialog_ButtonCancelEventHandler handler) {
+        remove { var handler = value;
             //lock this object
             System.Threading.Monitor.Enter(this);
             try {
@@ -303,7 +303,7 @@ namespace BribeTro {
                 //unlock this object
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         
         /// <summary>
         /// The cast throws InvalidCastException if objParent lacks IConnectionPointContainer; no
@@ -319,7 +319,7 @@ namespace BribeTro {
         /// again.
         /// </summary>
         public void Dispose() {
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }

@@ -34,8 +34,8 @@ namespace BribeTro
             m_ConnectionPoint = (IConnectionPoint)tmp_ConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
-        public void add_ButtonAccept(__RemotePtzCfgDialog_ButtonAcceptEventHandler pDelegate)
-        {
+        public event __RemotePtzCfgDialog_ButtonAcceptEventHandler ButtonAccept { add
+        { var pDelegate = value;
             // Locking on this serializes every add and remove on this provider, because they all
             // share the sink list and the connection point.
             System.Threading.Monitor.Enter(this);
@@ -59,8 +59,8 @@ namespace BribeTro
                 System.Threading.Monitor.Exit(this);
             }
         }
-        public void remove_ButtonAccept(__RemotePtzCfgDialog_ButtonAcceptEventHandler pDelegate)
-        {
+        remove
+        { var pDelegate = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -97,10 +97,10 @@ namespace BribeTro
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
-        public void add_ButtonCancel(__RemotePtzCfgDialog_ButtonCancelEventHandler pDelegate)
-        {
+        public event __RemotePtzCfgDialog_ButtonCancelEventHandler ButtonCancel { add
+        { var pDelegate = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -118,8 +118,8 @@ namespace BribeTro
                 System.Threading.Monitor.Exit(this);
             }
         }
-        public void remove_ButtonCancel(__RemotePtzCfgDialog_ButtonCancelEventHandler pDelegate)
-        {
+        remove
+        { var pDelegate = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -150,7 +150,7 @@ namespace BribeTro
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         public __RemotePtzCfgDialog_EventProvider(object pRCW)
         {
@@ -162,7 +162,7 @@ namespace BribeTro
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
         }
         #endregion

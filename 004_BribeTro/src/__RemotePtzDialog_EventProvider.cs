@@ -48,8 +48,8 @@ namespace BribeTro
         /// </summary>
         /// <param name="handler">The type safe handler to add</param>
 
-        public void add_PTZStartRight(__RemotePtzDialog_PTZStartRightEventHandler handler)
-        {
+        public event __RemotePtzDialog_PTZStartRightEventHandler PTZStartRight { add
+        { var handler = value;
             // Acquire a lock on our event provider instance
             System.Threading.Monitor.Enter(this);
             // Monitor.Enter sits before the try, so the finally only calls Exit on a monitor this
@@ -93,8 +93,8 @@ namespace BribeTro
         /// </summary>
         /// <param name="handler"> The type safe handler to remove</param>
 
-        public void remove_PTZStartRight(__RemotePtzDialog_PTZStartRightEventHandler handler)
-        {
+        remove
+        { var handler = value;
             // Acquire a lock on our event provider instance
             System.Threading.Monitor.Enter(this);
             // If no handler was ever added, or the last one was removed, the list is null and this
@@ -148,15 +148,15 @@ namespace BribeTro
                 // Release any locks on our event provider
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Add an event handler (of type __RemotePtzDialog_PTZStartLeftEventHandler) to listen to events raised on this connection point.
         /// </summary>
         /// <param name="handler">The type safe handler to add</param>
 
-        public void add_PTZStartLeft(__RemotePtzDialog_PTZStartLeftEventHandler handler)
-        {
+        public event __RemotePtzDialog_PTZStartLeftEventHandler PTZStartLeft { add
+        { var handler = value;
             // Acquire a lock on our event provider instance
             System.Threading.Monitor.Enter(this);
             // Every handler, whatever its event, gets its own sink and cookie. All of them share
@@ -200,8 +200,8 @@ namespace BribeTro
         /// </summary>
         /// <param name="handler"> The type safe handler to remove</param>
 
-        public void remove_PTZStartLeft(__RemotePtzDialog_PTZStartLeftEventHandler handler)
-        {
+        remove
+        { var handler = value;
             // Acquire a lock on our event provider instance
             System.Threading.Monitor.Enter(this);
             // Each helper has exactly one delegate field set. Because of the null check below,
@@ -255,15 +255,15 @@ namespace BribeTro
                 // Release any locks on our event provider
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Add an event handler (of type __RemotePtzDialog_PTZStartUpEventHandler) to listen to events raised on this connection point.
         /// </summary>
         /// <param name="handler">The type safe handler to add</param>
 
-        public void add_PTZStartUp(__RemotePtzDialog_PTZStartUpEventHandler handler)
-        {
+        public event __RemotePtzDialog_PTZStartUpEventHandler PTZStartUp { add
+        { var handler = value;
             // Acquire a lock on our event provider instance
             System.Threading.Monitor.Enter(this);
             // Adding the same StartUp handler twice advises two separate sinks, so the event
@@ -306,8 +306,8 @@ namespace BribeTro
         /// </summary>
         /// <param name="handler"> The type safe handler to remove</param>
 
-        public void remove_PTZStartUp(__RemotePtzDialog_PTZStartUpEventHandler handler)
-        {
+        remove
+        { var handler = value;
             // Acquire a lock on our event provider instance
             System.Threading.Monitor.Enter(this);
             // Only the first helper whose delegate equals the handler is removed. Duplicates need
@@ -360,15 +360,15 @@ namespace BribeTro
                 // Release any locks on our event provider
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Add an event handler (of type __RemotePtzDialog_PTZStartDownEventHandler) to listen to events raised on this connection point.
         /// </summary>
         /// <param name="handler">The type safe handler to add</param>
 
-        public void add_PTZStartDown(__RemotePtzDialog_PTZStartDownEventHandler handler)
-        {
+        public event __RemotePtzDialog_PTZStartDownEventHandler PTZStartDown { add
+        { var handler = value;
             // Acquire a lock on our event provider instance
             System.Threading.Monitor.Enter(this);
             // Entering the monitor outside the try means a failed Enter never reaches Monitor.Exit
@@ -411,8 +411,8 @@ namespace BribeTro
         /// </summary>
         /// <param name="handler"> The type safe handler to remove</param>
 
-        public void remove_PTZStartDown(__RemotePtzDialog_PTZStartDownEventHandler handler)
-        {
+        remove
+        { var handler = value;
             // Acquire a lock on our event provider instance
             System.Threading.Monitor.Enter(this);
             // The loop bound nSinkCount is read once. That is safe because the loop breaks right
@@ -465,15 +465,15 @@ namespace BribeTro
                 // Release any locks on our event provider
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Add an event handler (of type __RemotePtzDialog_PTZStartUpLeftEventHandler) to listen to events raised on this connection point.
         /// </summary>
         /// <param name="handler">The type safe handler to add</param>
 
-        public void add_PTZStartUpLeft(__RemotePtzDialog_PTZStartUpLeftEventHandler handler)
-        {
+        public event __RemotePtzDialog_PTZStartUpLeftEventHandler PTZStartUpLeft { add
+        { var handler = value;
             // Acquire a lock on our event provider instance
             System.Threading.Monitor.Enter(this);
             // A null handler is still advised and stored. Remove skips helpers whose delegate is
@@ -516,8 +516,8 @@ namespace BribeTro
         /// </summary>
         /// <param name="handler"> The type safe handler to remove</param>
 
-        public void remove_PTZStartUpLeft(__RemotePtzDialog_PTZStartUpLeftEventHandler handler)
-        {
+        remove
+        { var handler = value;
             // Acquire a lock on our event provider instance
             System.Threading.Monitor.Enter(this);
             // Delegate Equals compares target and method, so passing a new delegate built from the
@@ -569,15 +569,15 @@ namespace BribeTro
                 // Release any locks on our event provider
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Add an event handler (of type __RemotePtzDialog_PTZStartUpRightEventHandler) to listen to events raised on this connection point.
         /// </summary>
         /// <param name="handler">The type safe handler to add</param>
 
-        public void add_PTZStartUpRight(__RemotePtzDialog_PTZStartUpRightEventHandler handler)
-        {
+        public event __RemotePtzDialog_PTZStartUpRightEventHandler PTZStartUpRight { add
+        { var handler = value;
             // Acquire a lock on our event provider instance
             System.Threading.Monitor.Enter(this);
             // Init is reached only when m_ConnectionPoint is null. That happens at first use or
@@ -621,8 +621,8 @@ namespace BribeTro
         /// </summary>
         /// <param name="handler"> The type safe handler to remove</param>
 
-        public void remove_PTZStartUpRight(__RemotePtzDialog_PTZStartUpRightEventHandler handler)
-        {
+        remove
+        { var handler = value;
             // Acquire a lock on our event provider instance
             System.Threading.Monitor.Enter(this);
             // The break right after the match stops the loop before the stale count or shifted
@@ -674,15 +674,15 @@ namespace BribeTro
                 // Release any locks on our event provider
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Add an event handler (of type __RemotePtzDialog_PTZStartDownLeftEventHandler) to listen to events raised on this connection point.
         /// </summary>
         /// <param name="handler">The type safe handler to add</param>
 
-        public void add_PTZStartDownLeft(__RemotePtzDialog_PTZStartDownLeftEventHandler handler)
-        {
+        public event __RemotePtzDialog_PTZStartDownLeftEventHandler PTZStartDownLeft { add
+        { var handler = value;
             // Acquire a lock on our event provider instance
             System.Threading.Monitor.Enter(this);
             // The lock covers both the Init check and the list update, so a concurrent remove
@@ -725,8 +725,8 @@ namespace BribeTro
         /// </summary>
         /// <param name="handler"> The type safe handler to remove</param>
 
-        public void remove_PTZStartDownLeft(__RemotePtzDialog_PTZStartDownLeftEventHandler handler)
-        {
+        remove
+        { var handler = value;
             // Acquire a lock on our event provider instance
             System.Threading.Monitor.Enter(this);
             // A null list means nothing is registered. In that case the handler is ignored rather
@@ -778,15 +778,15 @@ namespace BribeTro
                 // Release any locks on our event provider
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Add an event handler (of type __RemotePtzDialog_PTZStartDownRightEventHandler) to listen to events raised on this connection point.
         /// </summary>
         /// <param name="handler">The type safe handler to add</param>
 
-        public void add_PTZStartDownRight(__RemotePtzDialog_PTZStartDownRightEventHandler handler)
-        {
+        public event __RemotePtzDialog_PTZStartDownRightEventHandler PTZStartDownRight { add
+        { var handler = value;
             // Acquire a lock on our event provider instance
             System.Threading.Monitor.Enter(this);
             // Each DownRight handler gets its own advised sink, and that sink is stored in the
@@ -828,8 +828,8 @@ namespace BribeTro
         /// </summary>
         /// <param name="handler"> The type safe handler to remove</param>
 
-        public void remove_PTZStartDownRight(__RemotePtzDialog_PTZStartDownRightEventHandler handler)
-        {
+        remove
+        { var handler = value;
             // Acquire a lock on our event provider instance
             System.Threading.Monitor.Enter(this);
             // Helpers for other events have a null m_PTZStartDownRightDelegate and are skipped by
@@ -880,15 +880,15 @@ namespace BribeTro
                 // Release any locks on our event provider
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Add an event handler (of type __RemotePtzDialog_PTZStartZoomInEventHandler) to listen to events raised on this connection point.
         /// </summary>
         /// <param name="handler">The type safe handler to add</param>
 
-        public void add_PTZStartZoomIn(__RemotePtzDialog_PTZStartZoomInEventHandler handler)
-        {
+        public event __RemotePtzDialog_PTZStartZoomInEventHandler PTZStartZoomIn { add
+        { var handler = value;
             // Acquire a lock on our event provider instance
             System.Threading.Monitor.Enter(this);
             // Monitor.Exit in the finally pairs with this Enter even if Init or Advise throws.
@@ -929,8 +929,8 @@ namespace BribeTro
         /// </summary>
         /// <param name="handler"> The type safe handler to remove</param>
 
-        public void remove_PTZStartZoomIn(__RemotePtzDialog_PTZStartZoomInEventHandler handler)
-        {
+        remove
+        { var handler = value;
             // Acquire a lock on our event provider instance
             System.Threading.Monitor.Enter(this);
             // Only the first matching ZoomIn helper is removed per call.
@@ -981,15 +981,15 @@ namespace BribeTro
                 // Release any locks on our event provider
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Add an event handler (of type __RemotePtzDialog_PTZStartZoomOutEventHandler) to listen to events raised on this connection point.
         /// </summary>
         /// <param name="handler">The type safe handler to add</param>
 
-        public void add_PTZStartZoomOut(__RemotePtzDialog_PTZStartZoomOutEventHandler handler)
-        {
+        public event __RemotePtzDialog_PTZStartZoomOutEventHandler PTZStartZoomOut { add
+        { var handler = value;
             // Acquire a lock on our event provider instance
             System.Threading.Monitor.Enter(this);
             // Adding the same ZoomOut handler twice advises two sinks, so it is called twice per
@@ -1032,8 +1032,8 @@ namespace BribeTro
         /// </summary>
         /// <param name="handler"> The type safe handler to remove</param>
 
-        public void remove_PTZStartZoomOut(__RemotePtzDialog_PTZStartZoomOutEventHandler handler)
-        {
+        remove
+        { var handler = value;
             // Acquire a lock on our event provider instance
             System.Threading.Monitor.Enter(this);
             // A handler that was never added matches nothing, and the list is left unchanged.
@@ -1084,15 +1084,15 @@ namespace BribeTro
                 // Release any locks on our event provider
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Add an event handler (of type __RemotePtzDialog_PTZStopRightEventHandler) to listen to events raised on this connection point.
         /// </summary>
         /// <param name="handler">The type safe handler to add</param>
 
-        public void add_PTZStopRight(__RemotePtzDialog_PTZStopRightEventHandler handler)
-        {
+        public event __RemotePtzDialog_PTZStopRightEventHandler PTZStopRight { add
+        { var handler = value;
             // Acquire a lock on our event provider instance
             System.Threading.Monitor.Enter(this);
             // The lock serializes this add with every other add and remove on the provider.
@@ -1134,8 +1134,8 @@ namespace BribeTro
         /// </summary>
         /// <param name="handler"> The type safe handler to remove</param>
 
-        public void remove_PTZStopRight(__RemotePtzDialog_PTZStopRightEventHandler handler)
-        {
+        remove
+        { var handler = value;
             // Acquire a lock on our event provider instance
             System.Threading.Monitor.Enter(this);
             // The loop breaks after the first match, so the count read before it never runs past
@@ -1186,15 +1186,15 @@ namespace BribeTro
                 // Release any locks on our event provider
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Add an event handler (of type __RemotePtzDialog_PTZStopLeftEventHandler) to listen to events raised on this connection point.
         /// </summary>
         /// <param name="handler">The type safe handler to add</param>
 
-        public void add_PTZStopLeft(__RemotePtzDialog_PTZStopLeftEventHandler handler)
-        {
+        public event __RemotePtzDialog_PTZStopLeftEventHandler PTZStopLeft { add
+        { var handler = value;
             // Acquire a lock on our event provider instance
             System.Threading.Monitor.Enter(this);
             // Init runs under the same lock as the list update, so only one connection point is
@@ -1236,8 +1236,8 @@ namespace BribeTro
         /// </summary>
         /// <param name="handler"> The type safe handler to remove</param>
 
-        public void remove_PTZStopLeft(__RemotePtzDialog_PTZStopLeftEventHandler handler)
-        {
+        remove
+        { var handler = value;
             // Acquire a lock on our event provider instance
             System.Threading.Monitor.Enter(this);
             // A null list means there are no sinks, and the call returns without doing anything.
@@ -1288,15 +1288,15 @@ namespace BribeTro
                 // Release any locks on our event provider
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Add an event handler (of type __RemotePtzDialog_PTZStopUpEventHandler) to listen to events raised on this connection point.
         /// </summary>
         /// <param name="handler">The type safe handler to add</param>
 
-        public void add_PTZStopUp(__RemotePtzDialog_PTZStopUpEventHandler handler)
-        {
+        public event __RemotePtzDialog_PTZStopUpEventHandler PTZStopUp { add
+        { var handler = value;
             // Acquire a lock on our event provider instance
             System.Threading.Monitor.Enter(this);
             // Each StopUp handler gets its own sink and cookie. Duplicates are advised separately.
@@ -1337,8 +1337,8 @@ namespace BribeTro
         /// </summary>
         /// <param name="handler"> The type safe handler to remove</param>
 
-        public void remove_PTZStopUp(__RemotePtzDialog_PTZStopUpEventHandler handler)
-        {
+        remove
+        { var handler = value;
             // Acquire a lock on our event provider instance
             System.Threading.Monitor.Enter(this);
             // The null check skips helpers that were registered for other events.
@@ -1388,15 +1388,15 @@ namespace BribeTro
                 // Release any locks on our event provider
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Add an event handler (of type __RemotePtzDialog_PTZStopDownEventHandler) to listen to events raised on this connection point.
         /// </summary>
         /// <param name="handler">The type safe handler to add</param>
 
-        public void add_PTZStopDown(__RemotePtzDialog_PTZStopDownEventHandler handler)
-        {
+        public event __RemotePtzDialog_PTZStopDownEventHandler PTZStopDown { add
+        { var handler = value;
             // Acquire a lock on our event provider instance
             System.Threading.Monitor.Enter(this);
             // Enter is placed before the try, so Exit runs only for a monitor that was entered.
@@ -1438,8 +1438,8 @@ namespace BribeTro
         /// </summary>
         /// <param name="handler"> The type safe handler to remove</param>
 
-        public void remove_PTZStopDown(__RemotePtzDialog_PTZStopDownEventHandler handler)
-        {
+        remove
+        { var handler = value;
             // Acquire a lock on our event provider instance
             System.Threading.Monitor.Enter(this);
             // Only one matching helper is removed per call. Duplicate adds need matching removes.
@@ -1490,15 +1490,15 @@ namespace BribeTro
                 // Release any locks on our event provider
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Add an event handler (of type __RemotePtzDialog_PTZStopUpLeftEventHandler) to listen to events raised on this connection point.
         /// </summary>
         /// <param name="handler">The type safe handler to add</param>
 
-        public void add_PTZStopUpLeft(__RemotePtzDialog_PTZStopUpLeftEventHandler handler)
-        {
+        public event __RemotePtzDialog_PTZStopUpLeftEventHandler PTZStopUpLeft { add
+        { var handler = value;
             // Acquire a lock on our event provider instance
             System.Threading.Monitor.Enter(this);
             // The check for a null connection point is inside the lock, so two threads do not both
@@ -1541,8 +1541,8 @@ namespace BribeTro
         /// </summary>
         /// <param name="handler"> The type safe handler to remove</param>
 
-        public void remove_PTZStopUpLeft(__RemotePtzDialog_PTZStopUpLeftEventHandler handler)
-        {
+        remove
+        { var handler = value;
             // Acquire a lock on our event provider instance
             System.Threading.Monitor.Enter(this);
             // Delegate equality, not reference identity, decides the match, so an equal delegate
@@ -1593,15 +1593,15 @@ namespace BribeTro
                 // Release any locks on our event provider
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Add an event handler (of type __RemotePtzDialog_PTZStopUpRightEventHandler) to listen to events raised on this connection point.
         /// </summary>
         /// <param name="handler">The type safe handler to add</param>
 
-        public void add_PTZStopUpRight(__RemotePtzDialog_PTZStopUpRightEventHandler handler)
-        {
+        public event __RemotePtzDialog_PTZStopUpRightEventHandler PTZStopUpRight { add
+        { var handler = value;
             // Acquire a lock on our event provider instance
             System.Threading.Monitor.Enter(this);
             // A handler added twice gets two sinks. Each remove call takes out one.
@@ -1642,8 +1642,8 @@ namespace BribeTro
         /// </summary>
         /// <param name="handler"> The type safe handler to remove</param>
 
-        public void remove_PTZStopUpRight(__RemotePtzDialog_PTZStopUpRightEventHandler handler)
-        {
+        remove
+        { var handler = value;
             // Acquire a lock on our event provider instance
             System.Threading.Monitor.Enter(this);
             // Breaking right after the match keeps the loop off indexes shifted by RemoveAt.
@@ -1694,15 +1694,15 @@ namespace BribeTro
                 // Release any locks on our event provider
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Add an event handler (of type __RemotePtzDialog_PTZStopDownLeftEventHandler) to listen to events raised on this connection point.
         /// </summary>
         /// <param name="handler">The type safe handler to add</param>
 
-        public void add_PTZStopDownLeft(__RemotePtzDialog_PTZStopDownLeftEventHandler handler)
-        {
+        public event __RemotePtzDialog_PTZStopDownLeftEventHandler PTZStopDownLeft { add
+        { var handler = value;
             // Acquire a lock on our event provider instance
             System.Threading.Monitor.Enter(this);
             // The lock makes the Init check, the Advise and the list add one step for other
@@ -1744,8 +1744,8 @@ namespace BribeTro
         /// </summary>
         /// <param name="handler"> The type safe handler to remove</param>
 
-        public void remove_PTZStopDownLeft(__RemotePtzDialog_PTZStopDownLeftEventHandler handler)
-        {
+        remove
+        { var handler = value;
             // Acquire a lock on our event provider instance
             System.Threading.Monitor.Enter(this);
             // A null list means no sinks exist, so removal is a no-op.
@@ -1796,15 +1796,15 @@ namespace BribeTro
                 // Release any locks on our event provider
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Add an event handler (of type __RemotePtzDialog_PTZStopDownRightEventHandler) to listen to events raised on this connection point.
         /// </summary>
         /// <param name="handler">The type safe handler to add</param>
 
-        public void add_PTZStopDownRight(__RemotePtzDialog_PTZStopDownRightEventHandler handler)
-        {
+        public event __RemotePtzDialog_PTZStopDownRightEventHandler PTZStopDownRight { add
+        { var handler = value;
             // Acquire a lock on our event provider instance
             System.Threading.Monitor.Enter(this);
             // Every StopDownRight handler is advised on its own sink. The sinks share one
@@ -1846,8 +1846,8 @@ namespace BribeTro
         /// </summary>
         /// <param name="handler"> The type safe handler to remove</param>
 
-        public void remove_PTZStopDownRight(__RemotePtzDialog_PTZStopDownRightEventHandler handler)
-        {
+        remove
+        { var handler = value;
             // Acquire a lock on our event provider instance
             System.Threading.Monitor.Enter(this);
             // Helpers registered for other events have a null field here and never match.
@@ -1896,15 +1896,15 @@ namespace BribeTro
                 // Release any locks on our event provider
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Add an event handler (of type __RemotePtzDialog_PTZStopZoomInEventHandler) to listen to events raised on this connection point.
         /// </summary>
         /// <param name="handler">The type safe handler to add</param>
 
-        public void add_PTZStopZoomIn(__RemotePtzDialog_PTZStopZoomInEventHandler handler)
-        {
+        public event __RemotePtzDialog_PTZStopZoomInEventHandler PTZStopZoomIn { add
+        { var handler = value;
             // Acquire a lock on our event provider instance
             System.Threading.Monitor.Enter(this);
             // Exit in the finally pairs with this Enter even when Advise throws.
@@ -1946,8 +1946,8 @@ namespace BribeTro
         /// </summary>
         /// <param name="handler"> The type safe handler to remove</param>
 
-        public void remove_PTZStopZoomIn(__RemotePtzDialog_PTZStopZoomInEventHandler handler)
-        {
+        remove
+        { var handler = value;
             // Acquire a lock on our event provider instance
             System.Threading.Monitor.Enter(this);
             // Only the first equal StopZoomIn helper is removed by each call.
@@ -1998,15 +1998,15 @@ namespace BribeTro
                 // Release any locks on our event provider
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Add an event handler (of type __RemotePtzDialog_PTZStopZoomOutEventHandler) to listen to events raised on this connection point.
         /// </summary>
         /// <param name="handler">The type safe handler to add</param>
 
-        public void add_PTZStopZoomOut(__RemotePtzDialog_PTZStopZoomOutEventHandler handler)
-        {
+        public event __RemotePtzDialog_PTZStopZoomOutEventHandler PTZStopZoomOut { add
+        { var handler = value;
             // Acquire a lock on our event provider instance
             System.Threading.Monitor.Enter(this);
             // Init runs inside the lock, so concurrent adds share one connection point.
@@ -2047,8 +2047,8 @@ namespace BribeTro
         /// </summary>
         /// <param name="handler"> The type safe handler to remove</param>
 
-        public void remove_PTZStopZoomOut(__RemotePtzDialog_PTZStopZoomOutEventHandler handler)
-        {
+        remove
+        { var handler = value;
             // Acquire a lock on our event provider instance
             System.Threading.Monitor.Enter(this);
             // Removing a handler that was never added leaves both the list and the connection
@@ -2099,15 +2099,15 @@ namespace BribeTro
                 // Release any locks on our event provider
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Add an event handler (of type __RemotePtzDialog_BtnCallPresetEventHandler) to listen to events raised on this connection point.
         /// </summary>
         /// <param name="handler">The type safe handler to add</param>
 
-        public void add_BtnCallPreset(__RemotePtzDialog_BtnCallPresetEventHandler handler)
-        {
+        public event __RemotePtzDialog_BtnCallPresetEventHandler BtnCallPreset { add
+        { var handler = value;
             // Acquire a lock on our event provider instance
             System.Threading.Monitor.Enter(this);
             // Each preset handler gets its own sink. Adding it twice means two calls per event.
@@ -2148,8 +2148,8 @@ namespace BribeTro
         /// </summary>
         /// <param name="handler"> The type safe handler to remove</param>
 
-        public void remove_BtnCallPreset(__RemotePtzDialog_BtnCallPresetEventHandler handler)
-        {
+        remove
+        { var handler = value;
             // Acquire a lock on our event provider instance
             System.Threading.Monitor.Enter(this);
             // The loop breaks after its one removal, so the count read before the loop stays
@@ -2200,15 +2200,15 @@ namespace BribeTro
                 // Release any locks on our event provider
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Add an event handler (of type __RemotePtzDialog_ComboCameraChangedEventHandler) to listen to events raised on this connection point.
         /// </summary>
         /// <param name="handler">The type safe handler to add</param>
 
-        public void add_ComboCameraChanged(__RemotePtzDialog_ComboCameraChangedEventHandler handler)
-        {
+        public event __RemotePtzDialog_ComboCameraChangedEventHandler ComboCameraChanged { add
+        { var handler = value;
             // Acquire a lock on our event provider instance
             System.Threading.Monitor.Enter(this);
             // The lock keeps this add from interleaving with a remove that is clearing the fields.
@@ -2249,8 +2249,8 @@ namespace BribeTro
         /// </summary>
         /// <param name="handler"> The type safe handler to remove</param>
 
-        public void remove_ComboCameraChanged(__RemotePtzDialog_ComboCameraChangedEventHandler handler)
-        {
+        remove
+        { var handler = value;
             // Acquire a lock on our event provider instance
             System.Threading.Monitor.Enter(this);
             // Only the helper whose camera-changed field equals the handler can match. Helpers for
@@ -2302,15 +2302,15 @@ namespace BribeTro
                 // Release any locks on our event provider
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Add an event handler (of type __RemotePtzDialog_BtnCloseEventHandler) to listen to events raised on this connection point.
         /// </summary>
         /// <param name="handler">The type safe handler to add</param>
 
-        public void add_BtnClose(__RemotePtzDialog_BtnCloseEventHandler handler)
-        {
+        public event __RemotePtzDialog_BtnCloseEventHandler BtnClose { add
+        { var handler = value;
             // Acquire a lock on our event provider instance
             System.Threading.Monitor.Enter(this);
             // Each close handler gets a separate sink and cookie on the shared connection point.
@@ -2351,8 +2351,8 @@ namespace BribeTro
         /// </summary>
         /// <param name="handler"> The type safe handler to remove</param>
 
-        public void remove_BtnClose(__RemotePtzDialog_BtnCloseEventHandler handler)
-        {
+        remove
+        { var handler = value;
             // Acquire a lock on our event provider instance
             System.Threading.Monitor.Enter(this);
             // A null list means nothing is registered, so the call does nothing.
@@ -2403,15 +2403,15 @@ namespace BribeTro
                 // Release any locks on our event provider
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Add an event handler (of type __RemotePtzDialog_BtnSettingsEventHandler) to listen to events raised on this connection point.
         /// </summary>
         /// <param name="handler">The type safe handler to add</param>
 
-        public void add_BtnSettings(__RemotePtzDialog_BtnSettingsEventHandler handler)
-        {
+        public event __RemotePtzDialog_BtnSettingsEventHandler BtnSettings { add
+        { var handler = value;
             // Acquire a lock on our event provider instance
             System.Threading.Monitor.Enter(this);
             // Enter before try, Exit in finally: the monitor is released on every path after it is
@@ -2454,8 +2454,8 @@ namespace BribeTro
         /// </summary>
         /// <param name="handler"> The type safe handler to remove</param>
 
-        public void remove_BtnSettings(__RemotePtzDialog_BtnSettingsEventHandler handler)
-        {
+        remove
+        { var handler = value;
             // Acquire a lock on our event provider instance
             System.Threading.Monitor.Enter(this);
             // Only the first matching settings helper is removed. Duplicates need further calls.
@@ -2506,7 +2506,7 @@ namespace BribeTro
                 // Release any locks on our event provider
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Construct an _EventProvider for IRemotePtzDialog given the RCW that exposes the IConnectionPointContainer.
@@ -2527,7 +2527,7 @@ namespace BribeTro
         {
             // Runs the Finalize cleanup now, on the calling thread, instead of waiting for the
             // garbage collector.
-            this.Finalize();
+            this.Cleanup();
             // This comes after the cleanup on purpose. If Finalize throws, this line is skipped
             // and the collector still finalizes the object later. Once suppressed, Finalize is not
             // run a second time.

@@ -25,8 +25,8 @@ namespace BribeTro
             m_ConnectionPoint = (IConnectionPoint)tmp_ConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
-        public void add_ButtonAccept(__ScheduleDialog_ButtonAcceptEventHandler pDelegate)
-        {
+        public event __ScheduleDialog_ButtonAcceptEventHandler ButtonAccept { add
+        { var pDelegate = value;
             // Adds and removes for both events lock the same object, because they mutate the
             // shared list and connection point.
             System.Threading.Monitor.Enter(this);
@@ -49,8 +49,8 @@ namespace BribeTro
                 System.Threading.Monitor.Exit(this);
             }
         }
-        public void remove_ButtonAccept(__ScheduleDialog_ButtonAcceptEventHandler pDelegate)
-        {
+        remove
+        { var pDelegate = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -86,10 +86,10 @@ namespace BribeTro
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
-        public void add_ButtonCancel(__ScheduleDialog_ButtonCancelEventHandler pDelegate)
-        {
+        public event __ScheduleDialog_ButtonCancelEventHandler ButtonCancel { add
+        { var pDelegate = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -107,8 +107,8 @@ namespace BribeTro
                 System.Threading.Monitor.Exit(this);
             }
         }
-        public void remove_ButtonCancel(__ScheduleDialog_ButtonCancelEventHandler pDelegate)
-        {
+        remove
+        { var pDelegate = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -139,7 +139,7 @@ namespace BribeTro
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
 
         public __ScheduleDialog_EventProvider(object pRCW)
         {
@@ -150,7 +150,7 @@ namespace BribeTro
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
         }
         #endregion

@@ -53,7 +53,7 @@ namespace BribeTro {
         /// SuppressFinalize after Finalize keeps the garbage collector from running it again.
         /// </summary>
         public void Dispose() {
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }

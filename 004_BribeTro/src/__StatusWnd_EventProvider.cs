@@ -51,8 +51,8 @@ namespace BribeTro
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
-        public void add_AlarmOutputClicked(BribeTro.__StatusWnd_AlarmOutputClickedEventHandler handler)
-        {
+        public event BribeTro.__StatusWnd_AlarmOutputClickedEventHandler AlarmOutputClicked { add
+        { var handler = value;
             // Serializes Init, Advise and list changes across concurrent callers.
             lock (this)
             {
@@ -71,8 +71,8 @@ namespace BribeTro
             }
         }
         
-        public void remove_AlarmOutputClicked(BribeTro.__StatusWnd_AlarmOutputClickedEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_aEventSinkHelpers != null))
@@ -106,7 +106,7 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
         
         public __StatusWnd_EventProvider(object pUnkCP)
         {
@@ -115,7 +115,7 @@ namespace BribeTro
 
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             GC.SuppressFinalize(this);
         }
     }

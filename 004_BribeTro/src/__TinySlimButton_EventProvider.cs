@@ -30,8 +30,8 @@ namespace BribeTro
             m_ConnectionPoint = (IConnectionPoint)tmp_ConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
-        public void add_ButtonClicked(__TinySlimButton_ButtonClickedEventHandler pDelegate)
-        {
+        public event __TinySlimButton_ButtonClickedEventHandler ButtonClicked { add
+        { var pDelegate = value;
             // Serializes add and remove, because both mutate the sink list and the connection
             // point.
             System.Threading.Monitor.Enter(this);
@@ -52,8 +52,8 @@ namespace BribeTro
                 System.Threading.Monitor.Exit(this);
             }
         }
-        public void remove_ButtonClicked(__TinySlimButton_ButtonClickedEventHandler pDelegate)
-        {
+        remove
+        { var pDelegate = value;
             System.Threading.Monitor.Enter(this);
             try
             {
@@ -86,7 +86,7 @@ namespace BribeTro
             {
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         public __TinySlimButton_EventProvider(object pRCW)
         {
             m_ConnectionPointContainer = (IConnectionPointContainer)pRCW;
@@ -96,7 +96,7 @@ namespace BribeTro
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
         }
         #endregion

@@ -45,8 +45,8 @@ namespace BribeTro
 		/// Each subscription gets its own sink and cookie, so adding the same handler twice advises
 		/// twice and needs two removals.
 		/// </summary>
-		public void add_Resizing(__TransPicPedestrian_ResizingEventHandler h)
-		{
+		public event __TransPicPedestrian_ResizingEventHandler Resizing { add
+		{ var h = value;
 			// Locks on this so adds and removes never interleave with Init or with the release of
 			// the connection point.
 			Monitor.Enter(this);
@@ -72,8 +72,8 @@ namespace BribeTro
 			}
 		}
 
-		public void remove_Resizing(__TransPicPedestrian_ResizingEventHandler h)
-		{
+		remove
+		{ var h = value;
 			Monitor.Enter(this);
 			try
 			{
@@ -116,10 +116,10 @@ namespace BribeTro
 			{
 				Monitor.Exit(this);
 			}
-		}
+		} }
 
-		public void add_Moving(__TransPicPedestrian_MovingEventHandler h)
-		{
+		public event __TransPicPedestrian_MovingEventHandler Moving { add
+		{ var h = value;
 			Monitor.Enter(this);
 			try
 			{
@@ -140,8 +140,8 @@ namespace BribeTro
 			}
 		}
 
-		public void remove_Moving(__TransPicPedestrian_MovingEventHandler h)
-		{
+		remove
+		{ var h = value;
 			Monitor.Enter(this);
 			try
 			{
@@ -176,10 +176,10 @@ namespace BribeTro
 			{
 				Monitor.Exit(this);
 			}
-		}
+		} }
 
-		public void add_ObjectSelected(__TransPicPedestrian_ObjectSelectedEventHandler h)
-		{
+		public event __TransPicPedestrian_ObjectSelectedEventHandler ObjectSelected { add
+		{ var h = value;
 			Monitor.Enter(this);
 			try
 			{
@@ -200,8 +200,8 @@ namespace BribeTro
 			}
 		}
 
-		public void remove_ObjectSelected(__TransPicPedestrian_ObjectSelectedEventHandler h)
-		{
+		remove
+		{ var h = value;
 			Monitor.Enter(this);
 			try
 			{
@@ -236,7 +236,7 @@ namespace BribeTro
 			{
 				Monitor.Exit(this);
 			}
-		}
+		} }
 
 		public __TransPicPedestrian_EventProvider(object RCW)
 		{

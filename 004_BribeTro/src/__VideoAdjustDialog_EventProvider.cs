@@ -60,7 +60,7 @@ namespace BribeTro {
         /// Each add advises its own sink helper, so adding one handler twice gives two helpers, two
         /// cookies and two calls per event.
         /// </summary>
-        public void add_ButtonAccept(__VideoAdjustDialog_ButtonAcceptEventHandler handler) {
+        public event __VideoAdjustDialog_ButtonAcceptEventHandler ButtonAccept { add { var handler = value;
             //lock this object
             System.Threading.Monitor.Enter(this);
             // Enter stays outside the try so Exit runs only once the lock is held. All adds and
@@ -93,7 +93,7 @@ namespace BribeTro {
         /// Removes at most one helper per call. Removing a handler that was never added, or
         /// removing before any add, does nothing.
         /// </summary>
-        public void remove_ButtonAccept(__VideoAdjustDialog_ButtonAcceptEventHandler handler) {
+        remove { var handler = value;
             //lock this object
             System.Threading.Monitor.Enter(this);
             try {
@@ -137,12 +137,12 @@ namespace BribeTro {
                 //unlock this object
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         
         /// <summary>
         /// Same steps as add_ButtonAccept, with the handler stored in the ButtonCancel slot.
         /// </summary>
-        public void add_ButtonCancel(__VideoAdjustDialog_ButtonCancelEventHandler handler) {
+        public event __VideoAdjustDialog_ButtonCancelEventHandler ButtonCancel { add { var handler = value;
             //lock this object
             System.Threading.Monitor.Enter(this);
             try {
@@ -167,7 +167,7 @@ namespace BribeTro {
         /// Only helpers holding an equal ButtonCancel delegate match, and just the first match is
         /// removed.
         /// </summary>
-        public void remove_ButtonCancel(__VideoAdjustDialog_ButtonCancelEventHandler handler) {
+        remove { var handler = value;
             //lock this object
             System.Threading.Monitor.Enter(this);
             try {
@@ -201,12 +201,12 @@ namespace BribeTro {
                 //unlock this object
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         
         /// <summary>
         /// Each call advises a new helper carrying only the ButtonPattern handler.
         /// </summary>
-        public void add_ButtonPattern(__VideoAdjustDialog_ButtonPatternEventHandler handler) {
+        public event __VideoAdjustDialog_ButtonPatternEventHandler ButtonPattern { add { var handler = value;
             //lock this object
             System.Threading.Monitor.Enter(this);
             try {
@@ -230,7 +230,7 @@ namespace BribeTro {
         /// <summary>
         /// If the handler was added twice, each call removes one of its two helpers.
         /// </summary>
-        public void remove_ButtonPattern(__VideoAdjustDialog_ButtonPatternEventHandler handler) {
+        remove { var handler = value;
             //lock this object
             System.Threading.Monitor.Enter(this);
             try {
@@ -262,13 +262,13 @@ namespace BribeTro {
                 //unlock this object
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         
         /// <summary>
         /// Adding here opens the shared connection if no handler for any event of this dialog is
         /// present.
         /// </summary>
-        public void add_PatternChanged(__VideoAdjustDialog_PatternChangedEventHandler handler) {
+        public event __VideoAdjustDialog_PatternChangedEventHandler PatternChanged { add { var handler = value;
             //lock this object
             System.Threading.Monitor.Enter(this);
             try {
@@ -292,7 +292,7 @@ namespace BribeTro {
         /// <summary>
         /// Matches on the PatternChanged slot only; handlers for other events are never touched.
         /// </summary>
-        public void remove_PatternChanged(__VideoAdjustDialog_PatternChangedEventHandler handler) {
+        remove { var handler = value;
             //lock this object
             System.Threading.Monitor.Enter(this);
             try {
@@ -324,12 +324,12 @@ namespace BribeTro {
                 //unlock this object
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         
         /// <summary>
         /// Each call advises a new helper carrying only the BrightnessChanged handler.
         /// </summary>
-        public void add_BrightnessChanged(__VideoAdjustDialog_BrightnessChangedEventHandler handler) {
+        public event __VideoAdjustDialog_BrightnessChangedEventHandler BrightnessChanged { add { var handler = value;
             //lock this object
             System.Threading.Monitor.Enter(this);
             try {
@@ -353,7 +353,7 @@ namespace BribeTro {
         /// <summary>
         /// Matches on the BrightnessChanged slot; the first equal delegate found is detached.
         /// </summary>
-        public void remove_BrightnessChanged(__VideoAdjustDialog_BrightnessChangedEventHandler handler) {
+        remove { var handler = value;
             //lock this object
             System.Threading.Monitor.Enter(this);
             try {
@@ -385,12 +385,12 @@ namespace BribeTro {
                 //unlock this object
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         
         /// <summary>
         /// Each call advises a new helper carrying only the ContrastChanged handler.
         /// </summary>
-        public void add_ContrastChanged(__VideoAdjustDialog_ContrastChangedEventHandler handler) {
+        public event __VideoAdjustDialog_ContrastChangedEventHandler ContrastChanged { add { var handler = value;
             //lock this object
             System.Threading.Monitor.Enter(this);
             try {
@@ -415,7 +415,7 @@ namespace BribeTro {
         /// Removing the last ContrastChanged handler also closes the connection when no other
         /// events have handlers.
         /// </summary>
-        public void remove_ContrastChanged(__VideoAdjustDialog_ContrastChangedEventHandler handler) {
+        remove { var handler = value;
             //lock this object
             System.Threading.Monitor.Enter(this);
             try {
@@ -447,7 +447,7 @@ namespace BribeTro {
                 //unlock this object
                 System.Threading.Monitor.Exit(this);
             }
-        }
+        } }
         
         /// <summary>
         /// The cast queries objParent for IConnectionPointContainer and throws InvalidCastException
@@ -463,7 +463,7 @@ namespace BribeTro {
         /// the garbage collector from running it a second time.
         /// </summary>
         public void Dispose() {
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }

@@ -50,8 +50,8 @@ namespace BribeTro
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
-        public void add_SliderChanged(BribeTro.__ZoomControl_SliderChangedEventHandler handler)
-        {
+        public event BribeTro.__ZoomControl_SliderChangedEventHandler SliderChanged { add
+        { var handler = value;
             // The lock keeps Init, Advise and list updates from interleaving across threads.
             lock (this)
             {
@@ -70,8 +70,8 @@ namespace BribeTro
             }
         }
         
-        public void remove_SliderChanged(BribeTro.__ZoomControl_SliderChangedEventHandler handler)
-        {
+        remove
+        { var handler = value;
             lock (this)
             {
                 if ((this.m_aEventSinkHelpers != null))
@@ -105,7 +105,7 @@ namespace BribeTro
                     }
                 }
             }
-        }
+        } }
         
         public __ZoomControl_EventProvider(object pUnkCP)
         {
@@ -114,7 +114,7 @@ namespace BribeTro
 
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             GC.SuppressFinalize(this);
         }
     }

@@ -14,7 +14,7 @@ namespace BribeTro
 	[ClassInterface(ClassInterfaceType.None)]
 	[TypeLibType(TypeLibTypeFlags.FControl)]
 	[ComImport]
-	public class bridgeDialogClass : _bridgeDialog, bridgeDialog, __bridgeDialog_Event
+	public partial class bridgeDialogClass : _bridgeDialog, bridgeDialog, __bridgeDialog_Event
 	{
 		/// <summary>
 		/// The runtime supplies every extern body through COM. DispIds must stay identical to those

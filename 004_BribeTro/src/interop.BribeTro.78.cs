@@ -170,7 +170,7 @@ namespace BribeTro
     /// exactly, including the trailing nulls.
     /// </summary>
     [ComImport, TypeLibType((short) 0x20), Guid("13EE0467-6562-482C-98FD-199B267BA9A2"), ClassInterface((short) 0), ComSourceInterfaces("BribeTro.__ZoomControl\0\0")]
-    public class ZoomControlClass : _ZoomControl, ZoomControl, __ZoomControl_Event
+    public partial class ZoomControlClass : _ZoomControl, ZoomControl, __ZoomControl_Event
     {
         /// <summary>
         /// Set the range before calling SetZoomLevel, so that the position falls inside these
