@@ -62,6 +62,27 @@ namespace BribeTro
 
         [DispId(1610809455)]
         void SetHeader([In] int nCol, [In][MarshalAs(UnmanagedType.BStr)] string oText);
+
+        [DispId(1745027163)]
+        int Row { get; set; }
+
+        [DispId(1745027162)]
+        int col { get; set; }
+
+        [DispId(1745027161)]
+        object Value { [return: MarshalAs(UnmanagedType.Struct)] get; [param: In, MarshalAs(UnmanagedType.Struct)] set; }
+
+        [DispId(1745027160)]
+        int Rows { get; set; }
+
+        [DispId(1745027159)]
+        int Cols { get; set; }
+
+        [DispId(1745027185)]
+        string Font { [return: MarshalAs(UnmanagedType.BStr)] get; [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1745027184)]
+        int BackColorSel { get; set; }
     }
 
     /// <summary>

@@ -298,6 +298,20 @@ namespace BribeTro
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x6003006f)]
         public virtual extern void SetHeader([In] int nCol, [In, MarshalAs(UnmanagedType.BStr)] string oText);
+        [DispId(0x6803005B)]
+        public virtual extern int Row { get; set; }
+        [DispId(0x6803005A)]
+        public virtual extern int col { get; set; }
+        [DispId(0x68030059)]
+        public virtual extern object Value { [return: MarshalAs(UnmanagedType.Struct)] get; [param: In, MarshalAs(UnmanagedType.Struct)] set; }
+        [DispId(0x68030058)]
+        public virtual extern int Rows { get; set; }
+        [DispId(0x68030057)]
+        public virtual extern int Cols { get; set; }
+        [DispId(0x68030071)]
+        public virtual extern string Font { [return: MarshalAs(UnmanagedType.BStr)] get; [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(0x68030070)]
+        public virtual extern int BackColorSel { get; set; }
     }
     [ComImport, Guid("85BBA592-C34B-4CCD-BD8C-89C256A2F090"), TypeLibType(TypeLibTypeFlags.FControl), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("BribeTro.__EditGridSmall\0\0")]
     public partial class EditGridSmallClass : _EditGridSmall, EditGridSmall, __EditGridSmall_Event

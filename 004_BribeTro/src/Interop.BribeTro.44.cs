@@ -309,6 +309,12 @@ namespace BribeTro
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809392)]
         public virtual extern bool AddItemWithText([In(), Out(), MarshalAs(UnmanagedType.BStr)] ref string oText);
+        
+        [DispId(1745027091)]
+        public virtual extern bool Enabled { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027091)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027091)] [param: In()] set; }
+        
+        [DispId(1745027121)]
+        public virtual extern bool Editable { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027121)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027121)] [param: In()] set; }
     }
 
     /// <summary>

@@ -538,5 +538,13 @@ namespace BribeTro {
         [System.Runtime.InteropServices.DispIdAttribute(0x6003001B)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void SelectSymbolFont([System.Runtime.InteropServices.In()] int nVal);
+        [DispId(0x68030003)]
+        public virtual extern string Caption { [return: MarshalAs(UnmanagedType.BStr)] get; [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(0x68030002)]
+        public virtual extern bool Enabled { get; set; }
+        [DispId(0x68030001)]
+        public virtual extern bool UseSymbol { get; set; }
+        [DispId(0x68030000)]
+        public virtual extern int FontSize { get; set; }
     }
 }

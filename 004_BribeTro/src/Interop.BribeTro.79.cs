@@ -148,6 +148,12 @@ namespace BribeTro
         [DispId(1610809392)]
         bool AddItemWithText(
             [In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string oText);
+
+        [DispId(1745027091)]
+        bool Enabled { get; set; }
+
+        [DispId(1745027121)]
+        bool Editable { get; set; }
     }
 
     [ComImport()]

@@ -190,6 +190,18 @@ namespace BribeTro {
 
         [DispId(1610809455)]
         bool GetCheckRemember();
+
+        [DispId(1745027075)]
+        string Status { [return: MarshalAs(UnmanagedType.BStr)] get; [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1745027074)]
+        string Action { [return: MarshalAs(UnmanagedType.BStr)] get; [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1745027073)]
+        string Username { [return: MarshalAs(UnmanagedType.BStr)] get; [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1745027072)]
+        string Password { [return: MarshalAs(UnmanagedType.BStr)] get; [param: In, MarshalAs(UnmanagedType.BStr)] set; }
     }
     /// <summary>
     /// The same binding rules apply here as on the panel interface: member order and DispIds must
@@ -253,6 +265,18 @@ namespace BribeTro {
 
         [DispId(1610809371)]
         void SelectSymbolFont([In] int nVal);
+
+        [DispId(1745027075)]
+        string Caption { [return: MarshalAs(UnmanagedType.BStr)] get; [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1745027074)]
+        bool Enabled { get; set; }
+
+        [DispId(1745027073)]
+        bool UseSymbol { get; set; }
+
+        [DispId(1745027072)]
+        int FontSize { get; set; }
     }
     [ComImport]
     [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
@@ -290,6 +314,9 @@ namespace BribeTro {
 
         [DispId(1610809371)]
         void EnableButton([In] bool bEnable);
+
+        [DispId(1745027072)]
+        string Caption { [return: MarshalAs(UnmanagedType.BStr)] get; [param: In, MarshalAs(UnmanagedType.BStr)] set; }
     }
     [ComImport]
     [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
@@ -340,6 +367,9 @@ namespace BribeTro {
 
         [DispId(1610809373)]
         void EnableButton([In] bool bEnable);
+
+        [DispId(1745027072)]
+        string Caption { [return: MarshalAs(UnmanagedType.BStr)] get; [param: In, MarshalAs(UnmanagedType.BStr)] set; }
     }
     [ComImport]
     [Guid("3934595E-205B-4FF4-9BC2-94D6A2AD5DB1")]

@@ -331,6 +331,35 @@ namespace BribeTro {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [DispId(1610809362)]
         void DisplayCBDrop();
+
+        [DispId(1745027080)]
+        int ListCount { get; }
+
+        // Getter of the indexed List property; its DispId is the one left free among the property DispIds.
+        [DispId(1745027079)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_List([In] int index);
+
+        [DispId(1745027078)]
+        int BackColor { get; set; }
+
+        [DispId(1745027077)]
+        int ForeColor { get; set; }
+
+        [DispId(1745027076)]
+        int Value { get; set; }
+
+        [DispId(1745027075)]
+        string NoneString { [return: MarshalAs(UnmanagedType.BStr)] get; [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+        [DispId(1745027074)]
+        bool Enabled { get; set; }
+
+        [DispId(1745027073)]
+        int ReplaceIndex { get; set; }
+
+        [DispId(1745027072)]
+        string Text { [return: MarshalAs(UnmanagedType.BStr)] get; }
     }
 
     /// <summary>
@@ -389,6 +418,35 @@ namespace BribeTro {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [DispId(1610809372)]
         void BatchModeEnd();
+
+        [DispId(1745027080)]
+        object SelectedItem { [return: MarshalAs(UnmanagedType.Struct)] get; [param: In, MarshalAs(UnmanagedType.Struct)] set; }
+
+        [DispId(1745027079)]
+        bool Enabled { get; set; }
+
+        [DispId(1745027078)]
+        bool AutoSizeDropWidth { get; set; }
+
+        [DispId(1745027077)]
+        int ListCount { get; }
+
+        // Getter of the indexed List property; its DispId is the one left free among the property DispIds.
+        [DispId(1745027076)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_List([In] int index);
+
+        [DispId(1745027075)]
+        int BackColor { get; set; }
+
+        [DispId(1745027074)]
+        int ForeColor { get; set; }
+
+        [DispId(1745027073)]
+        int ReplaceIndex { get; set; }
+
+        [DispId(1745027072)]
+        string Text { [return: MarshalAs(UnmanagedType.BStr)] get; }
     }
 
     /// <summary>

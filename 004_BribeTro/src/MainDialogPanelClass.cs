@@ -145,5 +145,13 @@ namespace BribeTro
         public virtual extern void SetCheckRemember([In] bool bChecked);
         [DispId(0x6003006f)]
         public virtual extern bool GetCheckRemember();
+        [DispId(0x68030003)]
+        public virtual extern string Status { [return: MarshalAs(UnmanagedType.BStr)] get; [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(0x68030002)]
+        public virtual extern string Action { [return: MarshalAs(UnmanagedType.BStr)] get; [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(0x68030001)]
+        public virtual extern string Username { [return: MarshalAs(UnmanagedType.BStr)] get; [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(0x68030000)]
+        public virtual extern string Password { [return: MarshalAs(UnmanagedType.BStr)] get; [param: In, MarshalAs(UnmanagedType.BStr)] set; }
     }
 }

@@ -31,5 +31,25 @@ namespace BribeTro
         public virtual extern void Redraw();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x6003000E)]
         public virtual extern void SetCheck([In] int nIndex, [In] bool bCheck);
+        [DispId(0x68030008)]
+        public virtual extern int ListCount { get; }
+        // Getter of the indexed List property; its DispId is the one left free among the property DispIds.
+        [DispId(0x68030007), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string get_List([In] int index);
+        [DispId(0x68030006)]
+        public virtual extern int BackColor { get; set; }
+        [DispId(0x68030005)]
+        public virtual extern int ForeColor { get; set; }
+        [DispId(0x68030004)]
+        public virtual extern int Value { get; set; }
+        [DispId(0x68030003)]
+        public virtual extern string NoneString { [return: MarshalAs(UnmanagedType.BStr)] get; [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(0x68030002)]
+        public virtual extern bool Enabled { get; set; }
+        [DispId(0x68030001)]
+        public virtual extern int ReplaceIndex { get; set; }
+        [DispId(0x68030000)]
+        public virtual extern string Text { [return: MarshalAs(UnmanagedType.BStr)] get; }
     }
 }

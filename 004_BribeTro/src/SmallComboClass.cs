@@ -43,5 +43,25 @@ namespace BribeTro
         public virtual extern object SetFocusColor([In, MarshalAs(UnmanagedType.Struct)] object bUseFocusColor, [In] int nBackColor, [In] int nForeColor);
         [DispId(0x60030016), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void SelectDisabledMode([In] bool bUseEmptyCombo);
+        [DispId(0x68030008)]
+        public virtual extern object SelectedItem { [return: MarshalAs(UnmanagedType.Struct)] get; [param: In, MarshalAs(UnmanagedType.Struct)] set; }
+        [DispId(0x68030007)]
+        public virtual extern bool Enabled { get; set; }
+        [DispId(0x68030006)]
+        public virtual extern bool AutoSizeDropWidth { get; set; }
+        [DispId(0x68030005)]
+        public virtual extern int ListCount { get; }
+        // Getter of the indexed List property; its DispId is the one left free among the property DispIds.
+        [DispId(0x68030004), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string get_List([In] int index);
+        [DispId(0x68030003)]
+        public virtual extern int BackColor { get; set; }
+        [DispId(0x68030002)]
+        public virtual extern int ForeColor { get; set; }
+        [DispId(0x68030001)]
+        public virtual extern int ReplaceIndex { get; set; }
+        [DispId(0x68030000)]
+        public virtual extern string Text { [return: MarshalAs(UnmanagedType.BStr)] get; }
     }
 }
