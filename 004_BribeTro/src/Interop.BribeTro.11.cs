@@ -1018,7 +1018,7 @@ namespace BribeTro {
         }
 
         /// <summary>
-        /// SuppressFinalize follows Finalize so the garbage collector does not finalize this object
+        /// SuppressFinalize follows Cleanup so the garbage collector does not finalize this object
         /// a second time.
         /// </summary>
         public void Dispose() {

@@ -515,7 +515,7 @@ namespace BribeTro
 		}
 		public void Dispose()
 		{
-			// Calls Finalize directly, then suppresses finalization so the cleanup does not run
+			// Calls Cleanup directly, then suppresses finalization so the cleanup does not run
 			// again.
 			Cleanup();
 			GC.SuppressFinalize(this);
@@ -698,7 +698,7 @@ namespace BribeTro
 		}
 		public void Dispose()
 		{
-			// Calls Finalize directly, then suppresses finalization so the cleanup does not run
+			// Calls Cleanup directly, then suppresses finalization so the cleanup does not run
 			// again.
 			Cleanup();
 			GC.SuppressFinalize(this);

@@ -1642,7 +1642,7 @@ namespace BribeTro {
         }
 
         /// <summary>
-        /// Runs the class's Finalize method directly, then tells the runtime not to call the
+        /// Runs the class's Cleanup method directly, then tells the runtime not to call the
         /// finalizer again for this object.
         /// </summary>
         public void Dispose() {

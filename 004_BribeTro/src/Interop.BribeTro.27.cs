@@ -308,7 +308,7 @@ namespace BribeTro
 
         public void Dispose()
         {
-            // SuppressFinalize after the explicit Finalize call keeps the garbage collector from
+            // SuppressFinalize after the explicit Cleanup call keeps the garbage collector from
             // running the finalizer a second time.
             Cleanup();
             System.GC.SuppressFinalize(this);

@@ -1,6 +1,5 @@
 // The six sink helpers of MyRemoteInterface.cs (moved here unchanged); they implement the source
 // interfaces built from __GoodSlider.cs, Interop.BribeTro.85.cs, __EmailSettingsDialog.cs and OneTrakEventSource.cs.
-using System;
 using System.Runtime.InteropServices;
 
 namespace BribeTro

@@ -448,7 +448,7 @@ namespace BribeTro {
         /// Dispose.
         /// </summary>
         public void Dispose() {
-            // Finalize is called directly here. SuppressFinalize then keeps the garbage collector
+            // Cleanup is called directly here. SuppressFinalize then keeps the garbage collector
             // from calling it again for this object.
             this.Cleanup();
             System.GC.SuppressFinalize(this);
@@ -665,7 +665,7 @@ namespace BribeTro {
         /// Dispose.
         /// </summary>
         public void Dispose() {
-            // Finalize is called directly. SuppressFinalize keeps the garbage collector from
+            // Cleanup is called directly. SuppressFinalize keeps the garbage collector from
             // calling it again.
             this.Cleanup();
             System.GC.SuppressFinalize(this);

@@ -321,7 +321,7 @@ namespace BribeTro
             m_ConnectionPointContainer = (IConnectionPointContainer)pRCW;
         }
         /// <summary>
-        /// Finalize performs the teardown. SuppressFinalize stops the GC from repeating it.
+        /// Cleanup performs the teardown. SuppressFinalize stops the GC from repeating it.
         /// </summary>
         public void Dispose()
         {

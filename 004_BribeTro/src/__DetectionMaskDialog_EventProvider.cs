@@ -2950,7 +2950,7 @@ namespace BribeTro {
         }
 
         /// <summary>
-        /// Calls Finalize directly, then GC.SuppressFinalize so the garbage collector does not run
+        /// Calls Cleanup directly, then GC.SuppressFinalize so the garbage collector does not run
         /// the finalizer again for this object.
         /// </summary>
         public void Dispose() {

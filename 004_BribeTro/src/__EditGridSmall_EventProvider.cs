@@ -32,7 +32,7 @@ namespace BribeTro
             m_ConnectionPointContainer = (IConnectionPointContainer)pRCW;
         }
         /// <summary>
-        /// Finalize runs the teardown, and SuppressFinalize keeps it from running twice.
+        /// Cleanup runs the teardown, and SuppressFinalize keeps it from running twice.
         /// </summary>
         public void Dispose()
         {

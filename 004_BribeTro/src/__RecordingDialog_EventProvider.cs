@@ -315,7 +315,7 @@ namespace BribeTro {
         }
         
         /// <summary>
-        /// SuppressFinalize after calling Finalize stops the garbage collector from running it
+        /// SuppressFinalize after calling Cleanup stops the garbage collector from running it
         /// again.
         /// </summary>
         public void Dispose() {

@@ -157,7 +157,7 @@ namespace BribeTro
             m_ConnectionPointContainer = (IConnectionPointContainer)pRCW;
         }
         /// <summary>
-        /// Finalize does the teardown here. Suppressing finalization afterwards stops the GC from
+        /// Cleanup does the teardown here. Suppressing finalization afterwards stops the GC from
         /// running it a second time.
         /// </summary>
         public void Dispose()

@@ -2528,7 +2528,7 @@ namespace BribeTro
             // Runs the Finalize cleanup now, on the calling thread, instead of waiting for the
             // garbage collector.
             this.Cleanup();
-            // This comes after the cleanup on purpose. If Finalize throws, this line is skipped
+            // This comes after the cleanup on purpose. If Cleanup throws, this line is skipped
             // and the collector still finalizes the object later. Once suppressed, Finalize is not
             // run a second time.
             System.GC.SuppressFinalize(this);

@@ -146,7 +146,7 @@ namespace BribeTro
             m_ConnectionPointContainer = (IConnectionPointContainer)pRCW;
         }
         /// <summary>
-        /// Teardown happens in Finalize. SuppressFinalize prevents a second run by the GC.
+        /// Teardown happens in Cleanup. SuppressFinalize prevents a second run by the GC.
         /// </summary>
         public void Dispose()
         {

@@ -50,7 +50,7 @@ namespace BribeTro {
         }
         
         /// <summary>
-        /// SuppressFinalize after Finalize keeps the garbage collector from running it again.
+        /// SuppressFinalize after Cleanup keeps the garbage collector from running it again.
         /// </summary>
         public void Dispose() {
             Cleanup();

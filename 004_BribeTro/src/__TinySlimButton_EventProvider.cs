@@ -92,7 +92,7 @@ namespace BribeTro
             m_ConnectionPointContainer = (IConnectionPointContainer)pRCW;
         }
         /// <summary>
-        /// Finalize runs the teardown, and SuppressFinalize prevents a second run.
+        /// Cleanup runs the teardown, and SuppressFinalize prevents a second run.
         /// </summary>
         public void Dispose()
         {

@@ -459,7 +459,7 @@ namespace BribeTro {
         }
         
         /// <summary>
-        /// Finalize comes from another part of this partial class. SuppressFinalize after it stops
+        /// Cleanup comes from another part of this partial class. SuppressFinalize after it stops
         /// the garbage collector from running it a second time.
         /// </summary>
         public void Dispose() {
