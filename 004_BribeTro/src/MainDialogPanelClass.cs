@@ -9,7 +9,7 @@ namespace BribeTro
     /// creation fails.
     /// </summary>
     [ClassInterface((short) 0), ComSourceInterfaces("BribeTro.__MainDialogPanel\0\0"), Guid("41713486-F509-40D8-BB70-19EBDA12AF88"), TypeLibType(0x20), ComImport]
-    public class MainDialogPanelClass : MainDialogPanel, _MainDialogPanel, __MainDialogPanel_Event
+    public partial class MainDialogPanelClass : MainDialogPanel, _MainDialogPanel, __MainDialogPanel_Event
     {
         /// <summary>
         /// Each DispId must match the dispatch id in the COM type library; renumbering or
@@ -145,5 +145,13 @@ namespace BribeTro
         public virtual extern void SetCheckRemember([In] bool bChecked);
         [DispId(0x6003006f)]
         public virtual extern bool GetCheckRemember();
+        [DispId(0x68030003)]
+        public virtual extern string Status { [return: MarshalAs(UnmanagedType.BStr)] get; [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(0x68030002)]
+        public virtual extern string Action { [return: MarshalAs(UnmanagedType.BStr)] get; [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(0x68030001)]
+        public virtual extern string Username { [return: MarshalAs(UnmanagedType.BStr)] get; [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(0x68030000)]
+        public virtual extern string Password { [return: MarshalAs(UnmanagedType.BStr)] get; [param: In, MarshalAs(UnmanagedType.BStr)] set; }
     }
 }

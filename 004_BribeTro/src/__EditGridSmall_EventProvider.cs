@@ -32,11 +32,11 @@ namespace BribeTro
             m_ConnectionPointContainer = (IConnectionPointContainer)pRCW;
         }
         /// <summary>
-        /// Finalize runs the teardown, and SuppressFinalize keeps it from running twice.
+        /// Cleanup runs the teardown, and SuppressFinalize keeps it from running twice.
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
         }
         #endregion
