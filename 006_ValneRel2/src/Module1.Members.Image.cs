@@ -196,4 +196,68 @@ internal partial class Module1 {
 	internal static unsafe void ippRgb24ToBgr24(byte* pBuf, int Width, int Height, int nReserved) {
 		ippRgb24ToBgr24(pBuf, pBuf, Width, Height);
 	}
+
+	// ---- Object lists (Module1.13.cs): a vector of 10-byte elements in native memory ----
+
+	/// <summary>
+	/// Constructs an empty vector.
+	/// </summary>
+	internal static unsafe void bgl(stObjectElementVector* v) {
+		v->_Myfirst = null;
+		v->_Mylast = null;
+		v->_Myend = null;
+	}
+
+	/// <summary>
+	/// Destroys the vector and frees its storage.
+	/// </summary>
+	internal static unsafe void bgm(stObjectElementVector* v) {
+		FreeMemory(v->_Myfirst);
+		bgl(v);
+	}
+
+	/// <summary>
+	/// Empties the vector; the storage is kept.
+	/// </summary>
+	internal static unsafe void bgs(stObjectElementVector* v) {
+		v->_Mylast = v->_Myfirst;
+	}
+
+	/// <summary>
+	/// Appends one element; the storage doubles when full (16 elements at first).
+	/// </summary>
+	internal static unsafe void bgq(stObjectElementVector* v, stObjectElementV001* pElement) {
+		if(v->_Mylast == v->_Myend) {
+			int count = (int)(v->_Mylast - v->_Myfirst);
+			int capacity = count == 0 ? 16 : count * 2;
+			stObjectElementV001* storage = (stObjectElementV001*)AllocateMemory((uint)(capacity * 10));
+			if(count > 0) {
+				memcpy(storage, v->_Myfirst, (uint)(count * 10));
+			}
+			FreeMemory(v->_Myfirst);
+			v->_Myfirst = storage;
+			v->_Mylast = storage + count;
+			v->_Myend = storage + capacity;
+		}
+		*v->_Mylast = *pElement;
+		v->_Mylast++;
+	}
+
+	/// <summary>
+	/// Appends every element of pSrc to pDes (the callers empty pDes first).
+	/// </summary>
+	internal static unsafe void bgn(stObjectElementVector* pDes, stObjectElementVector* pSrc) {
+		for(stObjectElementV001* p = pSrc->_Myfirst; p != pSrc->_Mylast; ++p) {
+			bgq(pDes, p);
+		}
+	}
+
+	/// <summary>
+	/// After a change under the list lock: the count byte follows the elements held (at most
+	/// 255).
+	/// </summary>
+	internal static unsafe void bfy(CVstObjectList* pList) {
+		int count = (int)(pList->m_CurrnetVstObjectListMemory._Mylast - pList->m_CurrnetVstObjectListMemory._Myfirst);
+		pList->m_nVstObjectListCurrentSize = (byte)(count > 255 ? 255 : count);
+	}
 }

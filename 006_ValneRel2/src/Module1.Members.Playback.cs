@@ -4,10 +4,10 @@ using System.Runtime.InteropServices;
 /// <summary>
 /// What PlaybackForm calls on its native helpers. The viewer, screenshot tools and display
 /// system are wrappers like those of Module1.14.cs: open byte at +4, native handle at +8.
-///   CVstPlaybackViewer (16 bytes): VPV handle, +12 result of the last open.
-///   CScreenshotToolsWrapper (20 bytes): VSM handle, +12 tracked image id, +16 highlighted rect count.
+///   CVstPlaybackViewer: VPV handle, +0 result of the last open.
+///   CScreenshotToolsWrapper: VSM handle, +0 tracked image id.
 ///   CVideoDisplaySystem (12 bytes): VVDS handle of the screenshot window.
-///   CVstTime (16 bytes): +0 UTC as a FILETIME count (100 ns since 1601), +8 time zone bias in
+///   CVstTime: +0 UTC as a FILETIME count (100 ns since 1601), +8 time zone bias in
 ///     minutes (local = UTC - bias), set by fromTimeZone.
 /// </summary>
 internal partial class Module1 {
@@ -17,12 +17,12 @@ internal partial class Module1 {
 	/// </summary>
 	internal static unsafe void openConnection(CVstPlaybackViewer* viewer, [MarshalAs(UnmanagedType.U1)] bool bLocalServer, sbyte* pAddress, int nPort, int nCamNo, sbyte* pUsername, sbyte* pPassword) {
 		if(!IsWrapperOpen(viewer)) {
-			*(int*)((nint)viewer + 12) = 1;
+			*(int*)viewer = 1;
 			return;
 		}
 		VPVClose(GetWrapperHandle(viewer));
 		VPVSetConnectionInfo(GetWrapperHandle(viewer), bLocalServer, pAddress, nPort, nCamNo, pUsername, pPassword);
-		*(int*)((nint)viewer + 12) = VPVOpen(GetWrapperHandle(viewer));
+		*(int*)viewer = VPVOpen(GetWrapperHandle(viewer));
 	}
 
 	/// <summary>
@@ -30,7 +30,7 @@ internal partial class Module1 {
 	/// when the open succeeded but no connection came within 5 seconds.
 	/// </summary>
 	internal static unsafe int pollConnectionStatus(CVstPlaybackViewer* viewer) {
-		int result = *(int*)((nint)viewer + 12);
+		int result = *(int*)viewer;
 		if(result != 0 || !IsWrapperOpen(viewer)) {
 			return result != 0 ? result : 1;
 		}
@@ -138,12 +138,22 @@ internal partial class Module1 {
 		if(IsWrapperOpen(tools)) VSMSetCenterPointFromZoomed(GetWrapperHandle(tools), x, y);
 	}
 
+	/// <summary>
+	/// The frame shown is set again without its coloured rectangles.
+	/// </summary>
 	internal static unsafe void clearHighlightedRects(CScreenshotToolsWrapper* tools) {
-		*(int*)((nint)tools + 16) = 0;
+		if(!IsWrapperOpen(tools)) {
+			return;
+		}
+		int width = 0, height = 0;
+		byte* frame = VSMGetOriginalFrame(GetWrapperHandle(tools), &width, &height);
+		if(frame != null) {
+			VSMSetOriginalFrame2(GetWrapperHandle(tools), frame, width, height, 0, null, 0, *(int*)tools, 0);
+		}
 	}
 
 	internal static unsafe void clearTrackedImageId(CScreenshotToolsWrapper* tools, int nImageId) {
-		*(int*)((nint)tools + 12) = nImageId;
+		*(int*)tools = nImageId;
 	}
 
 	// ---- CVstTime ----
