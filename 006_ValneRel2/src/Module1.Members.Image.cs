@@ -3,8 +3,9 @@ using System;
 /// <summary>
 /// Pixel-format helpers that Module1.9, .10 and .13 call, as managed loops. Arguments follow the
 /// files beside them: output buffer first, then input, then the input size.
-/// YV12 is Y, V, U planes; YV12b (I420) is Y, U, V; an "Rgb24" buffer holds R, G, B and a "Bgr24"
-/// buffer B, G, R. The 24- and 16-bit YUV conversions go through the 32-bit conversions of
+/// YV12 is a Y plane and two quarter-size chroma planes, the first one read as U by the
+/// conversions of Module1.10/.11; YV12b has the same planes with every byte signed (value - 128).
+/// An "Rgb24" buffer holds R, G, B and a "Bgr24" buffer B, G, R. The 24- and 16-bit YUV conversions go through the 32-bit conversions of
 /// Module1.11 (same table, same bottom-up rows) and pack each pixel, 16-bit as 5-6-5.
 /// </summary>
 internal partial class Module1 {
@@ -82,8 +83,8 @@ internal partial class Module1 {
 	/// </summary>
 	internal static unsafe void IppYV12toRgb24(byte* pRgb, byte* pYV12, int Width, int Height) {
 		byte* pY = pYV12;
-		byte* pV = pYV12 + Width * Height;
-		byte* pU = pV + (Width / 2) * (Height / 2);
+		byte* pU = pYV12 + Width * Height;
+		byte* pV = pU + (Width / 2) * (Height / 2);
 		for(int j = 0; j < Height; ++j) {
 			for(int i = 0; i < Width; ++i) {
 				int c = 298 * (pY[j * Width + i] - 16);
@@ -98,18 +99,28 @@ internal partial class Module1 {
 	}
 
 	internal static unsafe void IppRgb24toYV12(byte* pYV12, byte* pRgb, int Width, int Height) {
-		byte* pV = pYV12 + Width * Height;
-		RgbToPlanes(pYV12, pV + (Width / 2) * (Height / 2), pV, pRgb, Width, Height, 0, 2);
+		byte* pU = pYV12 + Width * Height;
+		RgbToPlanes(pYV12, pU, pU + (Width / 2) * (Height / 2), pRgb, Width, Height, 0, 2);
 	}
 
 	internal static unsafe void IppRgb24toYV12b(byte* pYV12b, byte* pRgb, int Width, int Height) {
-		byte* pU = pYV12b + Width * Height;
-		RgbToPlanes(pYV12b, pU, pU + (Width / 2) * (Height / 2), pRgb, Width, Height, 0, 2);
+		IppRgb24toYV12(pYV12b, pRgb, Width, Height);
+		ToggleSign(pYV12b, Width * Height + 2 * (Width / 2) * (Height / 2));
 	}
 
 	internal static unsafe void IppBgr24toYV12b(byte* pYV12b, byte* pBgr, int Width, int Height) {
 		byte* pU = pYV12b + Width * Height;
 		RgbToPlanes(pYV12b, pU, pU + (Width / 2) * (Height / 2), pBgr, Width, Height, 2, 0);
+		ToggleSign(pYV12b, Width * Height + 2 * (Width / 2) * (Height / 2));
+	}
+
+	/// <summary>
+	/// Unsigned to signed samples and back (x - 128 in a byte is x ^ 0x80).
+	/// </summary>
+	internal static unsafe void ToggleSign(byte* p, int count) {
+		for(int i = 0; i < count; ++i) {
+			p[i] ^= 0x80;
+		}
 	}
 
 	/// <summary>
