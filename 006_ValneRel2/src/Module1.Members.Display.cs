@@ -45,7 +45,8 @@ internal partial class Module1 {
 		NativeHandle* handle = (NativeHandle*)AllocateMemory(8);
 		AllocHandle(handle);
 		SetMainFormHandle(handle, form);
-		*(int*)callback = (int)handle;
+		// Field 0 is read back as a pointer (ForwardNotify, ReleaseCallback).
+		*(NativeHandle**)callback = handle;
 		if(WaitForSingleObject((void*)*(int*)((nint)instance + 44160), uint.MaxValue) == 0) {
 			*(int*)((nint)instance + MultiServerNotifyContext) = (int)callback;
 			ReleaseSemaphore((void*)*(int*)((nint)instance + 44160), 1, null);

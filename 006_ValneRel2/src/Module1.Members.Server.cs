@@ -486,8 +486,10 @@ internal partial class Module1 {
 		*(int*)((nint)server + 2700) = (int)CreateSemaphoreW(null, 1, 1, null);
 		// The audio relay guards its path with its own semaphore at +392.
 		*(int*)((nint)server + 1836 + 392) = (int)CreateSemaphoreW(null, 1, 1, null);
-		SetServerInstance((CConnectionManager*)((nint)server + 248), server);
+		// The status manager first: its slot (+4) is written pointer-wide, which reaches the server
+		// slot at +8 on a 64-bit runtime.
 		SetStatusManager(server, status);
+		SetServerInstance((CConnectionManager*)((nint)server + 248), server);
 		GetTimeZoneInformation((_TIME_ZONE_INFORMATION*)((nint)server + 2508));
 		return server;
 	}
