@@ -122,7 +122,8 @@ internal partial class Module1 {
 		}
 		delegate*<void>* first = (delegate*<void>*)_decode_pointer(__onexitbegin_app_domain);
 		delegate*<void>* last = (delegate*<void>*)_decode_pointer(__onexitend_app_domain);
-		if(last - first >= __exit_list_size_app_domain) {
+		// The list holds __exit_list_size_app_domain 4-byte slots; entries here are pointer-sized.
+		if((last - first + 1) * sizeof(void*) > __exit_list_size_app_domain * 4) {
 			return -1;
 		}
 		*last = pf;
