@@ -598,10 +598,10 @@ internal partial class Module1 {
     }
     internal static unsafe void SetServerInstance(CConnectionManager* pThis,
       CServerInstance* pServerInstance) {
-      (*(CServerInstance* *)((int)pThis + 8)) = pServerInstance;
+      (*(int*)((int)pThis + 8)) = (int)pServerInstance;
     }
     internal static unsafe void SetStatusManager(CConnectionManager* pThis, CStatusManager* pStatusManager) {
-      (*(CStatusManager* *)((int)pThis + 4)) = pStatusManager;
+      (*(int*)((int)pThis + 4)) = (int)pStatusManager;
     }
     internal static unsafe void SetLocalServerConfig(CConnectionManager* pThis, bool bEnabled,
       bool bLocalServer, sbyte* pAddress, int nPort, sbyte* pUsername,
@@ -644,7 +644,7 @@ internal partial class Module1 {
     /// </summary>
     internal static unsafe void StartAutoReconnect(CConnectionManager* pThis,
       int nAutoReconnectMode) {
-      SetStatusNumber((*(CStatusManager* *)((int)pThis + 0x4)), 1,
+      SetStatusNumber(((CStatusManager*)*(int*)((int)pThis + 0x4)), 1,
         false);
       (*(sbyte *)((int)pThis + 0x61e)) = 0;
       (*(sbyte *)((int)pThis + 0x61c)) = 0;
@@ -657,7 +657,7 @@ internal partial class Module1 {
     /// request is left pending.
     /// </summary>
     internal static unsafe void EnterIdleState(CConnectionManager* pThis) {
-      SetStatusNumber((*(CStatusManager* *)((int)pThis + 0x4)), 3, false);
+      SetStatusNumber(((CStatusManager*)*(int*)((int)pThis + 0x4)), 3, false);
       (*(int *)((int)pThis + 0x620)) = 0;
       (*(sbyte *)((int)pThis + 0x624)) = 0;
       (*(sbyte *)((int)pThis + 0x61e)) = 0;
@@ -671,7 +671,7 @@ internal partial class Module1 {
     internal static unsafe void TryReconnectOnStart(CConnectionManager* pThis) {
       if( (*(int *)((int)pThis + 0x620)) == 0 &&
           (*(byte *)((int)pThis + 0x619)) != 0 && (*(byte *)((int)pThis + 0x61a)) != 0 ) {
-        SetStatusNumber((*(CStatusManager* *)((int)pThis + 0x4)), 3,
+        SetStatusNumber(((CStatusManager*)*(int*)((int)pThis + 0x4)), 3,
           false);
         (*(sbyte *)((int)pThis + 0x624)) = 0;
         (*(sbyte *)((int)pThis + 0x61e)) = 0;
@@ -684,7 +684,7 @@ internal partial class Module1 {
     /// Disconnect, depending on 0x61a.
     /// </summary>
     internal static unsafe void RequestRecovery(CConnectionManager* pThis) {
-      SetStatusNumber((*(CStatusManager* *)((int)pThis + 0x4)), 8,
+      SetStatusNumber(((CStatusManager*)*(int*)((int)pThis + 0x4)), 8,
         false);
       (*(sbyte *)((int)pThis + 0x61e)) = 1;
     }
@@ -713,8 +713,8 @@ internal partial class Module1 {
       // reported as 11 on each such call.
       if( !((*(byte *)((int)pThis + 0x61b)) != 0) )
       {
-        if(IsWrapperReady(*(CServerInstance* *)((int)pThis + 0x8)) ) {
-          ResetServerState(*(CServerInstance* *)((int)pThis + 0x8));
+        if(IsWrapperReady((CServerInstance*)*(int*)((int)pThis + 0x8)) ) {
+          ResetServerState((CServerInstance*)*(int*)((int)pThis + 0x8));
           pRespCode = 11;
         }
       } else if( (*(byte *)((int)pThis + 0x61d)) != 0 ) {
@@ -783,7 +783,7 @@ internal partial class Module1 {
         }
       } else if( (uint)((int)nCurTime -
           (*(int *)((int)pThis + 0x628))) >= 1000u ) {
-        bRetVal = IsWrapperReady(*(CServerInstance* *)((int)pThis + 0x8));
+        bRetVal = IsWrapperReady((CServerInstance*)*(int*)((int)pThis + 0x8));
         // Losing the wrapper reports 11 only while 0x61f says a connection was marked in progress
         // or up; otherwise the check stays silent.
         if( !(bRetVal) && (*(byte *)((int)pThis + 0x61f)) != 0 ) {

@@ -18,7 +18,7 @@ internal partial class Module1
       // Only a return of 0 (WAIT_OBJECT_0) counts as acquired. Any other result, such as
       // WAIT_FAILED on a bad handle, leaves the semaphore untouched, so that path must not call
       // ReleaseSemaphore.
-      if (WaitForSingleObject(*(void**)((byte*)instance + 0xac80), 0xffffffffu) == 0u)
+      if (WaitForSingleObject((void*)*(int*)((byte*)instance + 0xac80), 0xffffffffu) == 0u)
       {
         locked = 1;
       }
@@ -36,7 +36,7 @@ internal partial class Module1
       {
         // This early exit still owns the semaphore and must release it. Otherwise the next caller
         // would wait forever on the infinite timeout.
-        ReleaseSemaphore(*(void**)((byte*)instance + 0xac80), 1, (int*)((void*)0));
+        ReleaseSemaphore((void*)*(int*)((byte*)instance + 0xac80), 1, (int*)((void*)0));
         result = false;
       }
       else
@@ -51,10 +51,10 @@ internal partial class Module1
         // Server pointers are 4 bytes apart starting at 0x831c, so server index 2 is read from
         // 0x831c + 8 = 0x8324. The call runs while the semaphore is held, so the server object is
         // used under the same lock that guards the tables.
-        ret = GetPresetName(*(CServerInstance**)((byte*)instance + 0x831c + serverIndex * 4), cameraIndex, nPresetNo, pPresetName, nDim);
+        ret = GetPresetName((CServerInstance*)*(int*)((byte*)instance + 0x831c + serverIndex * 4), cameraIndex, nPresetNo, pPresetName, nDim);
         // The release comes after the server call, so the result is captured under the lock and
         // only returned afterwards.
-        ReleaseSemaphore(*(void**)((byte*)instance + 0xac80), 1, (int*)((void*)0));
+        ReleaseSemaphore((void*)*(int*)((byte*)instance + 0xac80), 1, (int*)((void*)0));
         result = ret;
       }
       return result;
@@ -63,7 +63,7 @@ internal partial class Module1
     internal unsafe static bool GetOutputName(CMultiServerInstance* instance, int nCamIdx, int nOutputNo, sbyte* pOutputName, int nDim)
     {
       int locked;
-      if (WaitForSingleObject(*(void**)((byte*)instance + 0xac80), 0xffffffffu) == 0u)
+      if (WaitForSingleObject((void*)*(int*)((byte*)instance + 0xac80), 0xffffffffu) == 0u)
       {
         locked = 1;
       }
@@ -78,7 +78,7 @@ internal partial class Module1
       }
       else if (*(byte*)((byte*)instance + 0x104) == 0 || nCamIdx >= *(int*)((byte*)instance + 0x10c))
       {
-        ReleaseSemaphore(*(void**)((byte*)instance + 0xac80), 1, (int*)((void*)0));
+        ReleaseSemaphore((void*)*(int*)((byte*)instance + 0xac80), 1, (int*)((void*)0));
         result = false;
       }
       else
@@ -87,8 +87,8 @@ internal partial class Module1
         int serverIndex = *(int*)((byte*)instance + 0x419c + nCamIdx * 8);
         // Only the server index is looked up here. The output name is requested per server, and
         // the local camera index is not passed.
-        ret = GetOutputName(*(CServerInstance**)((byte*)instance + 0x831c + serverIndex * 4), nOutputNo, pOutputName, nDim);
-        ReleaseSemaphore(*(void**)((byte*)instance + 0xac80), 1, (int*)((void*)0));
+        ret = GetOutputName((CServerInstance*)*(int*)((byte*)instance + 0x831c + serverIndex * 4), nOutputNo, pOutputName, nDim);
+        ReleaseSemaphore((void*)*(int*)((byte*)instance + 0xac80), 1, (int*)((void*)0));
         result = ret;
       }
       return result;
@@ -97,7 +97,7 @@ internal partial class Module1
     internal unsafe static bool SetAlarmPin(CMultiServerInstance* instance, int nCamIdx, int nAlarmPinNo, int nAlarmPinType, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bState)
     {
       int locked;
-      if (WaitForSingleObject(*(void**)((byte*)instance + 0xac80), 0xffffffffu) == 0u)
+      if (WaitForSingleObject((void*)*(int*)((byte*)instance + 0xac80), 0xffffffffu) == 0u)
       {
         locked = 1;
       }
@@ -112,7 +112,7 @@ internal partial class Module1
       }
       else if (*(byte*)((byte*)instance + 0x104) == 0 || nCamIdx >= *(int*)((byte*)instance + 0x10c))
       {
-        ReleaseSemaphore(*(void**)((byte*)instance + 0xac80), 1, (int*)((void*)0));
+        ReleaseSemaphore((void*)*(int*)((byte*)instance + 0xac80), 1, (int*)((void*)0));
         result = false;
       }
       else
@@ -121,8 +121,8 @@ internal partial class Module1
         int serverIndex = *(int*)((byte*)instance + 0x419c + nCamIdx * 8);
         // Alarm pins are addressed per server as well. Two global camera indices that map to the
         // same server reach the same pin set.
-        ret = SetAlarmOutput(*(CServerInstance**)((byte*)instance + 0x831c + serverIndex * 4), nAlarmPinNo, nAlarmPinType, bState);
-        ReleaseSemaphore(*(void**)((byte*)instance + 0xac80), 1, (int*)((void*)0));
+        ret = SetAlarmOutput((CServerInstance*)*(int*)((byte*)instance + 0x831c + serverIndex * 4), nAlarmPinNo, nAlarmPinType, bState);
+        ReleaseSemaphore((void*)*(int*)((byte*)instance + 0xac80), 1, (int*)((void*)0));
         result = ret;
       }
       return result;
@@ -131,7 +131,7 @@ internal partial class Module1
     internal unsafe static bool GetIoStatus(CMultiServerInstance* instance, int nCamIdx, uint* nOutputLow, uint* nOutputHi, uint* nInputLow, uint* nInputHi)
     {
       int locked;
-      if (WaitForSingleObject(*(void**)((byte*)instance + 0xac80), 0xffffffffu) == 0u)
+      if (WaitForSingleObject((void*)*(int*)((byte*)instance + 0xac80), 0xffffffffu) == 0u)
       {
         locked = 1;
       }
@@ -146,7 +146,7 @@ internal partial class Module1
       }
       else if (*(byte*)((byte*)instance + 0x104) == 0 || nCamIdx >= *(int*)((byte*)instance + 0x10c))
       {
-        ReleaseSemaphore(*(void**)((byte*)instance + 0xac80), 1, (int*)((void*)0));
+        ReleaseSemaphore((void*)*(int*)((byte*)instance + 0xac80), 1, (int*)((void*)0));
         result = false;
       }
       else
@@ -156,8 +156,8 @@ internal partial class Module1
         // The four pointers are passed through as given and receive the low and high words of the
         // output and input state. On any refused path they are left unwritten, so callers should
         // check the returned bool before reading them.
-        ret = GetIoState(*(CServerInstance**)((byte*)instance + 0x831c + serverIndex * 4), nOutputLow, nOutputHi, nInputLow, nInputHi);
-        ReleaseSemaphore(*(void**)((byte*)instance + 0xac80), 1, (int*)((void*)0));
+        ret = GetIoState((CServerInstance*)*(int*)((byte*)instance + 0x831c + serverIndex * 4), nOutputLow, nOutputHi, nInputLow, nInputHi);
+        ReleaseSemaphore((void*)*(int*)((byte*)instance + 0xac80), 1, (int*)((void*)0));
         result = ret;
       }
       return result;
@@ -169,7 +169,7 @@ internal partial class Module1
     internal unsafe static void SetDisplayWindow(CMultiServerInstance* instance, int nCamIdx, NativeWindowHandle* hWnd)
     {
       int locked;
-      if (WaitForSingleObject(*(void**)((byte*)instance + 0xac80), 0xffffffffu) == 0u)
+      if (WaitForSingleObject((void*)*(int*)((byte*)instance + 0xac80), 0xffffffffu) == 0u)
       {
         locked = 1;
       }
@@ -186,18 +186,18 @@ internal partial class Module1
         int cameraIndex;
         int serverIndex = *(int*)((byte*)instance + 0x419c + nCamIdx * 8);
         cameraIndex = *(int*)((byte*)instance + 0x419c + nCamIdx * 8 + 4);
-        AttachCameraWindow(*(CServerInstance**)((byte*)instance + 0x831c + serverIndex * 4), cameraIndex, hWnd);
+        AttachCameraWindow((CServerInstance*)*(int*)((byte*)instance + 0x831c + serverIndex * 4), cameraIndex, hWnd);
         // Each branch releases the semaphore before returning, which is why the release appears
         // both inside the if and after it.
-        ReleaseSemaphore(*(void**)((byte*)instance + 0xac80), 1, (int*)((void*)0));
+        ReleaseSemaphore((void*)*(int*)((byte*)instance + 0xac80), 1, (int*)((void*)0));
         return;
       }
-      ReleaseSemaphore(*(void**)((byte*)instance + 0xac80), 1, (int*)((void*)0));
+      ReleaseSemaphore((void*)*(int*)((byte*)instance + 0xac80), 1, (int*)((void*)0));
     }
     internal unsafe static void SetOverlayWindow(CMultiServerInstance* instance, int nCamIdx, NativeWindowHandle* hWnd)
     {
       int locked;
-      if (WaitForSingleObject(*(void**)((byte*)instance + 0xac80), 0xffffffffu) == 0u)
+      if (WaitForSingleObject((void*)*(int*)((byte*)instance + 0xac80), 0xffffffffu) == 0u)
       {
         locked = 1;
       }
@@ -214,16 +214,16 @@ internal partial class Module1
         int cameraIndex;
         int serverIndex = *(int*)((byte*)instance + 0x419c + nCamIdx * 8);
         cameraIndex = *(int*)((byte*)instance + 0x419c + nCamIdx * 8 + 4);
-        DetachCameraWindow(*(CServerInstance**)((byte*)instance + 0x831c + serverIndex * 4), cameraIndex, hWnd);
-        ReleaseSemaphore(*(void**)((byte*)instance + 0xac80), 1, (int*)((void*)0));
+        DetachCameraWindow((CServerInstance*)*(int*)((byte*)instance + 0x831c + serverIndex * 4), cameraIndex, hWnd);
+        ReleaseSemaphore((void*)*(int*)((byte*)instance + 0xac80), 1, (int*)((void*)0));
         return;
       }
-      ReleaseSemaphore(*(void**)((byte*)instance + 0xac80), 1, (int*)((void*)0));
+      ReleaseSemaphore((void*)*(int*)((byte*)instance + 0xac80), 1, (int*)((void*)0));
     }
     internal unsafe static void SetOverlayVisible(CMultiServerInstance* instance, int nCamIdx, int nIndex, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bVisible)
     {
       int locked;
-      if (WaitForSingleObject(*(void**)((byte*)instance + 0xac80), 0xffffffffu) == 0u)
+      if (WaitForSingleObject((void*)*(int*)((byte*)instance + 0xac80), 0xffffffffu) == 0u)
       {
         locked = 1;
       }
@@ -240,16 +240,16 @@ internal partial class Module1
         int cameraIndex;
         int serverIndex = *(int*)((byte*)instance + 0x419c + nCamIdx * 8);
         cameraIndex = *(int*)((byte*)instance + 0x419c + nCamIdx * 8 + 4);
-        SetOverlayVisibility(*(CServerInstance**)((byte*)instance + 0x831c + serverIndex * 4), cameraIndex, nIndex, bVisible);
-        ReleaseSemaphore(*(void**)((byte*)instance + 0xac80), 1, (int*)((void*)0));
+        SetOverlayVisibility((CServerInstance*)*(int*)((byte*)instance + 0x831c + serverIndex * 4), cameraIndex, nIndex, bVisible);
+        ReleaseSemaphore((void*)*(int*)((byte*)instance + 0xac80), 1, (int*)((void*)0));
         return;
       }
-      ReleaseSemaphore(*(void**)((byte*)instance + 0xac80), 1, (int*)((void*)0));
+      ReleaseSemaphore((void*)*(int*)((byte*)instance + 0xac80), 1, (int*)((void*)0));
     }
     internal unsafe static void SetOverlayEnabled(CMultiServerInstance* instance, int nCamIdx, int nIndex, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bEnable)
     {
       int locked;
-      if (WaitForSingleObject(*(void**)((byte*)instance + 0xac80), 0xffffffffu) == 0u)
+      if (WaitForSingleObject((void*)*(int*)((byte*)instance + 0xac80), 0xffffffffu) == 0u)
       {
         locked = 1;
       }
@@ -266,11 +266,11 @@ internal partial class Module1
         int cameraIndex;
         int serverIndex = *(int*)((byte*)instance + 0x419c + nCamIdx * 8);
         cameraIndex = *(int*)((byte*)instance + 0x419c + nCamIdx * 8 + 4);
-        SetOverlayEnabled(*(CServerInstance**)((byte*)instance + 0x831c + serverIndex * 4), cameraIndex, nIndex, bEnable);
-        ReleaseSemaphore(*(void**)((byte*)instance + 0xac80), 1, (int*)((void*)0));
+        SetOverlayEnabled((CServerInstance*)*(int*)((byte*)instance + 0x831c + serverIndex * 4), cameraIndex, nIndex, bEnable);
+        ReleaseSemaphore((void*)*(int*)((byte*)instance + 0xac80), 1, (int*)((void*)0));
         return;
       }
-      ReleaseSemaphore(*(void**)((byte*)instance + 0xac80), 1, (int*)((void*)0));
+      ReleaseSemaphore((void*)*(int*)((byte*)instance + 0xac80), 1, (int*)((void*)0));
     }
     /// <summary>
     /// This loop walks every server, using the server count stored at 0x108 rather than the camera
@@ -279,7 +279,7 @@ internal partial class Module1
     internal unsafe static void DisconnectAllCameras(CMultiServerInstance* instance)
     {
       int locked;
-      if (WaitForSingleObject(*(void**)((byte*)instance + 0xac80), 0xffffffffu) == 0u)
+      if (WaitForSingleObject((void*)*(int*)((byte*)instance + 0xac80), 0xffffffffu) == 0u)
       {
         locked = 1;
       }
@@ -298,13 +298,13 @@ internal partial class Module1
         // semaphore is held for the whole loop.
         while (serverIndex < *(int*)((byte*)instance + 0x108))
         {
-          StopAllCameras(*(CServerInstance**)((byte*)instance + 0x831c + serverIndex * 4));
+          StopAllCameras((CServerInstance*)*(int*)((byte*)instance + 0x831c + serverIndex * 4));
           serverIndex++;
         }
-        ReleaseSemaphore(*(void**)((byte*)instance + 0xac80), 1, (int*)((void*)0));
+        ReleaseSemaphore((void*)*(int*)((byte*)instance + 0xac80), 1, (int*)((void*)0));
         return;
       }
-      ReleaseSemaphore(*(void**)((byte*)instance + 0xac80), 1, (int*)((void*)0));
+      ReleaseSemaphore((void*)*(int*)((byte*)instance + 0xac80), 1, (int*)((void*)0));
     }
     /// <summary>
     /// This mirrors DisconnectAllCameras: one start call per server, all under a single hold of the
@@ -313,7 +313,7 @@ internal partial class Module1
     internal unsafe static void ConnectAllCameras(CMultiServerInstance* instance)
     {
       int locked;
-      if (WaitForSingleObject(*(void**)((byte*)instance + 0xac80), 0xffffffffu) == 0u)
+      if (WaitForSingleObject((void*)*(int*)((byte*)instance + 0xac80), 0xffffffffu) == 0u)
       {
         locked = 1;
       }
@@ -330,18 +330,18 @@ internal partial class Module1
         int serverIndex = 0;
         while (serverIndex < *(int*)((byte*)instance + 0x108))
         {
-          StartAllCameras(*(CServerInstance**)((byte*)instance + 0x831c + serverIndex * 4));
+          StartAllCameras((CServerInstance*)*(int*)((byte*)instance + 0x831c + serverIndex * 4));
           serverIndex++;
         }
-        ReleaseSemaphore(*(void**)((byte*)instance + 0xac80), 1, (int*)((void*)0));
+        ReleaseSemaphore((void*)*(int*)((byte*)instance + 0xac80), 1, (int*)((void*)0));
         return;
       }
-      ReleaseSemaphore(*(void**)((byte*)instance + 0xac80), 1, (int*)((void*)0));
+      ReleaseSemaphore((void*)*(int*)((byte*)instance + 0xac80), 1, (int*)((void*)0));
     }
     internal unsafe static void SetCameraEnabled(CMultiServerInstance* instance, int nCamIdx, int nEnable)
     {
       int locked;
-      if (WaitForSingleObject(*(void**)((byte*)instance + 0xac80), 0xffffffffu) == 0u)
+      if (WaitForSingleObject((void*)*(int*)((byte*)instance + 0xac80), 0xffffffffu) == 0u)
       {
         locked = 1;
       }
@@ -358,11 +358,11 @@ internal partial class Module1
         int cameraIndex;
         int serverIndex = *(int*)((byte*)instance + 0x419c + nCamIdx * 8);
         cameraIndex = *(int*)((byte*)instance + 0x419c + nCamIdx * 8 + 4);
-        SetCameraFlag(*(CServerInstance**)((byte*)instance + 0x831c + serverIndex * 4), cameraIndex, nEnable);
-        ReleaseSemaphore(*(void**)((byte*)instance + 0xac80), 1, (int*)((void*)0));
+        SetCameraFlag((CServerInstance*)*(int*)((byte*)instance + 0x831c + serverIndex * 4), cameraIndex, nEnable);
+        ReleaseSemaphore((void*)*(int*)((byte*)instance + 0xac80), 1, (int*)((void*)0));
         return;
       }
-      ReleaseSemaphore(*(void**)((byte*)instance + 0xac80), 1, (int*)((void*)0));
+      ReleaseSemaphore((void*)*(int*)((byte*)instance + 0xac80), 1, (int*)((void*)0));
     }
     /// <summary>
     /// The direction is passed through as a single byte, and this layer does not check its value.
@@ -370,7 +370,7 @@ internal partial class Module1
     internal unsafe static void SetFocusDirection(CMultiServerInstance* instance, int nCamIdx, byte nDirection)
     {
       int locked;
-      if (WaitForSingleObject(*(void**)((byte*)instance + 0xac80), 0xffffffffu) == 0u)
+      if (WaitForSingleObject((void*)*(int*)((byte*)instance + 0xac80), 0xffffffffu) == 0u)
       {
         locked = 1;
       }
@@ -387,16 +387,16 @@ internal partial class Module1
         int cameraIndex;
         int serverIndex = *(int*)((byte*)instance + 0x419c + nCamIdx * 8);
         cameraIndex = *(int*)((byte*)instance + 0x419c + nCamIdx * 8 + 4);
-        SetCameraDirection(*(CServerInstance**)((byte*)instance + 0x831c + serverIndex * 4), cameraIndex, nDirection);
-        ReleaseSemaphore(*(void**)((byte*)instance + 0xac80), 1, (int*)((void*)0));
+        SetCameraDirection((CServerInstance*)*(int*)((byte*)instance + 0x831c + serverIndex * 4), cameraIndex, nDirection);
+        ReleaseSemaphore((void*)*(int*)((byte*)instance + 0xac80), 1, (int*)((void*)0));
         return;
       }
-      ReleaseSemaphore(*(void**)((byte*)instance + 0xac80), 1, (int*)((void*)0));
+      ReleaseSemaphore((void*)*(int*)((byte*)instance + 0xac80), 1, (int*)((void*)0));
     }
     internal unsafe static void StopMovement(CMultiServerInstance* instance, int nCamIdx)
     {
       int locked;
-      if (WaitForSingleObject(*(void**)((byte*)instance + 0xac80), 0xffffffffu) == 0u)
+      if (WaitForSingleObject((void*)*(int*)((byte*)instance + 0xac80), 0xffffffffu) == 0u)
       {
         locked = 1;
       }
@@ -413,16 +413,16 @@ internal partial class Module1
         int cameraIndex;
         int serverIndex = *(int*)((byte*)instance + 0x419c + nCamIdx * 8);
         cameraIndex = *(int*)((byte*)instance + 0x419c + nCamIdx * 8 + 4);
-        StopCameraMovement(*(CServerInstance**)((byte*)instance + 0x831c + serverIndex * 4), cameraIndex);
-        ReleaseSemaphore(*(void**)((byte*)instance + 0xac80), 1, (int*)((void*)0));
+        StopCameraMovement((CServerInstance*)*(int*)((byte*)instance + 0x831c + serverIndex * 4), cameraIndex);
+        ReleaseSemaphore((void*)*(int*)((byte*)instance + 0xac80), 1, (int*)((void*)0));
         return;
       }
-      ReleaseSemaphore(*(void**)((byte*)instance + 0xac80), 1, (int*)((void*)0));
+      ReleaseSemaphore((void*)*(int*)((byte*)instance + 0xac80), 1, (int*)((void*)0));
     }
     internal unsafe static void GoToPreset(CMultiServerInstance* instance, int nCamIdx, int nPresetNo)
     {
       int locked;
-      if (WaitForSingleObject(*(void**)((byte*)instance + 0xac80), 0xffffffffu) == 0u)
+      if (WaitForSingleObject((void*)*(int*)((byte*)instance + 0xac80), 0xffffffffu) == 0u)
       {
         locked = 1;
       }
@@ -439,11 +439,11 @@ internal partial class Module1
         int cameraIndex;
         int serverIndex = *(int*)((byte*)instance + 0x419c + nCamIdx * 8);
         cameraIndex = *(int*)((byte*)instance + 0x419c + nCamIdx * 8 + 4);
-        GoToCameraPreset(*(CServerInstance**)((byte*)instance + 0x831c + serverIndex * 4), cameraIndex, nPresetNo);
-        ReleaseSemaphore(*(void**)((byte*)instance + 0xac80), 1, (int*)((void*)0));
+        GoToCameraPreset((CServerInstance*)*(int*)((byte*)instance + 0x831c + serverIndex * 4), cameraIndex, nPresetNo);
+        ReleaseSemaphore((void*)*(int*)((byte*)instance + 0xac80), 1, (int*)((void*)0));
         return;
       }
-      ReleaseSemaphore(*(void**)((byte*)instance + 0xac80), 1, (int*)((void*)0));
+      ReleaseSemaphore((void*)*(int*)((byte*)instance + 0xac80), 1, (int*)((void*)0));
     }
     /// <summary>
     /// The three bool flags choose which of the pan, tilt and zoom values are applied. The float
@@ -452,7 +452,7 @@ internal partial class Module1
     internal unsafe static void ControlPanTiltZoom(CMultiServerInstance* instance, int nCamIdx, float nPanPos, float nTiltPos, float nZoomPos, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bPan, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bTilt, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bZoom)
     {
       int locked;
-      if (WaitForSingleObject(*(void**)((byte*)instance + 0xac80), 0xffffffffu) == 0u)
+      if (WaitForSingleObject((void*)*(int*)((byte*)instance + 0xac80), 0xffffffffu) == 0u)
       {
         locked = 1;
       }
@@ -469,11 +469,11 @@ internal partial class Module1
         int cameraIndex;
         int serverIndex = *(int*)((byte*)instance + 0x419c + nCamIdx * 8);
         cameraIndex = *(int*)((byte*)instance + 0x419c + nCamIdx * 8 + 4);
-        SetCameraPosition(*(CServerInstance**)((byte*)instance + 0x831c + serverIndex * 4), cameraIndex, nPanPos, nTiltPos, nZoomPos, bPan, bTilt, bZoom);
-        ReleaseSemaphore(*(void**)((byte*)instance + 0xac80), 1, (int*)((void*)0));
+        SetCameraPosition((CServerInstance*)*(int*)((byte*)instance + 0x831c + serverIndex * 4), cameraIndex, nPanPos, nTiltPos, nZoomPos, bPan, bTilt, bZoom);
+        ReleaseSemaphore((void*)*(int*)((byte*)instance + 0xac80), 1, (int*)((void*)0));
         return;
       }
-      ReleaseSemaphore(*(void**)((byte*)instance + 0xac80), 1, (int*)((void*)0));
+      ReleaseSemaphore((void*)*(int*)((byte*)instance + 0xac80), 1, (int*)((void*)0));
     }
     /// <summary>
     /// The rectangle is given in pixels together with the size of the image it was measured on, so
@@ -482,7 +482,7 @@ internal partial class Module1
     internal unsafe static void SetTrackingArea(CMultiServerInstance* instance, int nCamIdx, int nTrackType, int nX1, int nY1, int nX2, int nY2, int nImageWidth, int nImageHeight)
     {
       int locked;
-      if (WaitForSingleObject(*(void**)((byte*)instance + 0xac80), 0xffffffffu) == 0u)
+      if (WaitForSingleObject((void*)*(int*)((byte*)instance + 0xac80), 0xffffffffu) == 0u)
       {
         locked = 1;
       }
@@ -499,16 +499,16 @@ internal partial class Module1
         int cameraIndex;
         int serverIndex = *(int*)((byte*)instance + 0x419c + nCamIdx * 8);
         cameraIndex = *(int*)((byte*)instance + 0x419c + nCamIdx * 8 + 4);
-        SetCameraTrackArea(*(CServerInstance**)((byte*)instance + 0x831c + serverIndex * 4), cameraIndex, nTrackType, nX1, nY1, nX2, nY2, nImageWidth, nImageHeight);
-        ReleaseSemaphore(*(void**)((byte*)instance + 0xac80), 1, (int*)((void*)0));
+        SetCameraTrackArea((CServerInstance*)*(int*)((byte*)instance + 0x831c + serverIndex * 4), cameraIndex, nTrackType, nX1, nY1, nX2, nY2, nImageWidth, nImageHeight);
+        ReleaseSemaphore((void*)*(int*)((byte*)instance + 0xac80), 1, (int*)((void*)0));
         return;
       }
-      ReleaseSemaphore(*(void**)((byte*)instance + 0xac80), 1, (int*)((void*)0));
+      ReleaseSemaphore((void*)*(int*)((byte*)instance + 0xac80), 1, (int*)((void*)0));
     }
     internal unsafe static void MoveToPoint3D(CMultiServerInstance* instance, int nCamIdx, float nX, float nY, float nZ, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bMoveX, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bMoveY, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bMoveZ)
     {
       int locked;
-      if (WaitForSingleObject(*(void**)((byte*)instance + 0xac80), 0xffffffffu) == 0u)
+      if (WaitForSingleObject((void*)*(int*)((byte*)instance + 0xac80), 0xffffffffu) == 0u)
       {
         locked = 1;
       }
@@ -525,11 +525,11 @@ internal partial class Module1
         int cameraIndex;
         int serverIndex = *(int*)((byte*)instance + 0x419c + nCamIdx * 8);
         cameraIndex = *(int*)((byte*)instance + 0x419c + nCamIdx * 8 + 4);
-        MoveCameraTo(*(CServerInstance**)((byte*)instance + 0x831c + serverIndex * 4), cameraIndex, nX, nY, nZ, bMoveX, bMoveY, bMoveZ);
-        ReleaseSemaphore(*(void**)((byte*)instance + 0xac80), 1, (int*)((void*)0));
+        MoveCameraTo((CServerInstance*)*(int*)((byte*)instance + 0x831c + serverIndex * 4), cameraIndex, nX, nY, nZ, bMoveX, bMoveY, bMoveZ);
+        ReleaseSemaphore((void*)*(int*)((byte*)instance + 0xac80), 1, (int*)((void*)0));
         return;
       }
-      ReleaseSemaphore(*(void**)((byte*)instance + 0xac80), 1, (int*)((void*)0));
+      ReleaseSemaphore((void*)*(int*)((byte*)instance + 0xac80), 1, (int*)((void*)0));
     }
     /// <summary>
     /// The four corners are forwarded in argument order, along with the coordinate type, the track
@@ -538,7 +538,7 @@ internal partial class Module1
     internal unsafe static void SetTrackingRegion(CMultiServerInstance* instance, int nCamIdx, int nCoordType, int nTrackType, float nX1, float nY1, float nZ1, float nX2, float nY2, float nZ2, float nX3, float nY3, float nZ3, float nX4, float nY4, float nZ4, int nImageWidth, int nImageHeight)
     {
       int locked;
-      if (WaitForSingleObject(*(void**)((byte*)instance + 0xac80), 0xffffffffu) == 0u)
+      if (WaitForSingleObject((void*)*(int*)((byte*)instance + 0xac80), 0xffffffffu) == 0u)
       {
         locked = 1;
       }
@@ -555,16 +555,16 @@ internal partial class Module1
         int cameraIndex;
         int serverIndex = *(int*)((byte*)instance + 0x419c + nCamIdx * 8);
         cameraIndex = *(int*)((byte*)instance + 0x419c + nCamIdx * 8 + 4);
-        SetTrackingQuad(*(CServerInstance**)((byte*)instance + 0x831c + serverIndex * 4), cameraIndex, nCoordType, nTrackType, nX1, nY1, nZ1, nX2, nY2, nZ2, nX3, nY3, nZ3, nX4, nY4, nZ4, nImageWidth, nImageHeight);
-        ReleaseSemaphore(*(void**)((byte*)instance + 0xac80), 1, (int*)((void*)0));
+        SetTrackingQuad((CServerInstance*)*(int*)((byte*)instance + 0x831c + serverIndex * 4), cameraIndex, nCoordType, nTrackType, nX1, nY1, nZ1, nX2, nY2, nZ2, nX3, nY3, nZ3, nX4, nY4, nZ4, nImageWidth, nImageHeight);
+        ReleaseSemaphore((void*)*(int*)((byte*)instance + 0xac80), 1, (int*)((void*)0));
         return;
       }
-      ReleaseSemaphore(*(void**)((byte*)instance + 0xac80), 1, (int*)((void*)0));
+      ReleaseSemaphore((void*)*(int*)((byte*)instance + 0xac80), 1, (int*)((void*)0));
     }
     internal unsafe static void SetManualMode(CMultiServerInstance* instance, int nCamIdx, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bManualMode)
     {
       int locked;
-      if (WaitForSingleObject(*(void**)((byte*)instance + 0xac80), 0xffffffffu) == 0u)
+      if (WaitForSingleObject((void*)*(int*)((byte*)instance + 0xac80), 0xffffffffu) == 0u)
       {
         locked = 1;
       }
@@ -581,16 +581,16 @@ internal partial class Module1
         int cameraIndex;
         int serverIndex = *(int*)((byte*)instance + 0x419c + nCamIdx * 8);
         cameraIndex = *(int*)((byte*)instance + 0x419c + nCamIdx * 8 + 4);
-        SetManualMode(*(CServerInstance**)((byte*)instance + 0x831c + serverIndex * 4), cameraIndex, bManualMode);
-        ReleaseSemaphore(*(void**)((byte*)instance + 0xac80), 1, (int*)((void*)0));
+        SetManualMode((CServerInstance*)*(int*)((byte*)instance + 0x831c + serverIndex * 4), cameraIndex, bManualMode);
+        ReleaseSemaphore((void*)*(int*)((byte*)instance + 0xac80), 1, (int*)((void*)0));
         return;
       }
-      ReleaseSemaphore(*(void**)((byte*)instance + 0xac80), 1, (int*)((void*)0));
+      ReleaseSemaphore((void*)*(int*)((byte*)instance + 0xac80), 1, (int*)((void*)0));
     }
     internal unsafe static void SendMenuCommand(CMultiServerInstance* instance, int nCamIdx, int nMenuCommand)
     {
       int locked;
-      if (WaitForSingleObject(*(void**)((byte*)instance + 0xac80), 0xffffffffu) == 0u)
+      if (WaitForSingleObject((void*)*(int*)((byte*)instance + 0xac80), 0xffffffffu) == 0u)
       {
         locked = 1;
       }
@@ -607,16 +607,16 @@ internal partial class Module1
         int cameraIndex;
         int serverIndex = *(int*)((byte*)instance + 0x419c + nCamIdx * 8);
         cameraIndex = *(int*)((byte*)instance + 0x419c + nCamIdx * 8 + 4);
-        SendMenuCommand(*(CServerInstance**)((byte*)instance + 0x831c + serverIndex * 4), cameraIndex, nMenuCommand);
-        ReleaseSemaphore(*(void**)((byte*)instance + 0xac80), 1, (int*)((void*)0));
+        SendMenuCommand((CServerInstance*)*(int*)((byte*)instance + 0x831c + serverIndex * 4), cameraIndex, nMenuCommand);
+        ReleaseSemaphore((void*)*(int*)((byte*)instance + 0xac80), 1, (int*)((void*)0));
         return;
       }
-      ReleaseSemaphore(*(void**)((byte*)instance + 0xac80), 1, (int*)((void*)0));
+      ReleaseSemaphore((void*)*(int*)((byte*)instance + 0xac80), 1, (int*)((void*)0));
     }
     internal unsafe static void SendRawCommand(CMultiServerInstance* instance, int nCamIdx, int nLenCommand)
     {
       int locked;
-      if (WaitForSingleObject(*(void**)((byte*)instance + 0xac80), 0xffffffffu) == 0u)
+      if (WaitForSingleObject((void*)*(int*)((byte*)instance + 0xac80), 0xffffffffu) == 0u)
       {
         locked = 1;
       }
@@ -633,17 +633,17 @@ internal partial class Module1
         int cameraIndex;
         int serverIndex = *(int*)((byte*)instance + 0x419c + nCamIdx * 8);
         cameraIndex = *(int*)((byte*)instance + 0x419c + nCamIdx * 8 + 4);
-        SendRawCommand(*(CServerInstance**)((byte*)instance + 0x831c + serverIndex * 4), cameraIndex, nLenCommand);
-        ReleaseSemaphore(*(void**)((byte*)instance + 0xac80), 1, (int*)((void*)0));
+        SendRawCommand((CServerInstance*)*(int*)((byte*)instance + 0x831c + serverIndex * 4), cameraIndex, nLenCommand);
+        ReleaseSemaphore((void*)*(int*)((byte*)instance + 0xac80), 1, (int*)((void*)0));
         return;
       }
-      ReleaseSemaphore(*(void**)((byte*)instance + 0xac80), 1, (int*)((void*)0));
+      ReleaseSemaphore((void*)*(int*)((byte*)instance + 0xac80), 1, (int*)((void*)0));
     }
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal unsafe static bool IsConnected(CMultiServerInstance* instance, int nCamIdx)
     {
       int locked;
-      if (WaitForSingleObject(*(void**)((byte*)instance + 0xac80), 0xffffffffu) == 0u)
+      if (WaitForSingleObject((void*)*(int*)((byte*)instance + 0xac80), 0xffffffffu) == 0u)
       {
         locked = 1;
       }
@@ -658,7 +658,7 @@ internal partial class Module1
       }
       else if (*(byte*)((byte*)instance + 0x104) == 0 || nCamIdx >= *(int*)((byte*)instance + 0x10c))
       {
-        ReleaseSemaphore(*(void**)((byte*)instance + 0xac80), 1, (int*)((void*)0));
+        ReleaseSemaphore((void*)*(int*)((byte*)instance + 0xac80), 1, (int*)((void*)0));
         result = false;
       }
       else
@@ -667,8 +667,8 @@ internal partial class Module1
         int cameraIndex;
         int serverIndex = *(int*)((byte*)instance + 0x419c + nCamIdx * 8);
         cameraIndex = *(int*)((byte*)instance + 0x419c + nCamIdx * 8 + 4);
-        ret = IsCameraReady(*(CServerInstance**)((byte*)instance + 0x831c + serverIndex * 4), cameraIndex);
-        ReleaseSemaphore(*(void**)((byte*)instance + 0xac80), 1, (int*)((void*)0));
+        ret = IsCameraReady((CServerInstance*)*(int*)((byte*)instance + 0x831c + serverIndex * 4), cameraIndex);
+        ReleaseSemaphore((void*)*(int*)((byte*)instance + 0xac80), 1, (int*)((void*)0));
         result = ret;
       }
       return result;
@@ -680,7 +680,7 @@ internal partial class Module1
     internal unsafe static void GetPanTiltZoom(CMultiServerInstance* instance, int nCamIdx, float* nPanPos, float* nTiltPos, float* nZoomPos, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bForceRequest)
     {
       int locked;
-      if (WaitForSingleObject(*(void**)((byte*)instance + 0xac80), 0xffffffffu) == 0u)
+      if (WaitForSingleObject((void*)*(int*)((byte*)instance + 0xac80), 0xffffffffu) == 0u)
       {
         locked = 1;
       }
@@ -697,11 +697,11 @@ internal partial class Module1
         int cameraIndex;
         int serverIndex = *(int*)((byte*)instance + 0x419c + nCamIdx * 8);
         cameraIndex = *(int*)((byte*)instance + 0x419c + nCamIdx * 8 + 4);
-        QueryCameraPosition(*(CServerInstance**)((byte*)instance + 0x831c + serverIndex * 4), cameraIndex, nPanPos, nTiltPos, nZoomPos, bForceRequest);
-        ReleaseSemaphore(*(void**)((byte*)instance + 0xac80), 1, (int*)((void*)0));
+        QueryCameraPosition((CServerInstance*)*(int*)((byte*)instance + 0x831c + serverIndex * 4), cameraIndex, nPanPos, nTiltPos, nZoomPos, bForceRequest);
+        ReleaseSemaphore((void*)*(int*)((byte*)instance + 0xac80), 1, (int*)((void*)0));
         return;
       }
-      ReleaseSemaphore(*(void**)((byte*)instance + 0xac80), 1, (int*)((void*)0));
+      ReleaseSemaphore((void*)*(int*)((byte*)instance + 0xac80), 1, (int*)((void*)0));
     }
     /// <summary>
     /// This is a static trampoline. The opaque context is the CMultiServerInstance that was
@@ -719,7 +719,7 @@ internal partial class Module1
     internal unsafe static int GetStatus(CMultiServerInstance* instance, int nCamIdx)
     {
       int locked;
-      if (WaitForSingleObject(*(void**)((byte*)instance + 0xac80), 0xffffffffu) == 0u)
+      if (WaitForSingleObject((void*)*(int*)((byte*)instance + 0xac80), 0xffffffffu) == 0u)
       {
         locked = 1;
       }
@@ -742,7 +742,7 @@ internal partial class Module1
         if (*(byte*)((byte*)instance + 0x104) == 0)
         {
           int status = (int)GetStatusValue((CStatusManager*)((byte*)instance + 0x8b1c), 0);
-          ReleaseSemaphore(*(void**)((byte*)instance + 0xac80), 1, (int*)((void*)0));
+          ReleaseSemaphore((void*)*(int*)((byte*)instance + 0xac80), 1, (int*)((void*)0));
           result = status;
           return result;
         }
@@ -755,7 +755,7 @@ internal partial class Module1
         if (nCamIdx >= *(int*)((byte*)instance + 0x10c))
         {
           fallback = (int)GetStatusValue((CStatusManager*)((byte*)instance + 0x8b1c), 0);
-          ReleaseSemaphore(*(void**)((byte*)instance + 0xac80), 1, (int*)((void*)0));
+          ReleaseSemaphore((void*)*(int*)((byte*)instance + 0xac80), 1, (int*)((void*)0));
           result = fallback;
         }
         else
@@ -764,8 +764,8 @@ internal partial class Module1
           cameraIndex = *(int*)((byte*)instance + 0x419c + nCamIdx * 8 + 4);
           // Per-server status managers are 4-byte pointers starting at 0x871c, indexed by server
           // the same way as the server array at 0x831c.
-          ret = (int)GetStatusValue(*(CStatusManager**)((byte*)instance + 0x871c + serverIndex * 4), cameraIndex);
-          ReleaseSemaphore(*(void**)((byte*)instance + 0xac80), 1, (int*)((void*)0));
+          ret = (int)GetStatusValue((CStatusManager*)*(int*)((byte*)instance + 0x871c + serverIndex * 4), cameraIndex);
+          ReleaseSemaphore((void*)*(int*)((byte*)instance + 0xac80), 1, (int*)((void*)0));
           result = ret;
         }
       }
@@ -778,7 +778,7 @@ internal partial class Module1
     internal unsafe static int GetStatusString(CMultiServerInstance* instance, int nCamIdx, sbyte* pString, int nDim)
     {
       int locked;
-      if (WaitForSingleObject(*(void**)((byte*)instance + 0xac80), 0xffffffffu) == 0u)
+      if (WaitForSingleObject((void*)*(int*)((byte*)instance + 0xac80), 0xffffffffu) == 0u)
       {
         locked = 1;
       }
@@ -797,7 +797,7 @@ internal partial class Module1
         if (*(byte*)((byte*)instance + 0x104) == 0)
         {
           int status = (int)GetStatusValueString((CStatusManager*)((byte*)instance + 0x8b1c), 0, pString, nDim);
-          ReleaseSemaphore(*(void**)((byte*)instance + 0xac80), 1, (int*)((void*)0));
+          ReleaseSemaphore((void*)*(int*)((byte*)instance + 0xac80), 1, (int*)((void*)0));
           result = status;
           return result;
         }
@@ -808,15 +808,15 @@ internal partial class Module1
         if (nCamIdx >= *(int*)((byte*)instance + 0x10c))
         {
           fallback = (int)GetStatusValueString((CStatusManager*)((byte*)instance + 0x8b1c), 0, pString, nDim);
-          ReleaseSemaphore(*(void**)((byte*)instance + 0xac80), 1, (int*)((void*)0));
+          ReleaseSemaphore((void*)*(int*)((byte*)instance + 0xac80), 1, (int*)((void*)0));
           result = fallback;
         }
         else
         {
           serverIndex = *(int*)((byte*)instance + 0x419c + nCamIdx * 8);
           cameraIndex = *(int*)((byte*)instance + 0x419c + nCamIdx * 8 + 4);
-          ret = (int)GetStatusValueString(*(CStatusManager**)((byte*)instance + 0x871c + serverIndex * 4), cameraIndex, pString, nDim);
-          ReleaseSemaphore(*(void**)((byte*)instance + 0xac80), 1, (int*)((void*)0));
+          ret = (int)GetStatusValueString((CStatusManager*)*(int*)((byte*)instance + 0x871c + serverIndex * 4), cameraIndex, pString, nDim);
+          ReleaseSemaphore((void*)*(int*)((byte*)instance + 0xac80), 1, (int*)((void*)0));
           result = ret;
         }
       }
@@ -828,7 +828,7 @@ internal partial class Module1
     internal unsafe static int GetStatusCount(CMultiServerInstance* instance, int nCamIdx)
     {
       int locked;
-      if (WaitForSingleObject(*(void**)((byte*)instance + 0xac80), 0xffffffffu) == 0u)
+      if (WaitForSingleObject((void*)*(int*)((byte*)instance + 0xac80), 0xffffffffu) == 0u)
       {
         locked = 1;
       }
@@ -847,7 +847,7 @@ internal partial class Module1
         if (*(byte*)((byte*)instance + 0x104) == 0)
         {
           int status = GetCurrentStatus((CStatusManager*)((byte*)instance + 0x8b1c));
-          ReleaseSemaphore(*(void**)((byte*)instance + 0xac80), 1, (int*)((void*)0));
+          ReleaseSemaphore((void*)*(int*)((byte*)instance + 0xac80), 1, (int*)((void*)0));
           result = status;
           return result;
         }
@@ -858,14 +858,14 @@ internal partial class Module1
         if (nCamIdx >= *(int*)((byte*)instance + 0x10c))
         {
           fallback = GetCurrentStatus((CStatusManager*)((byte*)instance + 0x8b1c));
-          ReleaseSemaphore(*(void**)((byte*)instance + 0xac80), 1, (int*)((void*)0));
+          ReleaseSemaphore((void*)*(int*)((byte*)instance + 0xac80), 1, (int*)((void*)0));
           result = fallback;
         }
         else
         {
           serverIndex = *(int*)((byte*)instance + 0x419c + nCamIdx * 8);
-          ret = GetCurrentStatus(*(CStatusManager**)((byte*)instance + 0x871c + serverIndex * 4));
-          ReleaseSemaphore(*(void**)((byte*)instance + 0xac80), 1, (int*)((void*)0));
+          ret = GetCurrentStatus((CStatusManager*)*(int*)((byte*)instance + 0x871c + serverIndex * 4));
+          ReleaseSemaphore((void*)*(int*)((byte*)instance + 0xac80), 1, (int*)((void*)0));
           result = ret;
         }
       }
@@ -877,7 +877,7 @@ internal partial class Module1
     internal unsafe static int GetStatusText(CMultiServerInstance* instance, int nCamIdx, sbyte* pString, int nDim)
     {
       int locked;
-      if (WaitForSingleObject(*(void**)((byte*)instance + 0xac80), 0xffffffffu) == 0u)
+      if (WaitForSingleObject((void*)*(int*)((byte*)instance + 0xac80), 0xffffffffu) == 0u)
       {
         locked = 1;
       }
@@ -896,7 +896,7 @@ internal partial class Module1
         if (*(byte*)((byte*)instance + 0x104) == 0)
         {
           int status = GetCurrentStatusText((CStatusManager*)((byte*)instance + 0x8b1c), pString, nDim);
-          ReleaseSemaphore(*(void**)((byte*)instance + 0xac80), 1, (int*)((void*)0));
+          ReleaseSemaphore((void*)*(int*)((byte*)instance + 0xac80), 1, (int*)((void*)0));
           result = status;
           return result;
         }
@@ -907,14 +907,14 @@ internal partial class Module1
         if (nCamIdx >= *(int*)((byte*)instance + 0x10c))
         {
           fallback = GetCurrentStatusText((CStatusManager*)((byte*)instance + 0x8b1c), pString, nDim);
-          ReleaseSemaphore(*(void**)((byte*)instance + 0xac80), 1, (int*)((void*)0));
+          ReleaseSemaphore((void*)*(int*)((byte*)instance + 0xac80), 1, (int*)((void*)0));
           result = fallback;
         }
         else
         {
           serverIndex = *(int*)((byte*)instance + 0x419c + nCamIdx * 8);
-          ret = GetCurrentStatusText(*(CStatusManager**)((byte*)instance + 0x871c + serverIndex * 4), pString, nDim);
-          ReleaseSemaphore(*(void**)((byte*)instance + 0xac80), 1, (int*)((void*)0));
+          ret = GetCurrentStatusText((CStatusManager*)*(int*)((byte*)instance + 0x871c + serverIndex * 4), pString, nDim);
+          ReleaseSemaphore((void*)*(int*)((byte*)instance + 0xac80), 1, (int*)((void*)0));
           result = ret;
         }
       }
@@ -928,7 +928,7 @@ internal partial class Module1
     internal unsafe static bool UpdatePermissions(CMultiServerInstance* instance, int nCamIdx, CUserPermissionManager* pUserPermissionManager)
     {
       int locked;
-      if (WaitForSingleObject(*(void**)((byte*)instance + 0xac80), 0xffffffffu) == 0u)
+      if (WaitForSingleObject((void*)*(int*)((byte*)instance + 0xac80), 0xffffffffu) == 0u)
       {
         locked = 1;
       }
@@ -954,13 +954,13 @@ internal partial class Module1
         ResetPermissions(pUserPermissionManager);
         if (*(byte*)((byte*)instance + 0x104) == 0 || nCamIdx >= *(int*)((byte*)instance + 0x10c))
         {
-          ReleaseSemaphore(*(void**)((byte*)instance + 0xac80), 1, (int*)((void*)0));
+          ReleaseSemaphore((void*)*(int*)((byte*)instance + 0xac80), 1, (int*)((void*)0));
           result = true;
         }
         else
         {
           serverIndex = *(int*)((byte*)instance + 0x419c + nCamIdx * 8);
-          serverPermissions = GetPermissionManager(*(CServerInstance**)((byte*)instance + 0x831c + serverIndex * 4));
+          serverPermissions = GetPermissionManager((CServerInstance*)*(int*)((byte*)instance + 0x831c + serverIndex * 4));
           // The global permission is taken from the server that owns nCamIdx. If that server has
           // no permission manager, the global value stays at its reset state.
           if (serverPermissions != (CUserPermissionManager*)((void*)0))
@@ -984,7 +984,7 @@ internal partial class Module1
           {
             serverIndex = *(int*)((byte*)instance + 0x419c + index * 8);
             cameraIndex = *(int*)((byte*)instance + 0x419c + index * 8 + 4);
-            serverPermissions = GetPermissionManager(*(CServerInstance**)((byte*)instance + 0x831c + serverIndex * 4));
+            serverPermissions = GetPermissionManager((CServerInstance*)*(int*)((byte*)instance + 0x831c + serverIndex * 4));
             if (serverPermissions != (CUserPermissionManager*)((void*)0))
             {
               bool enabled;
@@ -995,7 +995,7 @@ internal partial class Module1
             }
             index++;
           }
-          ReleaseSemaphore(*(void**)((byte*)instance + 0xac80), 1, (int*)((void*)0));
+          ReleaseSemaphore((void*)*(int*)((byte*)instance + 0xac80), 1, (int*)((void*)0));
           result = true;
         }
       }
@@ -1007,7 +1007,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static void ReleaseCallback(CNotifyCallback* callback)
     {
-      NativeHandle* handle = *(NativeHandle**)callback;
+      NativeHandle* handle = (NativeHandle*)*(int*)callback;
       if (handle != null)
       {
         ReleaseHandle(handle, 1u);
@@ -1035,7 +1035,7 @@ internal partial class Module1
     {
       ValneRel2.MainForm form = null;
       CNotifyCallback *callback = (CNotifyCallback*)pContext;
-      form = GetMainFormHandle(*(NativeHandle**)callback);
+      form = GetMainFormHandle((NativeHandle*)*(int*)callback);
       form.OnNotifyCallback(nNotifyType, nNotifySubType);
     }
     [System.Diagnostics.DebuggerStepThroughAttribute]

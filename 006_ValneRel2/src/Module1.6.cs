@@ -668,7 +668,7 @@ internal partial class Module1
 
 	internal static unsafe std.NodeContainer.ListIterator* CreateHeadIterator(std.NodeContainer* b, std.NodeContainer.ListIterator* d)
 	{
-		BindNodeIterator(d, *GetPrevLinkSlot((std.ListHeader._Node*)*((int*)((uint)b + 20))), b);
+		BindNodeIterator(d, (std.ListHeader._Node*)*(int*)GetPrevLinkSlot((std.ListHeader._Node*)*((int*)((uint)b + 20))), b);
 		std.NodeContainer.ListIterator* e = d;
 		return e;
 	}
@@ -688,14 +688,14 @@ internal partial class Module1
 	{
 		// The sentinel is relinked to itself and the count zeroed before the old nodes are freed,
 		// so the list reads as empty during the walk.
-		std.ListHeader._Node* d = *GetPrevLinkSlot((std.ListHeader._Node*)*((int*)((uint)b + 20)));
-		*GetPrevLinkSlot((std.ListHeader._Node*)*((int*)((uint)b + 20))) = (std.ListHeader._Node*) *((int*)((uint)b + 20));
-		*GetNextLinkSlot((std.ListHeader._Node*)*((int*)((uint)b + 20))) = (std.ListHeader._Node*) *((int*)((uint)b + 20));
+		std.ListHeader._Node* d = (std.ListHeader._Node*)*(int*)GetPrevLinkSlot((std.ListHeader._Node*)*((int*)((uint)b + 20)));
+		*(int*)GetPrevLinkSlot((std.ListHeader._Node*)*((int*)((uint)b + 20))) = *((int*)((uint)b + 20));
+		*(int*)GetNextLinkSlot((std.ListHeader._Node*)*((int*)((uint)b + 20))) = *((int*)((uint)b + 20));
 		*((int*)((uint)b + 24)) = (int)0;
 		// Follows the link at offset 0 from node to node until it returns to the sentinel.
 		while (d != (std.ListHeader._Node*) *((int*)((uint)b + 20)))
 		{
-			std.ListHeader._Node* e = *GetPrevLinkSlot(d);
+			std.ListHeader._Node* e = (std.ListHeader._Node*)*(int*)GetPrevLinkSlot(d);
 			DestroyNode((std.ListAllocator*)((uint)b + 8), d);
 			FreeNodeMemory((std.ListAllocator*)((uint)b + 8), d, 1u);
 			d = e;
@@ -821,7 +821,7 @@ internal partial class Module1
 		{
 			_invalid_parameter_noinfo();
 		}
-		*((int*)((uint)b + 4)) = (int)(*GetPrevLinkSlot((std.ListHeader._Node*) *((int*)((uint)b + 4))));
+		*((int*)((uint)b + 4)) = (*(int*)GetPrevLinkSlot((std.ListHeader._Node*) *((int*)((uint)b + 4))));
 		std.NodeContainer.ListNodeIterator* d = b;
 		return d;
 	}
@@ -831,7 +831,7 @@ internal partial class Module1
 		{
 			_invalid_parameter_noinfo();
 		}
-		*((int*)((uint)b + 4)) = (int)(*GetNextLinkSlot((std.ListHeader._Node*) *((int*)((uint)b + 4))));
+		*((int*)((uint)b + 4)) = (*(int*)GetNextLinkSlot((std.ListHeader._Node*) *((int*)((uint)b + 4))));
 		if ( *((int*)((uint)b + 4)) == *((int*)((uint)GetIteratorContainer((std._Iterator_base_aux*)b) + 20)))
 		{
 			_invalid_parameter_noinfo();

@@ -46,7 +46,7 @@ internal partial class Module1 {
 		AllocHandle(handle);
 		SetMainFormHandle(handle, form);
 		// Field 0 is read back as a pointer (ForwardNotify, ReleaseCallback).
-		*(NativeHandle**)callback = handle;
+		*(int*)callback = (int)handle;
 		if(WaitForSingleObject((void*)*(int*)((nint)instance + 44160), uint.MaxValue) == 0) {
 			*(int*)((nint)instance + MultiServerNotifyContext) = (int)callback;
 			ReleaseSemaphore((void*)*(int*)((nint)instance + 44160), 1, null);
