@@ -151,14 +151,14 @@ namespace AxBribeTro
         {
             // presetNo is forwarded exactly as received, with no range check here, so handlers
             // must validate it.
-            BribeTro.__RemotePtzDialog_BtnCallPresetEvent e = new BribeTro.__RemotePtzDialog_BtnCallPresetEvent(presetNo);
+            AxBribeTro.__RemotePtzDialog_BtnCallPresetEvent e = new AxBribeTro.__RemotePtzDialog_BtnCallPresetEvent(presetNo);
             this.parent.RaiseOnBtnCallPreset(parent, e);
         }
         
         public virtual void ComboCameraChanged(int cameraNo)
         {
             // cameraNo is forwarded unchanged and likewise unchecked.
-            BribeTro.__RemotePtzDialog_ComboCameraChangedEvent e = new BribeTro.__RemotePtzDialog_ComboCameraChangedEvent(cameraNo);
+            AxBribeTro.__RemotePtzDialog_ComboCameraChangedEvent e = new AxBribeTro.__RemotePtzDialog_ComboCameraChangedEvent(cameraNo);
             this.parent.RaiseOnComboCameraChanged(parent, e);
         }
         
