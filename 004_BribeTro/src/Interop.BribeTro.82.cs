@@ -327,6 +327,10 @@ namespace BribeTro {
 
         [DispId(1610809368)]
         void EnableButton([In] bool bEnable);
+
+        // Set by ClientInterface (CGlobalTools.LoadOemControlLabel); DispId as on the second library's twin.
+        [DispId(1745027073)]
+        string Caption { [return: MarshalAs(UnmanagedType.BStr)] get; [param: In, MarshalAs(UnmanagedType.BStr)] set; }
     }
     [ComImport]
     [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
