@@ -44,6 +44,15 @@ namespace InterfaceTrack3
         public virtual extern void EnableDrawingRect([In] int nEnableMode);
         [DispId(0x60030014), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SelectMouseIcon([In] int nIcon);
+        public virtual extern event __BorderLessWnd_WindowClickEventHandler WindowClick;
+        public virtual extern event __BorderLessWnd_WindowRightClickEventHandler WindowRightClick;
+        public virtual extern event __BorderLessWnd_WindowRightClick2EventHandler WindowRightClick2;
+        public virtual extern event __BorderLessWnd_WindowDblClickEventHandler WindowDblClick;
+        public virtual extern event __BorderLessWnd_WindowTitleDblClickEventHandler WindowTitleDblClick;
+        public virtual extern event __BorderLessWnd_WindowRectDrawnEventHandler WindowRectDrawn;
+        public virtual extern event __BorderLessWnd_MouseDownEventHandler MouseDown;
+        public virtual extern event __BorderLessWnd_MouseMoveEventHandler MouseMove;
+        public virtual extern event __BorderLessWnd_MouseUpEventHandler MouseUp;
     }
 
     /// <summary>
@@ -81,6 +90,16 @@ namespace InterfaceTrack3
         public virtual extern void SetCameraType([In] int nType);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030022)]
         public virtual extern void SelectMouseIcon([In] int nIcon);
+        public virtual extern event __BorderWnd_WindowClickEventHandler WindowClick;
+        public virtual extern event __BorderWnd_WindowRightClickEventHandler WindowRightClick;
+        public virtual extern event __BorderWnd_WindowRightClick2EventHandler WindowRightClick2;
+        public virtual extern event __BorderWnd_WindowDblClickEventHandler WindowDblClick;
+        public virtual extern event __BorderWnd_WindowTitleDblClickEventHandler WindowTitleDblClick;
+        public virtual extern event __BorderWnd_WindowRectDrawBeginEventHandler WindowRectDrawBegin;
+        public virtual extern event __BorderWnd_WindowRectDrawnEventHandler WindowRectDrawn;
+        public virtual extern event __BorderWnd_MouseDownEventHandler MouseDown;
+        public virtual extern event __BorderWnd_MouseMoveEventHandler MouseMove;
+        public virtual extern event __BorderWnd_MouseUpEventHandler MouseUp;
     }
 
     /// <summary>
@@ -127,6 +146,7 @@ namespace InterfaceTrack3
         [return: MarshalAs(UnmanagedType.BStr)]
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030019)]
         public virtual extern string PrintLineGetAt([In] int nIndex);
+        public virtual extern event __EventLogWnd_EventSelectedEventHandler EventSelected;
     }
 
     /// <summary>
@@ -144,6 +164,8 @@ namespace InterfaceTrack3
         public virtual extern void SetPosition([In] int nPosPercent);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030013)]
         public virtual extern void Enable([In] bool bEnabled);
+        public virtual extern event __GoodSlider_SliderMovingEventHandler SliderMoving;
+        public virtual extern event __GoodSlider_SliderChangedEventHandler SliderChanged;
     }
 
     /// <summary>
@@ -171,6 +193,12 @@ namespace InterfaceTrack3
         public virtual extern void SetSpeed([In, MarshalAs(UnmanagedType.BStr)] string oText);
         [DispId(0x6003000f), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void EnableDrawingRect([In] int nEnableMode);
+        public virtual extern event __LargeVideoWnd_WindowClickEventHandler WindowClick;
+        public virtual extern event __LargeVideoWnd_WindowRightClickEventHandler WindowRightClick;
+        public virtual extern event __LargeVideoWnd_WindowRightClick2EventHandler WindowRightClick2;
+        public virtual extern event __LargeVideoWnd_WindowDblClickEventHandler WindowDblClick;
+        public virtual extern event __LargeVideoWnd_WindowTitleDblClickEventHandler WindowTitleDblClick;
+        public virtual extern event __LargeVideoWnd_WindowRectDrawnEventHandler WindowRectDrawn;
     }
 
     /// <summary>
@@ -184,5 +212,6 @@ namespace InterfaceTrack3
         public virtual extern void UseTextOrSymbol([In] bool bUseText);
         [DispId(0x60030013), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SelectSymbolFont([In] int nVal);
+        public virtual extern event __MoreSlimButton_ButtonClickedEventHandler ButtonClicked;
     }
 }

@@ -37,7 +37,7 @@ namespace InterfaceTrack3
 
 		}
 
-		public void add_WindowClick(__BorderWnd_WindowClickEventHandler handler)
+		public event __BorderWnd_WindowClickEventHandler WindowClick { add
 		{
 			// Every add and remove locks the provider itself, so Init runs at most once per
 			// connection and the list and connection point change together.
@@ -54,12 +54,12 @@ namespace InterfaceTrack3
 				// The cookie is the only handle for undoing this Advise later, so it is stored on
 				// the helper that the remove path searches.
 				helper.m_dwCookie = cookie;
-				helper.m_WindowClickDelegate = handler;
+				helper.m_WindowClickDelegate = value;
 				m_aEventSinkHelpers.Add(helper);
 			}
 		}
 
-		public void remove_WindowClick(__BorderWnd_WindowClickEventHandler handler)
+		remove
 		{
 			lock(this) {
 				// Null when nothing has been added yet or the last handler has already been
@@ -75,7 +75,7 @@ namespace InterfaceTrack3
 					// The list holds helpers for every event kind, so only helpers carrying this
 					// event's delegate are compared. Delegate Equals compares target and method,
 					// so an equal delegate built separately still matches.
-					if (helper.m_WindowClickDelegate != null && helper.m_WindowClickDelegate.Equals(handler)) {
+					if (helper.m_WindowClickDelegate != null && helper.m_WindowClickDelegate.Equals(value)) {
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 						// With no helpers left, the connection point is released and both fields
@@ -93,13 +93,13 @@ namespace InterfaceTrack3
 					}
 				}
 			}
-		}
+		} }
 
 		/// <summary>
 		/// Every add and remove pair below follows the WindowClick pattern. They differ only in
 		/// which delegate field of the helper is set and matched.
 		/// </summary>
-		public void add_WindowRightClick(__BorderWnd_WindowRightClickEventHandler handler)
+		public event __BorderWnd_WindowRightClickEventHandler WindowRightClick { add
 		{
 			lock(this) {
 				if (m_ConnectionPoint == null)
@@ -108,12 +108,12 @@ namespace InterfaceTrack3
 				int cookie = 0;
 				m_ConnectionPoint.Advise(helper, out cookie);
 				helper.m_dwCookie = cookie;
-				helper.m_WindowRightClickDelegate = handler;
+				helper.m_WindowRightClickDelegate = value;
 				m_aEventSinkHelpers.Add(helper);
 			}
 		}
 
-		public void remove_WindowRightClick(__BorderWnd_WindowRightClickEventHandler handler)
+		remove
 		{
 			lock(this) {
 				if (m_aEventSinkHelpers == null)
@@ -122,7 +122,7 @@ namespace InterfaceTrack3
 
 				for (int i = 0; i < eventCount; i++) {
 					__BorderWnd_SinkHelper helper = (__BorderWnd_SinkHelper) m_aEventSinkHelpers[i];
-					if (helper.m_WindowRightClickDelegate != null && helper.m_WindowRightClickDelegate.Equals(handler)) {
+					if (helper.m_WindowRightClickDelegate != null && helper.m_WindowRightClickDelegate.Equals(value)) {
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 						if (eventCount == 1) {
@@ -134,9 +134,9 @@ namespace InterfaceTrack3
 					}
 				}
 			}
-		}
+		} }
 
-		public void add_WindowRightClick2(__BorderWnd_WindowRightClick2EventHandler handler)
+		public event __BorderWnd_WindowRightClick2EventHandler WindowRightClick2 { add
 		{
 			lock(this) {
 				if (m_ConnectionPoint == null)
@@ -145,12 +145,12 @@ namespace InterfaceTrack3
 				int cookie = 0;
 				m_ConnectionPoint.Advise(helper, out cookie);
 				helper.m_dwCookie = cookie;
-				helper.m_WindowRightClick2Delegate = handler;
+				helper.m_WindowRightClick2Delegate = value;
 				m_aEventSinkHelpers.Add(helper);
 			}
 		}
 
-		public void remove_WindowRightClick2(__BorderWnd_WindowRightClick2EventHandler handler)
+		remove
 		{
 			lock(this) {
 				if (m_aEventSinkHelpers == null)
@@ -159,7 +159,7 @@ namespace InterfaceTrack3
 
 				for (int i = 0; i < eventCount; i++) {
 					__BorderWnd_SinkHelper helper = (__BorderWnd_SinkHelper) m_aEventSinkHelpers[i];
-					if (helper.m_WindowRightClick2Delegate != null && helper.m_WindowRightClick2Delegate.Equals(handler)) {
+					if (helper.m_WindowRightClick2Delegate != null && helper.m_WindowRightClick2Delegate.Equals(value)) {
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 						if (eventCount == 1) {
@@ -171,9 +171,9 @@ namespace InterfaceTrack3
 					}
 				}
 			}
-		}
+		} }
 
-		public void add_WindowDblClick(__BorderWnd_WindowDblClickEventHandler handler)
+		public event __BorderWnd_WindowDblClickEventHandler WindowDblClick { add
 		{
 			lock(this) {
 				if (m_ConnectionPoint == null)
@@ -182,12 +182,12 @@ namespace InterfaceTrack3
 				int cookie = 0;
 				m_ConnectionPoint.Advise(helper, out cookie);
 				helper.m_dwCookie = cookie;
-				helper.m_WindowDblClickDelegate = handler;
+				helper.m_WindowDblClickDelegate = value;
 				m_aEventSinkHelpers.Add(helper);
 			}
 		}
 
-		public void remove_WindowDblClick(__BorderWnd_WindowDblClickEventHandler handler)
+		remove
 		{
 			lock(this) {
 				if (m_aEventSinkHelpers == null)
@@ -196,7 +196,7 @@ namespace InterfaceTrack3
 
 				for (int i = 0; i < eventCount; i++) {
 					__BorderWnd_SinkHelper helper = (__BorderWnd_SinkHelper) m_aEventSinkHelpers[i];
-					if (helper.m_WindowDblClickDelegate != null && helper.m_WindowDblClickDelegate.Equals(handler)) {
+					if (helper.m_WindowDblClickDelegate != null && helper.m_WindowDblClickDelegate.Equals(value)) {
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 						if (eventCount == 1) {
@@ -208,9 +208,9 @@ namespace InterfaceTrack3
 					}
 				}
 			}
-		}
+		} }
 
-		public void add_WindowTitleDblClick(__BorderWnd_WindowTitleDblClickEventHandler handler)
+		public event __BorderWnd_WindowTitleDblClickEventHandler WindowTitleDblClick { add
 		{
 			lock(this) {
 				if (m_ConnectionPoint == null)
@@ -219,12 +219,12 @@ namespace InterfaceTrack3
 				int cookie = 0;
 				m_ConnectionPoint.Advise(helper, out cookie);
 				helper.m_dwCookie = cookie;
-				helper.m_WindowTitleDblClickDelegate = handler;
+				helper.m_WindowTitleDblClickDelegate = value;
 				m_aEventSinkHelpers.Add(helper);
 			}
 		}
 
-		public void remove_WindowTitleDblClick(__BorderWnd_WindowTitleDblClickEventHandler handler)
+		remove
 		{
 			lock(this) {
 				if (m_aEventSinkHelpers == null)
@@ -233,7 +233,7 @@ namespace InterfaceTrack3
 
 				for (int i = 0; i < eventCount; i++) {
 					__BorderWnd_SinkHelper helper = (__BorderWnd_SinkHelper) m_aEventSinkHelpers[i];
-					if (helper.m_WindowTitleDblClickDelegate != null && helper.m_WindowTitleDblClickDelegate.Equals(handler)) {
+					if (helper.m_WindowTitleDblClickDelegate != null && helper.m_WindowTitleDblClickDelegate.Equals(value)) {
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 						if (eventCount == 1) {
@@ -245,9 +245,9 @@ namespace InterfaceTrack3
 					}
 				}
 			}
-		}
+		} }
 
-		public void add_WindowRectDrawBegin(__BorderWnd_WindowRectDrawBeginEventHandler handler)
+		public event __BorderWnd_WindowRectDrawBeginEventHandler WindowRectDrawBegin { add
 		{
 			lock(this) {
 				if (m_ConnectionPoint == null)
@@ -256,12 +256,12 @@ namespace InterfaceTrack3
 				int cookie = 0;
 				m_ConnectionPoint.Advise(helper, out cookie);
 				helper.m_dwCookie = cookie;
-				helper.m_WindowRectDrawBeginDelegate = handler;
+				helper.m_WindowRectDrawBeginDelegate = value;
 				m_aEventSinkHelpers.Add(helper);
 			}
 		}
 
-		public void remove_WindowRectDrawBegin(__BorderWnd_WindowRectDrawBeginEventHandler handler)
+		remove
 		{
 			lock(this) {
 				if (m_aEventSinkHelpers == null)
@@ -270,7 +270,7 @@ namespace InterfaceTrack3
 
 				for (int i = 0; i < eventCount; i++) {
 					__BorderWnd_SinkHelper helper = (__BorderWnd_SinkHelper) m_aEventSinkHelpers[i];
-					if (helper.m_WindowRectDrawBeginDelegate != null && helper.m_WindowRectDrawBeginDelegate.Equals(handler)) {
+					if (helper.m_WindowRectDrawBeginDelegate != null && helper.m_WindowRectDrawBeginDelegate.Equals(value)) {
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 						if (eventCount == 1) {
@@ -282,9 +282,9 @@ namespace InterfaceTrack3
 					}
 				}
 			}
-		}
+		} }
 
-		public void add_WindowRectDrawn(__BorderWnd_WindowRectDrawnEventHandler handler)
+		public event __BorderWnd_WindowRectDrawnEventHandler WindowRectDrawn { add
 		{
 			lock(this) {
 				if (m_ConnectionPoint == null)
@@ -293,12 +293,12 @@ namespace InterfaceTrack3
 				int cookie = 0;
 				m_ConnectionPoint.Advise(helper, out cookie);
 				helper.m_dwCookie = cookie;
-				helper.m_WindowRectDrawnDelegate = handler;
+				helper.m_WindowRectDrawnDelegate = value;
 				m_aEventSinkHelpers.Add(helper);
 			}
 		}
 
-		public void remove_WindowRectDrawn(__BorderWnd_WindowRectDrawnEventHandler handler)
+		remove
 		{
 			lock(this) {
 				if (m_aEventSinkHelpers == null)
@@ -307,7 +307,7 @@ namespace InterfaceTrack3
 
 				for (int i = 0; i < eventCount; i++) {
 					__BorderWnd_SinkHelper helper = (__BorderWnd_SinkHelper) m_aEventSinkHelpers[i];
-					if (helper.m_WindowRectDrawnDelegate != null && helper.m_WindowRectDrawnDelegate.Equals(handler)) {
+					if (helper.m_WindowRectDrawnDelegate != null && helper.m_WindowRectDrawnDelegate.Equals(value)) {
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 						if (eventCount == 1) {
@@ -319,9 +319,9 @@ namespace InterfaceTrack3
 					}
 				}
 			}
-		}
+		} }
 
-		public void add_MouseDown(__BorderWnd_MouseDownEventHandler handler)
+		public event __BorderWnd_MouseDownEventHandler MouseDown { add
 		{
 			lock(this) {
 				if (m_ConnectionPoint == null)
@@ -330,12 +330,12 @@ namespace InterfaceTrack3
 				int cookie = 0;
 				m_ConnectionPoint.Advise(helper, out cookie);
 				helper.m_dwCookie = cookie;
-				helper.m_MouseDownDelegate = handler;
+				helper.m_MouseDownDelegate = value;
 				m_aEventSinkHelpers.Add(helper);
 			}
 		}
 
-		public void remove_MouseDown(__BorderWnd_MouseDownEventHandler handler)
+		remove
 		{
 			lock(this) {
 				if (m_aEventSinkHelpers == null)
@@ -344,7 +344,7 @@ namespace InterfaceTrack3
 
 				for (int i = 0; i < eventCount; i++) {
 					__BorderWnd_SinkHelper helper = (__BorderWnd_SinkHelper) m_aEventSinkHelpers[i];
-					if (helper.m_MouseDownDelegate != null && helper.m_MouseDownDelegate.Equals(handler)) {
+					if (helper.m_MouseDownDelegate != null && helper.m_MouseDownDelegate.Equals(value)) {
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 						if (eventCount == 1) {
@@ -356,9 +356,9 @@ namespace InterfaceTrack3
 					}
 				}
 			}
-		}
+		} }
 
-		public void add_MouseMove(__BorderWnd_MouseMoveEventHandler handler)
+		public event __BorderWnd_MouseMoveEventHandler MouseMove { add
 		{
 			lock(this) {
 				if (m_ConnectionPoint == null)
@@ -367,12 +367,12 @@ namespace InterfaceTrack3
 				int cookie = 0;
 				m_ConnectionPoint.Advise(helper, out cookie);
 				helper.m_dwCookie = cookie;
-				helper.m_MouseMoveDelegate = handler;
+				helper.m_MouseMoveDelegate = value;
 				m_aEventSinkHelpers.Add(helper);
 			}
 		}
 
-		public void remove_MouseMove(__BorderWnd_MouseMoveEventHandler handler)
+		remove
 		{
 			lock(this) {
 				if (m_aEventSinkHelpers == null)
@@ -381,7 +381,7 @@ namespace InterfaceTrack3
 
 				for (int i = 0; i < eventCount; i++) {
 					__BorderWnd_SinkHelper helper = (__BorderWnd_SinkHelper) m_aEventSinkHelpers[i];
-					if (helper.m_MouseMoveDelegate != null && helper.m_MouseMoveDelegate.Equals(handler)) {
+					if (helper.m_MouseMoveDelegate != null && helper.m_MouseMoveDelegate.Equals(value)) {
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 						if (eventCount == 1) {
@@ -393,9 +393,9 @@ namespace InterfaceTrack3
 					}
 				}
 			}
-		}
+		} }
 
-		public void add_MouseUp(__BorderWnd_MouseUpEventHandler handler)
+		public event __BorderWnd_MouseUpEventHandler MouseUp { add
 		{
 			lock(this) {
 				if (m_ConnectionPoint == null)
@@ -404,12 +404,12 @@ namespace InterfaceTrack3
 				int cookie = 0;
 				m_ConnectionPoint.Advise(helper, out cookie);
 				helper.m_dwCookie = cookie;
-				helper.m_MouseUpDelegate = handler;
+				helper.m_MouseUpDelegate = value;
 				m_aEventSinkHelpers.Add(helper);
 			}
 		}
 
-		public void remove_MouseUp(__BorderWnd_MouseUpEventHandler handler)
+		remove
 		{
 			lock(this) {
 				if (m_aEventSinkHelpers == null)
@@ -418,7 +418,7 @@ namespace InterfaceTrack3
 
 				for (int i = 0; i < eventCount; i++) {
 					__BorderWnd_SinkHelper helper = (__BorderWnd_SinkHelper) m_aEventSinkHelpers[i];
-					if (helper.m_MouseUpDelegate != null && helper.m_MouseUpDelegate.Equals(handler)) {
+					if (helper.m_MouseUpDelegate != null && helper.m_MouseUpDelegate.Equals(value)) {
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 						if (eventCount == 1) {
@@ -430,7 +430,7 @@ namespace InterfaceTrack3
 					}
 				}
 			}
-		}
+		} }
 
 		/// <summary>
 		/// Casting a COM object queries it for IConnectionPointContainer. An object without that
@@ -447,8 +447,8 @@ namespace InterfaceTrack3
 		/// </summary>
 		public void Dispose() 
 		{
-			// GC calls Finalize -- if Dispose is called there is no need to Finalize
-			Finalize();
+			// Unadvises every sink and releases the connection point.
+			ReleaseConnections();
 			// Tells the GC that the finalizer need not run again for this instance once Dispose
 			// has done the cleanup.
 			System.GC.SuppressFinalize(this); 
@@ -482,7 +482,7 @@ namespace InterfaceTrack3
 
         }
 
-        public void add_ButtonClicked(__TinySlimPicButton_ButtonClickedEventHandler handler)
+        public event __TinySlimPicButton_ButtonClickedEventHandler ButtonClicked { add
         {
             // Locking the provider serializes adds and removes, so Init cannot run twice for one
             // connection.
@@ -495,12 +495,12 @@ namespace InterfaceTrack3
                 // unchanged.
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_ButtonClickedDelegate = handler;
+                helper.m_ButtonClickedDelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
 
-        public void remove_ButtonClicked(__TinySlimPicButton_ButtonClickedEventHandler handler)
+        remove
         {
             lock(this) {
                 if (m_aEventSinkHelpers == null)
@@ -512,7 +512,7 @@ namespace InterfaceTrack3
                     __TinySlimPicButton_SinkHelper helper = (__TinySlimPicButton_SinkHelper) m_aEventSinkHelpers[i];
                     // Matches the first helper whose delegate equals the handler. A handler added
                     // twice needs two removes.
-                    if (helper.m_ButtonClickedDelegate != null && helper.m_ButtonClickedDelegate.Equals(handler)) {
+                    if (helper.m_ButtonClickedDelegate != null && helper.m_ButtonClickedDelegate.Equals(value)) {
                         m_aEventSinkHelpers.RemoveAt(i);
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                         // The last handler is gone, so the connection point is released and both
@@ -528,7 +528,7 @@ namespace InterfaceTrack3
                     }
                 }
             }
-        }
+        } }
 
         public __TinySlimPicButton_EventProvider(object pUnk) 
         { 
@@ -541,8 +541,8 @@ namespace InterfaceTrack3
         /// </summary>
         public void Dispose() 
         {
-            // GC calls Finalize -- if Dispose is called there is no need to Finalize
-            Finalize();
+            // Unadvises every sink and releases the connection point.
+            ReleaseConnections();
             System.GC.SuppressFinalize(this); 
         }
     }
@@ -566,7 +566,7 @@ namespace InterfaceTrack3
 
         }
 
-        public void add_ButtonClicked(__MoreTinyButton_ButtonClickedEventHandler handler)
+        public event __MoreTinyButton_ButtonClickedEventHandler ButtonClicked { add
         {
             // The same locking rule applies: adds and removes on one provider never interleave.
             lock(this) {
@@ -576,12 +576,12 @@ namespace InterfaceTrack3
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_ButtonClickedDelegate = handler;
+                helper.m_ButtonClickedDelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
 
-        public void remove_ButtonClicked(__MoreTinyButton_ButtonClickedEventHandler handler)
+        remove
         {
             lock(this) {
                 if (m_aEventSinkHelpers == null)
@@ -592,7 +592,7 @@ namespace InterfaceTrack3
 
                 for (int i = 0; i < eventCount; i++) {
                     __MoreTinyButton_SinkHelper helper = (__MoreTinyButton_SinkHelper) m_aEventSinkHelpers[i];
-                    if (helper.m_ButtonClickedDelegate != null && helper.m_ButtonClickedDelegate.Equals(handler)) {
+                    if (helper.m_ButtonClickedDelegate != null && helper.m_ButtonClickedDelegate.Equals(value)) {
                         m_aEventSinkHelpers.RemoveAt(i);
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                         // The release happens only when the last helper goes, and the next add
@@ -608,7 +608,7 @@ namespace InterfaceTrack3
                     }
                 }
             }
-        }
+        } }
 
         public __MoreTinyButton_EventProvider(object pUnk) 
         { 
@@ -621,8 +621,8 @@ namespace InterfaceTrack3
         /// </summary>
         public void Dispose() 
         {
-            // GC calls Finalize -- if Dispose is called there is no need to Finalize
-            Finalize();
+            // Unadvises every sink and releases the connection point.
+            ReleaseConnections();
             System.GC.SuppressFinalize(this); 
         }
     }
@@ -646,7 +646,7 @@ namespace InterfaceTrack3
 
         }
 
-        public void add_ButtonClicked(__MoreSlimButton_ButtonClickedEventHandler handler)
+        public event __MoreSlimButton_ButtonClickedEventHandler ButtonClicked { add
         {
             // The same locking rule applies: adds and removes on one provider never interleave.
             lock(this) {
@@ -656,12 +656,12 @@ namespace InterfaceTrack3
                 int cookie = 0;
                 m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
-                helper.m_ButtonClickedDelegate = handler;
+                helper.m_ButtonClickedDelegate = value;
                 m_aEventSinkHelpers.Add(helper);
             }
         }
 
-        public void remove_ButtonClicked(__MoreSlimButton_ButtonClickedEventHandler handler)
+        remove
         {
             lock(this) {
                 if (m_aEventSinkHelpers == null)
@@ -672,7 +672,7 @@ namespace InterfaceTrack3
 
                 for (int i = 0; i < eventCount; i++) {
                     __MoreSlimButton_SinkHelper helper = (__MoreSlimButton_SinkHelper) m_aEventSinkHelpers[i];
-                    if (helper.m_ButtonClickedDelegate != null && helper.m_ButtonClickedDelegate.Equals(handler)) {
+                    if (helper.m_ButtonClickedDelegate != null && helper.m_ButtonClickedDelegate.Equals(value)) {
                         m_aEventSinkHelpers.RemoveAt(i);
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                         // The release happens only when the last helper goes, and the next add
@@ -688,7 +688,7 @@ namespace InterfaceTrack3
                     }
                 }
             }
-        }
+        } }
 
         public __MoreSlimButton_EventProvider(object pUnk) 
         { 
@@ -701,8 +701,8 @@ namespace InterfaceTrack3
         /// </summary>
         public void Dispose() 
         {
-            // GC calls Finalize -- if Dispose is called there is no need to Finalize
-            Finalize();
+            // Unadvises every sink and releases the connection point.
+            ReleaseConnections();
             System.GC.SuppressFinalize(this); 
         }
     }

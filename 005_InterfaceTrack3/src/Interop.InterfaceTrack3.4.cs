@@ -24,7 +24,7 @@ namespace InterfaceTrack3
 			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) tempConnectionPoint;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
-		public void add_EventSelected(__EventLogWnd_EventSelectedEventHandler handler)
+		public event __EventLogWnd_EventSelectedEventHandler EventSelected { add
 		{
 			// Add and remove take the same lock, so Init, Advise and list changes never interleave
 			// on one provider.
@@ -40,11 +40,11 @@ namespace InterfaceTrack3
 				// a sink without a cookie.
 				m_ConnectionPoint.Advise(tmpSinkHelper, out tmp);
 				tmpSinkHelper.m_dwCookie = tmp;
-				tmpSinkHelper.m_EventSelectedDelegate = handler;
+				tmpSinkHelper.m_EventSelectedDelegate = value;
 				m_aEventSinkHelpers.Add(tmpSinkHelper);
 			}
 		}
-		public void remove_EventSelected(__EventLogWnd_EventSelectedEventHandler handler)
+		remove
 		{
 			lock (this)
 			{
@@ -57,7 +57,7 @@ namespace InterfaceTrack3
 						__EventLogWnd_SinkHelper tmpSinkHelper = (__EventLogWnd_SinkHelper) m_aEventSinkHelpers[i];
 						// Each helper carries a single delegate, so the null check skips helpers
 						// that were made for other events.
-						if (tmpSinkHelper.m_EventSelectedDelegate != null && tmpSinkHelper.m_EventSelectedDelegate.Equals(handler))
+						if (tmpSinkHelper.m_EventSelectedDelegate != null && tmpSinkHelper.m_EventSelectedDelegate.Equals(value))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							// This cookie was returned by Advise when the handler was added, and
@@ -80,7 +80,7 @@ namespace InterfaceTrack3
 					}
 				}
 			}
-		}
+		} }
 
 		public __EventLogWnd_EventProvider(object objToConvert)
 		{
@@ -90,7 +90,7 @@ namespace InterfaceTrack3
 		}
 		public void Dispose()
 		{
-			Finalize();
+			ReleaseConnections();
 			GC.SuppressFinalize(this);
 		}
 	}
@@ -115,7 +115,7 @@ namespace InterfaceTrack3
 			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) tempConnectionPoint;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
-		public void add_ButtonClicked(__TinySlimButton_ButtonClickedEventHandler handler)
+		public event __TinySlimButton_ButtonClickedEventHandler ButtonClicked { add
 		{
 			lock (this)
 			{
@@ -127,11 +127,11 @@ namespace InterfaceTrack3
 				int tmp = 0;
 				m_ConnectionPoint.Advise(tmpSinkHelper, out tmp);
 				tmpSinkHelper.m_dwCookie = tmp;
-				tmpSinkHelper.m_ButtonClickedDelegate = handler;
+				tmpSinkHelper.m_ButtonClickedDelegate = value;
 				m_aEventSinkHelpers.Add(tmpSinkHelper);
 			}
 		}
-		public void remove_ButtonClicked(__TinySlimButton_ButtonClickedEventHandler handler)
+		remove
 		{
 			lock (this)
 			{
@@ -141,7 +141,7 @@ namespace InterfaceTrack3
 					for (int i = 0; i < tmpLength; i++)
 					{
 						__TinySlimButton_SinkHelper tmpSinkHelper = (__TinySlimButton_SinkHelper) m_aEventSinkHelpers[i];
-						if (tmpSinkHelper.m_ButtonClickedDelegate != null && tmpSinkHelper.m_ButtonClickedDelegate.Equals(handler))
+						if (tmpSinkHelper.m_ButtonClickedDelegate != null && tmpSinkHelper.m_ButtonClickedDelegate.Equals(value))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
@@ -156,7 +156,7 @@ namespace InterfaceTrack3
 					}
 				}
 			}
-		}
+		} }
 
 		public __TinySlimButton_EventProvider(object objToConvert)
 		{
@@ -164,7 +164,7 @@ namespace InterfaceTrack3
 		}
 		public void Dispose()
 		{
-			Finalize();
+			ReleaseConnections();
 			GC.SuppressFinalize(this);
 		}
 	}
@@ -191,7 +191,7 @@ namespace InterfaceTrack3
 		/// Each call advises a separate sink, so the component sees one connection per subscribed
 		/// handler.
 		/// </summary>
-		public void add_ButtonClicked(__MoreSlimPushButton_ButtonClickedEventHandler handler)
+		public event __MoreSlimPushButton_ButtonClickedEventHandler ButtonClicked { add
 		{
 			lock (this)
 			{
@@ -203,11 +203,11 @@ namespace InterfaceTrack3
 				int tmp = 0;
 				m_ConnectionPoint.Advise(tmpSinkHelper, out tmp);
 				tmpSinkHelper.m_dwCookie = tmp;
-				tmpSinkHelper.m_ButtonClickedDelegate = handler;
+				tmpSinkHelper.m_ButtonClickedDelegate = value;
 				m_aEventSinkHelpers.Add(tmpSinkHelper);
 			}
 		}
-		public void remove_ButtonClicked(__MoreSlimPushButton_ButtonClickedEventHandler handler)
+		remove
 		{
 			lock (this)
 			{
@@ -217,7 +217,7 @@ namespace InterfaceTrack3
 					for (int i = 0; i < tmpLength; i++)
 					{
 						__MoreSlimPushButton_SinkHelper tmpSinkHelper = (__MoreSlimPushButton_SinkHelper) m_aEventSinkHelpers[i];
-						if (tmpSinkHelper.m_ButtonClickedDelegate != null && tmpSinkHelper.m_ButtonClickedDelegate.Equals(handler))
+						if (tmpSinkHelper.m_ButtonClickedDelegate != null && tmpSinkHelper.m_ButtonClickedDelegate.Equals(value))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
@@ -235,11 +235,11 @@ namespace InterfaceTrack3
 					}
 				}
 			}
-		}
+		} }
 		/// <summary>
 		/// This mirrors add_ButtonClicked but sets only the Unclicked delegate on the new helper.
 		/// </summary>
-		public void add_ButtonUnclicked(__MoreSlimPushButton_ButtonUnclickedEventHandler handler)
+		public event __MoreSlimPushButton_ButtonUnclickedEventHandler ButtonUnclicked { add
 		{
 			lock (this)
 			{
@@ -251,11 +251,11 @@ namespace InterfaceTrack3
 				int tmp = 0;
 				m_ConnectionPoint.Advise(tmpSinkHelper, out tmp);
 				tmpSinkHelper.m_dwCookie = tmp;
-				tmpSinkHelper.m_ButtonUnclickedDelegate = handler;
+				tmpSinkHelper.m_ButtonUnclickedDelegate = value;
 				m_aEventSinkHelpers.Add(tmpSinkHelper);
 			}
 		}
-		public void remove_ButtonUnclicked(__MoreSlimPushButton_ButtonUnclickedEventHandler handler)
+		remove
 		{
 			lock (this)
 			{
@@ -267,7 +267,7 @@ namespace InterfaceTrack3
 						__MoreSlimPushButton_SinkHelper tmpSinkHelper = (__MoreSlimPushButton_SinkHelper) m_aEventSinkHelpers[i];
 						// Helpers made by add_ButtonClicked have a null Unclicked delegate and are
 						// skipped here.
-						if (tmpSinkHelper.m_ButtonUnclickedDelegate != null && tmpSinkHelper.m_ButtonUnclickedDelegate.Equals(handler))
+						if (tmpSinkHelper.m_ButtonUnclickedDelegate != null && tmpSinkHelper.m_ButtonUnclickedDelegate.Equals(value))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
@@ -282,7 +282,7 @@ namespace InterfaceTrack3
 					}
 				}
 			}
-		}
+		} }
 
 		public __MoreSlimPushButton_EventProvider(object objToConvert)
 		{
@@ -290,7 +290,7 @@ namespace InterfaceTrack3
 		}
 		public void Dispose()
 		{
-			Finalize();
+			ReleaseConnections();
 			GC.SuppressFinalize(this);
 		}
 	}

@@ -13,6 +13,14 @@ namespace InterfaceTrack3
     [ComImport, ClassInterface((short) 0), TypeLibType((short) 0x20), ComSourceInterfaces("InterfaceTrack3.__MoreSlimPushButton\0\0"), Guid("E0E89341-3A2C-4C59-B54F-C1204119C425")]
     public class MoreSlimPushButtonClass : _MoreSlimPushButton, MoreSlimPushButton, __MoreSlimPushButton_Event
     {
+        [DispId(0x68030000)]
+        public virtual extern int CameraType { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+        [DispId(0x68030001)]
+        public virtual extern bool Locked { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+        [DispId(0x68030002)]
+        public virtual extern bool Enabled { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+        [DispId(0x68030003)]
+        public virtual extern string Caption { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: MarshalAs(UnmanagedType.BStr)] set; }
         /// <summary>
         /// Every extern member here is implemented by the runtime and forwarded to the COM object.
         /// The DispId must equal the one in the type library, or late-bound calls reach the wrong
@@ -25,6 +33,8 @@ namespace InterfaceTrack3
         public virtual extern void PushButton();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x6003001a)]
         public virtual extern void UnpushButton();
+        public virtual extern event __MoreSlimPushButton_ButtonClickedEventHandler ButtonClicked;
+        public virtual extern event __MoreSlimPushButton_ButtonUnclickedEventHandler ButtonUnclicked;
     }
 
     /// <summary>
@@ -52,11 +62,17 @@ namespace InterfaceTrack3
         public virtual extern void PushButton();
         [DispId(0x60030018), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void UnpushButton();
+        public virtual extern event __MoreSmallPushButton_ButtonClickedEventHandler ButtonClicked;
+        public virtual extern event __MoreSmallPushButton_ButtonUnclickedEventHandler ButtonUnclicked;
     }
 
     [ComImport, TypeLibType((short) 0x20), Guid("F86E04E6-7B1E-4DBA-B244-AC2A9A8C70EE"), ClassInterface((short) 0), ComSourceInterfaces("InterfaceTrack3.__MoreTinyButton\0\0")]
     public class MoreTinyButtonClass : _MoreTinyButton, MoreTinyButton, __MoreTinyButton_Event
     {
+        [DispId(0x68030000)]
+        public virtual extern bool Enabled { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+        [DispId(0x68030001)]
+        public virtual extern string Caption { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: MarshalAs(UnmanagedType.BStr)] set; }
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60030018)]
         public virtual extern void EnableButton([In] bool bEnable);
         /// <summary>
@@ -64,6 +80,7 @@ namespace InterfaceTrack3
         /// </summary>
         [DispId(0x6003000f), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern bool bHasFocus();
+        public virtual extern event __MoreTinyButton_ButtonClickedEventHandler ButtonClicked;
     }
 
     [ComImport, ComSourceInterfaces("InterfaceTrack3.__MoreTinyPushButton\0\0"), Guid("6761A4C5-FC2C-49B2-B0C0-7F1469D3BF04"), TypeLibType((short) 0x20), ClassInterface((short) 0)]
@@ -80,6 +97,8 @@ namespace InterfaceTrack3
         public virtual extern void PushButton();
         [DispId(0x6003001b), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void UnpushButton();
+        public virtual extern event __MoreTinyPushButton_ButtonClickedEventHandler ButtonClicked;
+        public virtual extern event __MoreTinyPushButton_ButtonUnclickedEventHandler ButtonUnclicked;
     }
 
     /// <summary>
@@ -213,6 +232,26 @@ namespace InterfaceTrack3
         /// </summary>
         [DispId(0x60030046), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void SetUtcFrameTime([In] int nYear, [In] int nMonth, [In] int nDay, [In] int nHour, [In] int nMinute, [In] int nSecond, [In] int nMilliseconds);
+        public virtual extern event __PlaybackDialog_CameraButtonClickedEventHandler CameraButtonClicked;
+        public virtual extern event __PlaybackDialog_ButtonCloseEventHandler ButtonClose;
+        public virtual extern event __PlaybackDialog_ButtonExportEventHandler ButtonExport;
+        public virtual extern event __PlaybackDialog_ButtonExportImageEventHandler ButtonExportImage;
+        public virtual extern event __PlaybackDialog_DateTimeChangedEventHandler DateTimeChanged;
+        public virtual extern event __PlaybackDialog_PlaybackButtonClickedEventHandler PlaybackButtonClicked;
+        public virtual extern event __PlaybackDialog_PlaybackButtonClicked2EventHandler PlaybackButtonClicked2;
+        public virtual extern event __PlaybackDialog_CheckShowDetectionBoxesEventHandler CheckShowDetectionBoxes;
+        public virtual extern event __PlaybackDialog_CheckShowTimestampEventHandler CheckShowTimestamp;
+        public virtual extern event __PlaybackDialog_ComboResolutionChangedEventHandler ComboResolutionChanged;
+        public virtual extern event __PlaybackDialog_SliderQualityChangedEventHandler SliderQualityChanged;
+        public virtual extern event __PlaybackDialog_ButtonImageZoomEventHandler ButtonImageZoom;
+        public virtual extern event __PlaybackDialog_ButtonImageUnzoomEventHandler ButtonImageUnzoom;
+        public virtual extern event __PlaybackDialog_ButtonImageUpEventHandler ButtonImageUp;
+        public virtual extern event __PlaybackDialog_ButtonImageDownEventHandler ButtonImageDown;
+        public virtual extern event __PlaybackDialog_ButtonImageLeftEventHandler ButtonImageLeft;
+        public virtual extern event __PlaybackDialog_ButtonImageRightEventHandler ButtonImageRight;
+        public virtual extern event __PlaybackDialog_ScreenshotVisibilityChangedEventHandler ScreenshotVisibilityChanged;
+        public virtual extern event __PlaybackDialog_ScreenshotWndRectDrawnEventHandler ScreenshotWndRectDrawn;
+        public virtual extern event __PlaybackDialog_ScreenshotWndRightClickEventHandler ScreenshotWndRightClick;
     }
 
     [ComImport, TypeLibType((short) 0x20), ComSourceInterfaces("InterfaceTrack3.__TinySlimButton\0\0"), ClassInterface((short) 0), Guid("A367344C-885F-4635-8D6E-D2E4E50F27CE")]
@@ -222,13 +261,21 @@ namespace InterfaceTrack3
         public virtual extern void UseTextOrSymbol([In] bool bUseText);
         [DispId(0x6003001c), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void SelectSymbolFont([In] int nVal);
+        public virtual extern event __TinySlimButton_ButtonClickedEventHandler ButtonClicked;
     }
 
     [ComImport, ComSourceInterfaces("InterfaceTrack3.__TinySlimPicButton\0\0"), Guid("66B5A097-3597-4E22-8683-86F2A6DF5206"), TypeLibType((short) 0x20), ClassInterface((short) 0)]
     public class TinySlimPicButtonClass : _TinySlimPicButton, TinySlimPicButton, __TinySlimPicButton_Event
     {
+        [DispId(0x68030000)]
+        public virtual extern int PicNumber { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+        [DispId(0x68030001)]
+        public virtual extern bool Enabled { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+        [DispId(0x68030002)]
+        public virtual extern string Caption { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: MarshalAs(UnmanagedType.BStr)] set; }
         [DispId(0x6003001b), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void UseTextOrSymbol([In] bool bUseText);
+        public virtual extern event __TinySlimPicButton_ButtonClickedEventHandler ButtonClicked;
     }
 
     /// <summary>

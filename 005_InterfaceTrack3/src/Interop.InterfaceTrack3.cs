@@ -5,7 +5,7 @@ namespace InterfaceTrack3
 	/// one shared connection point. The point is looked up on the first add and released when the
 	/// last sink is removed.
 	/// </summary>
-	internal sealed class __GoodSlider_EventProvider : global::InterfaceTrack3.__GoodSlider_Event, System.IDisposable
+	internal sealed partial class __GoodSlider_EventProvider : global::InterfaceTrack3.__GoodSlider_Event, System.IDisposable
 	{
 		/// <summary>
 		/// Finds the connection point for the event interface named by this GUID and starts an
@@ -40,7 +40,7 @@ namespace InterfaceTrack3
 			this.m_aEventSinkHelpers = new global::System.Collections.ArrayList();
 		}
 
-		public void add_SliderMoving(global::InterfaceTrack3.__GoodSlider_SliderMovingEventHandler handler)
+		public event global::InterfaceTrack3.__GoodSlider_SliderMovingEventHandler SliderMoving { add
 		{
 			// Every add and remove locks this instance, so the sink list and the connection point
 			// change together.
@@ -57,7 +57,7 @@ namespace InterfaceTrack3
 				this.m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
 				// The cookie is kept so that remove can hand it back to Unadvise.
 				sinkHelper.m_dwCookie = pdwCookie;
-				sinkHelper.m_SliderMovingDelegate = handler;
+				sinkHelper.m_SliderMovingDelegate = value;
 				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
@@ -66,7 +66,7 @@ namespace InterfaceTrack3
 			}
 		}
 
-		public void remove_SliderMoving(global::InterfaceTrack3.__GoodSlider_SliderMovingEventHandler handler)
+		remove
 		{
 			global::System.Threading.Monitor.Enter(this);
 			try
@@ -85,7 +85,7 @@ namespace InterfaceTrack3
 							// Delegate equality compares target and method. Only the first
 							// matching sink is detached, so a handler added twice needs two
 							// removes.
-							if (sinkHelper.m_SliderMovingDelegate != null && sinkHelper.m_SliderMovingDelegate.Equals(handler))
+							if (sinkHelper.m_SliderMovingDelegate != null && sinkHelper.m_SliderMovingDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(i);
 								this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -114,9 +114,9 @@ namespace InterfaceTrack3
 			{
 				global::System.Threading.Monitor.Exit(this);
 			}
-		}
+		} }
 
-		public void add_SliderChanged(global::InterfaceTrack3.__GoodSlider_SliderChangedEventHandler handler)
+		public event global::InterfaceTrack3.__GoodSlider_SliderChangedEventHandler SliderChanged { add
 		{
 			global::System.Threading.Monitor.Enter(this);
 			try
@@ -129,7 +129,7 @@ namespace InterfaceTrack3
 				int pdwCookie = 0;
 				this.m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
 				sinkHelper.m_dwCookie = pdwCookie;
-				sinkHelper.m_SliderChangedDelegate = handler;
+				sinkHelper.m_SliderChangedDelegate = value;
 				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
@@ -138,7 +138,7 @@ namespace InterfaceTrack3
 			}
 		}
 
-		public void remove_SliderChanged(global::InterfaceTrack3.__GoodSlider_SliderChangedEventHandler handler)
+		remove
 		{
 			global::System.Threading.Monitor.Enter(this);
 			try
@@ -154,7 +154,7 @@ namespace InterfaceTrack3
 							global::InterfaceTrack3.__GoodSlider_SinkHelper sinkHelper = (global::InterfaceTrack3.__GoodSlider_SinkHelper)this.m_aEventSinkHelpers[i];
 							// This follows the same matching and release rules as
 							// remove_SliderMoving.
-							if (sinkHelper.m_SliderChangedDelegate != null && sinkHelper.m_SliderChangedDelegate.Equals(handler))
+							if (sinkHelper.m_SliderChangedDelegate != null && sinkHelper.m_SliderChangedDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(i);
 								this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -180,7 +180,7 @@ namespace InterfaceTrack3
 			{
 				global::System.Threading.Monitor.Exit(this);
 			}
-		}
+		} }
 
 		public __GoodSlider_EventProvider(object container)
 		{
@@ -191,9 +191,8 @@ namespace InterfaceTrack3
 
 		public void Dispose()
 		{
-			// Runs Finalize through reflection, then suppresses finalization so the garbage
-			// collector does not run it a second time.
-			typeof(object).GetMethod("Finalize", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
+			// Unadvises every sink and releases the connection point, then suppresses finalization.
+			this.ReleaseConnections();
 			global::System.GC.SuppressFinalize(this);
 		}
 
@@ -208,7 +207,7 @@ namespace InterfaceTrack3
 	/// Uses the same scheme as __GoodSlider_EventProvider, here for the push button's ButtonClicked
 	/// and ButtonUnclicked events, with one sink per handler.
 	/// </summary>
-	internal sealed class __MoreTinyPushButton_EventProvider : global::InterfaceTrack3.__MoreTinyPushButton_Event, System.IDisposable
+	internal sealed partial class __MoreTinyPushButton_EventProvider : global::InterfaceTrack3.__MoreTinyPushButton_Event, System.IDisposable
 	{
 		private void Init()
 		{
@@ -237,7 +236,7 @@ namespace InterfaceTrack3
 			this.m_aEventSinkHelpers = new global::System.Collections.ArrayList();
 		}
 
-		public void add_ButtonClicked(global::InterfaceTrack3.__MoreTinyPushButton_ButtonClickedEventHandler handler)
+		public event global::InterfaceTrack3.__MoreTinyPushButton_ButtonClickedEventHandler ButtonClicked { add
 		{
 			global::System.Threading.Monitor.Enter(this);
 			try
@@ -251,7 +250,7 @@ namespace InterfaceTrack3
 				// Advise runs before the list insert, so if it throws no sink is recorded.
 				this.m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
 				sinkHelper.m_dwCookie = pdwCookie;
-				sinkHelper.m_ButtonClickedDelegate = handler;
+				sinkHelper.m_ButtonClickedDelegate = value;
 				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
@@ -260,7 +259,7 @@ namespace InterfaceTrack3
 			}
 		}
 
-		public void remove_ButtonClicked(global::InterfaceTrack3.__MoreTinyPushButton_ButtonClickedEventHandler handler)
+		remove
 		{
 			global::System.Threading.Monitor.Enter(this);
 			try
@@ -274,7 +273,7 @@ namespace InterfaceTrack3
 						do
 						{
 							global::InterfaceTrack3.__MoreTinyPushButton_SinkHelper sinkHelper = (global::InterfaceTrack3.__MoreTinyPushButton_SinkHelper)this.m_aEventSinkHelpers[i];
-							if (sinkHelper.m_ButtonClickedDelegate != null && sinkHelper.m_ButtonClickedDelegate.Equals(handler))
+							if (sinkHelper.m_ButtonClickedDelegate != null && sinkHelper.m_ButtonClickedDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(i);
 								this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -303,9 +302,9 @@ namespace InterfaceTrack3
 			{
 				global::System.Threading.Monitor.Exit(this);
 			}
-		}
+		} }
 
-		public void add_ButtonUnclicked(global::InterfaceTrack3.__MoreTinyPushButton_ButtonUnclickedEventHandler handler)
+		public event global::InterfaceTrack3.__MoreTinyPushButton_ButtonUnclickedEventHandler ButtonUnclicked { add
 		{
 			global::System.Threading.Monitor.Enter(this);
 			try
@@ -318,7 +317,7 @@ namespace InterfaceTrack3
 				int pdwCookie = 0;
 				this.m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
 				sinkHelper.m_dwCookie = pdwCookie;
-				sinkHelper.m_ButtonUnclickedDelegate = handler;
+				sinkHelper.m_ButtonUnclickedDelegate = value;
 				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
@@ -327,7 +326,7 @@ namespace InterfaceTrack3
 			}
 		}
 
-		public void remove_ButtonUnclicked(global::InterfaceTrack3.__MoreTinyPushButton_ButtonUnclickedEventHandler handler)
+		remove
 		{
 			global::System.Threading.Monitor.Enter(this);
 			try
@@ -341,7 +340,7 @@ namespace InterfaceTrack3
 						do
 						{
 							global::InterfaceTrack3.__MoreTinyPushButton_SinkHelper sinkHelper = (global::InterfaceTrack3.__MoreTinyPushButton_SinkHelper)this.m_aEventSinkHelpers[i];
-							if (sinkHelper.m_ButtonUnclickedDelegate != null && sinkHelper.m_ButtonUnclickedDelegate.Equals(handler))
+							if (sinkHelper.m_ButtonUnclickedDelegate != null && sinkHelper.m_ButtonUnclickedDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(i);
 								this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -367,7 +366,7 @@ namespace InterfaceTrack3
 			{
 				global::System.Threading.Monitor.Exit(this);
 			}
-		}
+		} }
 
 		public __MoreTinyPushButton_EventProvider(object container)
 		{
@@ -376,9 +375,8 @@ namespace InterfaceTrack3
 
 		public void Dispose()
 		{
-			// Runs Finalize through reflection, then suppresses finalization so it is not run
-			// again.
-			typeof(object).GetMethod("Finalize", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
+			// Same cleanup as in __GoodSlider_EventProvider.Dispose.
+			this.ReleaseConnections();
 			global::System.GC.SuppressFinalize(this);
 		}
 

@@ -50,7 +50,7 @@ namespace InterfaceTrack3
             m_aEventSinkHelpers = new ArrayList();
         }
 
-        public void add_WindowClick(__LargeVideoWnd_WindowClickEventHandler d)
+        public event __LargeVideoWnd_WindowClickEventHandler WindowClick { add
         {
             // Locks on the provider instance, so all adds and removes for every event run one at a
             // time. The finally releases the lock even when a COM call throws.
@@ -70,7 +70,7 @@ namespace InterfaceTrack3
                 // after the lock is released.
                 m_ConnectionPoint.Advise(sh, out iCookie);
                 sh.m_dwCookie = iCookie;
-                sh.m_WindowClickDelegate = d;
+                sh.m_WindowClickDelegate = value;
                 // The list holds one helper per subscription, the only record of which cookie
                 // belongs to which delegate.
                 m_aEventSinkHelpers.Add(sh);
@@ -80,7 +80,7 @@ namespace InterfaceTrack3
                 Monitor.Exit(this);
             }
         }
-        public void remove_WindowClick(__LargeVideoWnd_WindowClickEventHandler d)
+        remove
         {
             Monitor.Enter(this);
 
@@ -102,7 +102,7 @@ namespace InterfaceTrack3
                             // Every helper carries a delegate for just one event and null for the
                             // others, hence the null check. Equals compares target and method, so
                             // an equal delegate matches, not only the same instance.
-                            if (null != sh.m_WindowClickDelegate && (sh.m_WindowClickDelegate.Equals(d)))
+                            if (null != sh.m_WindowClickDelegate && (sh.m_WindowClickDelegate.Equals(value)))
                             {
                                 m_aEventSinkHelpers.RemoveAt(iLoop);
                                 // The cookie returned by Advise is the only handle for detaching
@@ -137,11 +137,11 @@ namespace InterfaceTrack3
             {
                 Monitor.Exit(this);
             }
-        }
+        } }
         /// <summary>
         /// Same as add_WindowClick, storing the delegate in the right-click slot.
         /// </summary>
-        public void add_WindowRightClick(__LargeVideoWnd_WindowRightClickEventHandler d)
+        public event __LargeVideoWnd_WindowRightClickEventHandler WindowRightClick { add
         {
             Monitor.Enter(this);
 
@@ -155,7 +155,7 @@ namespace InterfaceTrack3
                 int iCookie = 0;
                 m_ConnectionPoint.Advise(sh, out iCookie);
                 sh.m_dwCookie = iCookie;
-                sh.m_WindowRightClickDelegate = d;
+                sh.m_WindowRightClickDelegate = value;
                 m_aEventSinkHelpers.Add(sh);
             }
             finally
@@ -167,7 +167,7 @@ namespace InterfaceTrack3
         /// Same as remove_WindowClick, matching on the right-click slot; the last removal across
         /// all events releases the connection point.
         /// </summary>
-        public void remove_WindowRightClick(__LargeVideoWnd_WindowRightClickEventHandler d)
+        remove
         {
             Monitor.Enter(this);
 
@@ -182,7 +182,7 @@ namespace InterfaceTrack3
                         do
                         {
                             __LargeVideoWnd_SinkHelper sh = (__LargeVideoWnd_SinkHelper)m_aEventSinkHelpers[iLoop];
-                            if (null != sh.m_WindowRightClickDelegate && (sh.m_WindowRightClickDelegate.Equals(d)))
+                            if (null != sh.m_WindowRightClickDelegate && (sh.m_WindowRightClickDelegate.Equals(value)))
                             {
                                 m_aEventSinkHelpers.RemoveAt(iLoop);
                                 m_ConnectionPoint.Unadvise(sh.m_dwCookie);
@@ -207,11 +207,11 @@ namespace InterfaceTrack3
             {
                 Monitor.Exit(this);
             }
-        }
+        } }
         /// <summary>
         /// Same as add_WindowClick, storing the delegate in the second right-click slot.
         /// </summary>
-        public void add_WindowRightClick2(__LargeVideoWnd_WindowRightClick2EventHandler d)
+        public event __LargeVideoWnd_WindowRightClick2EventHandler WindowRightClick2 { add
         {
             Monitor.Enter(this);
 
@@ -225,7 +225,7 @@ namespace InterfaceTrack3
                 int iCookie = 0;
                 m_ConnectionPoint.Advise(sh, out iCookie);
                 sh.m_dwCookie = iCookie;
-                sh.m_WindowRightClick2Delegate = d;
+                sh.m_WindowRightClick2Delegate = value;
                 m_aEventSinkHelpers.Add(sh);
             }
             finally
@@ -236,7 +236,7 @@ namespace InterfaceTrack3
         /// <summary>
         /// Same as remove_WindowClick, matching on the second right-click slot.
         /// </summary>
-        public void remove_WindowRightClick2(__LargeVideoWnd_WindowRightClick2EventHandler d)
+        remove
         {
             Monitor.Enter(this);
 
@@ -251,7 +251,7 @@ namespace InterfaceTrack3
                         do
                         {
                             __LargeVideoWnd_SinkHelper sh = (__LargeVideoWnd_SinkHelper)m_aEventSinkHelpers[iLoop];
-                            if (null != sh.m_WindowRightClick2Delegate && (sh.m_WindowRightClick2Delegate.Equals(d)))
+                            if (null != sh.m_WindowRightClick2Delegate && (sh.m_WindowRightClick2Delegate.Equals(value)))
                             {
                                 m_aEventSinkHelpers.RemoveAt(iLoop);
                                 m_ConnectionPoint.Unadvise(sh.m_dwCookie);
@@ -276,11 +276,11 @@ namespace InterfaceTrack3
             {
                 Monitor.Exit(this);
             }
-        }
+        } }
         /// <summary>
         /// Same as add_WindowClick, storing the delegate in the double-click slot.
         /// </summary>
-        public void add_WindowDblClick(__LargeVideoWnd_WindowDblClickEventHandler d)
+        public event __LargeVideoWnd_WindowDblClickEventHandler WindowDblClick { add
         {
             Monitor.Enter(this);
 
@@ -294,7 +294,7 @@ namespace InterfaceTrack3
                 int iCookie = 0;
                 m_ConnectionPoint.Advise(sh, out iCookie);
                 sh.m_dwCookie = iCookie;
-                sh.m_WindowDblClickDelegate = d;
+                sh.m_WindowDblClickDelegate = value;
                 m_aEventSinkHelpers.Add(sh);
             }
             finally
@@ -305,7 +305,7 @@ namespace InterfaceTrack3
         /// <summary>
         /// Same as remove_WindowClick, matching on the double-click slot.
         /// </summary>
-        public void remove_WindowDblClick(__LargeVideoWnd_WindowDblClickEventHandler d)
+        remove
         {
             Monitor.Enter(this);
 
@@ -320,7 +320,7 @@ namespace InterfaceTrack3
                         do
                         {
                             __LargeVideoWnd_SinkHelper sh = (__LargeVideoWnd_SinkHelper)m_aEventSinkHelpers[iLoop];
-                            if (null != sh.m_WindowDblClickDelegate && (sh.m_WindowDblClickDelegate.Equals(d)))
+                            if (null != sh.m_WindowDblClickDelegate && (sh.m_WindowDblClickDelegate.Equals(value)))
                             {
                                 m_aEventSinkHelpers.RemoveAt(iLoop);
                                 m_ConnectionPoint.Unadvise(sh.m_dwCookie);
@@ -345,11 +345,11 @@ namespace InterfaceTrack3
             {
                 Monitor.Exit(this);
             }
-        }
+        } }
         /// <summary>
         /// Same as add_WindowClick, storing the delegate in the title double-click slot.
         /// </summary>
-        public void add_WindowTitleDblClick(__LargeVideoWnd_WindowTitleDblClickEventHandler d)
+        public event __LargeVideoWnd_WindowTitleDblClickEventHandler WindowTitleDblClick { add
         {
             Monitor.Enter(this);
 
@@ -363,7 +363,7 @@ namespace InterfaceTrack3
                 int iCookie = 0;
                 m_ConnectionPoint.Advise(sh, out iCookie);
                 sh.m_dwCookie = iCookie;
-                sh.m_WindowTitleDblClickDelegate = d;
+                sh.m_WindowTitleDblClickDelegate = value;
                 m_aEventSinkHelpers.Add(sh);
             }
             finally
@@ -374,7 +374,7 @@ namespace InterfaceTrack3
         /// <summary>
         /// Same as remove_WindowClick, matching on the title double-click slot.
         /// </summary>
-        public void remove_WindowTitleDblClick(__LargeVideoWnd_WindowTitleDblClickEventHandler d)
+        remove
         {
             Monitor.Enter(this);
 
@@ -389,7 +389,7 @@ namespace InterfaceTrack3
                         do
                         {
                             __LargeVideoWnd_SinkHelper sh = (__LargeVideoWnd_SinkHelper)m_aEventSinkHelpers[iLoop];
-                            if (null != sh.m_WindowTitleDblClickDelegate && (sh.m_WindowTitleDblClickDelegate.Equals(d)))
+                            if (null != sh.m_WindowTitleDblClickDelegate && (sh.m_WindowTitleDblClickDelegate.Equals(value)))
                             {
                                 m_aEventSinkHelpers.RemoveAt(iLoop);
                                 m_ConnectionPoint.Unadvise(sh.m_dwCookie);
@@ -414,11 +414,11 @@ namespace InterfaceTrack3
             {
                 Monitor.Exit(this);
             }
-        }
+        } }
         /// <summary>
         /// Same as add_WindowClick, storing the delegate in the rectangle-drawn slot.
         /// </summary>
-        public void add_WindowRectDrawn(__LargeVideoWnd_WindowRectDrawnEventHandler d)
+        public event __LargeVideoWnd_WindowRectDrawnEventHandler WindowRectDrawn { add
         {
             Monitor.Enter(this);
 
@@ -432,7 +432,7 @@ namespace InterfaceTrack3
                 int iCookie = 0;
                 m_ConnectionPoint.Advise(sh, out iCookie);
                 sh.m_dwCookie = iCookie;
-                sh.m_WindowRectDrawnDelegate = d;
+                sh.m_WindowRectDrawnDelegate = value;
                 m_aEventSinkHelpers.Add(sh);
             }
             finally
@@ -443,7 +443,7 @@ namespace InterfaceTrack3
         /// <summary>
         /// Same as remove_WindowClick, matching on the rectangle-drawn slot.
         /// </summary>
-        public void remove_WindowRectDrawn(__LargeVideoWnd_WindowRectDrawnEventHandler d)
+        remove
         {
             Monitor.Enter(this);
 
@@ -458,7 +458,7 @@ namespace InterfaceTrack3
                         do
                         {
                             __LargeVideoWnd_SinkHelper sh = (__LargeVideoWnd_SinkHelper)m_aEventSinkHelpers[iLoop];
-                            if (null != sh.m_WindowRectDrawnDelegate && (sh.m_WindowRectDrawnDelegate.Equals(d)))
+                            if (null != sh.m_WindowRectDrawnDelegate && (sh.m_WindowRectDrawnDelegate.Equals(value)))
                             {
                                 m_aEventSinkHelpers.RemoveAt(iLoop);
                                 m_ConnectionPoint.Unadvise(sh.m_dwCookie);
@@ -483,7 +483,7 @@ namespace InterfaceTrack3
             {
                 Monitor.Exit(this);
             }
-        }
+        } }
 
         /// <summary>
         /// Constructor which keeps the connection point container of the wrapped object.
@@ -496,14 +496,12 @@ namespace InterfaceTrack3
         }
 
         /// <summary>
-        /// Runs the finalization logic and suppresses later finalization.
+        /// Releases the connections and suppresses later finalization.
         /// </summary>
         public void Dispose()
         {
-            // Runs the class's finalization logic directly.
-            Finalize();
-            // Finalization has already run, so the finalizer is suppressed to keep it from running
-            // a second time.
+            // Unadvises every sink and releases the connection point.
+            ReleaseConnections();
             GC.SuppressFinalize(this);
         }
     }

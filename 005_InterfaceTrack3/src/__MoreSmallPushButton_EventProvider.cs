@@ -14,7 +14,7 @@ namespace InterfaceTrack3
 			this.m_ConnectionPoint = (global::System.Runtime.InteropServices.ComTypes.IConnectionPoint)tempConnectionPoint;
 			this.m_aEventSinkHelpers = new global::System.Collections.ArrayList();
 		}
-		public void add_ButtonClicked(global::InterfaceTrack3.__MoreSmallPushButton_ButtonClickedEventHandler handler)
+		public event global::InterfaceTrack3.__MoreSmallPushButton_ButtonClickedEventHandler ButtonClicked { add
 		{
 			// All four accessors lock this, so the list and connection point always change
 			// together.
@@ -33,7 +33,7 @@ namespace InterfaceTrack3
 				// Unadvise needs it.
 				this.m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
 				eventSinkHelper.m_dwCookie = cookie;
-				eventSinkHelper.m_ButtonClickedDelegate = handler;
+				eventSinkHelper.m_ButtonClickedDelegate = value;
 				this.m_aEventSinkHelpers.Add(eventSinkHelper);
 			}
 			finally
@@ -41,7 +41,7 @@ namespace InterfaceTrack3
 				global::System.Threading.Monitor.Exit(this);
 			}
 		}
-		public void remove_ButtonClicked(global::InterfaceTrack3.__MoreSmallPushButton_ButtonClickedEventHandler handler)
+		remove
 		{
 			global::System.Threading.Monitor.Enter(this);
 			try
@@ -56,7 +56,7 @@ namespace InterfaceTrack3
                         __MoreSmallPushButton_SinkHelper eventSinkHelper = (__MoreSmallPushButton_SinkHelper)this.m_aEventSinkHelpers[index];
                     	// Sinks for both events share one list. The null check skips sinks that
                     	// carry only the other event's delegate.
-                    	if (null != eventSinkHelper.m_ButtonClickedDelegate && true == eventSinkHelper.m_ButtonClickedDelegate.Equals(handler))
+                    	if (null != eventSinkHelper.m_ButtonClickedDelegate && true == eventSinkHelper.m_ButtonClickedDelegate.Equals(value))
                     	{
 						    this.m_aEventSinkHelpers.RemoveAt(index);
 						    this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -80,8 +80,8 @@ namespace InterfaceTrack3
 			{
 				global::System.Threading.Monitor.Exit(this);
 			}
-		}
-        public void add_ButtonUnclicked(global::InterfaceTrack3.__MoreSmallPushButton_ButtonUnclickedEventHandler handler)
+		} }
+        public event global::InterfaceTrack3.__MoreSmallPushButton_ButtonUnclickedEventHandler ButtonUnclicked { add
 		{
 			global::System.Threading.Monitor.Enter(this);
 			try
@@ -94,7 +94,7 @@ namespace InterfaceTrack3
 				int cookie = 0;
 				this.m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
 				eventSinkHelper.m_dwCookie = cookie;
-				eventSinkHelper.m_ButtonUnclickedDelegate = handler;
+				eventSinkHelper.m_ButtonUnclickedDelegate = value;
 				this.m_aEventSinkHelpers.Add(eventSinkHelper);
 			}
 			finally
@@ -102,7 +102,7 @@ namespace InterfaceTrack3
 				global::System.Threading.Monitor.Exit(this);
 			}
 		}
-		public void remove_ButtonUnclicked(global::InterfaceTrack3.__MoreSmallPushButton_ButtonUnclickedEventHandler handler)
+		remove
 		{
 			global::System.Threading.Monitor.Enter(this);
 			try
@@ -113,7 +113,7 @@ namespace InterfaceTrack3
 					for (int index = 0; index < count; index++)
 					{
                         __MoreSmallPushButton_SinkHelper eventSinkHelper = (__MoreSmallPushButton_SinkHelper)this.m_aEventSinkHelpers[index];
-                    	if (null != eventSinkHelper.m_ButtonUnclickedDelegate && true == eventSinkHelper.m_ButtonUnclickedDelegate.Equals(handler))
+                    	if (null != eventSinkHelper.m_ButtonUnclickedDelegate && true == eventSinkHelper.m_ButtonUnclickedDelegate.Equals(value))
                     	{
 						    this.m_aEventSinkHelpers.RemoveAt(index);
 						    this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -132,7 +132,7 @@ namespace InterfaceTrack3
 			{
 				global::System.Threading.Monitor.Exit(this);
 			}
-		}
+		} }
 		/// <summary>
 		/// connectionContainer must implement IConnectionPointContainer, or the cast throws
 		/// InvalidCastException.
@@ -143,7 +143,7 @@ namespace InterfaceTrack3
 		}
 		public void Dispose()
 		{
-			this.Finalize(); 
+			this.ReleaseConnections();
 			global::System.GC.SuppressFinalize(this);
 		}
 		private global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
