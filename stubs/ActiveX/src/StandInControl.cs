@@ -48,6 +48,18 @@ namespace ActiveXStandIn
         }
 
         /// <summary>
+        /// Places a named widget on the control (or on <paramref name="parent"/>).
+        /// </summary>
+        protected T Add<T>(T widget, string name, string text, int x, int y, int width, int height, Control parent = null) where T : Control
+        {
+            widget.Name = name;
+            widget.Text = text;
+            widget.SetBounds(x, y, width, height);
+            (parent ?? this).Controls.Add(widget);
+            return widget;
+        }
+
+        /// <summary>
         /// The message box of the controls' ShowMessageBox(Title, Description, Icon): icon 1 asks a
         /// yes/no question, 2 warns, any other informs. True for Yes or OK.
         /// </summary>
