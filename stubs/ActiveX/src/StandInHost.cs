@@ -136,6 +136,11 @@ namespace ActiveXStandIn
                 : base(name, (System.Windows.Forms.AxHost.ActiveXInvokeKind)kind)
             {
             }
+
+            public InvalidActiveXStateException(string name, System.Windows.Forms.AxHost.ActiveXInvokeKind kind)
+                : base(name, kind)
+            {
+            }
         }
 
         /// <summary>
