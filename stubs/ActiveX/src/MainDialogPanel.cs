@@ -64,12 +64,13 @@ namespace ActiveXStandIn
             for (int i = 0; i < 9; i++)
                 if (Directions[i] != "")
                     this.AddPtzButton(Directions[i], DirectionTexts[i], i % 3 * 30, i / 3 * 26, 28);
-            this.AddPtzButton("ZoomIn", "Zoom +", 96, 0, 50);
-            this.AddPtzButton("ZoomOut", "Zoom -", 96, 26, 50);
+            this.AddPtzButton("ZoomIn", "Zoom+", 96, 0, 50);
+            this.AddPtzButton("ZoomOut", "Zoom-", 96, 26, 50);
             this.Add(this.buttonManual, "buttonManual", "Manual", 154, 252, 50, 24).Appearance = Appearance.Button;
             this.buttonManual.Click += (s, e) => this.Raise("BtnManual", this.buttonManual.Checked);
-            this.Add(this.panelAbsolute, "panelAbsolute", "", 4, 334, 200, 60);
-            this.Add(this.sliderZoom, "sliderZoom", "", 0, 0, 200, 30, this.panelAbsolute).Maximum = 100;
+            this.Add(this.panelAbsolute, "panelAbsolute", "", 4, 334, 200, 56);
+            this.sliderZoom.AutoSize = false;
+            this.Add(this.sliderZoom, "sliderZoom", "", 0, 0, 200, 26, this.panelAbsolute).Maximum = 100;
             this.sliderZoom.TickStyle = TickStyle.None;
             this.sliderZoom.Scroll += (s, e) => this.Raise("ZoomSliderChanged", this.sliderZoom.Value);
             foreach (NumericUpDown n in new NumericUpDown[] { this.numericPan, this.numericTilt })
@@ -77,22 +78,23 @@ namespace ActiveXStandIn
                 n.Minimum = -100000;
                 n.Maximum = 100000;
             }
-            this.Add(this.numericPan, "numericPan", "", 0, 34, 70, 20, this.panelAbsolute);
-            this.Add(this.numericTilt, "numericTilt", "", 74, 34, 70, 20, this.panelAbsolute);
-            this.Add(new Button(), "buttonPanTilt", "Go", 148, 32, 52, 24, this.panelAbsolute).Click += (s, e) => this.Raise("PtzAbsolutePositionning", (int)this.numericPan.Value, (int)this.numericTilt.Value);
+            this.Add(this.numericPan, "numericPan", "", 0, 30, 70, 20, this.panelAbsolute);
+            this.Add(this.numericTilt, "numericTilt", "", 74, 30, 70, 20, this.panelAbsolute);
+            this.Add(new Button(), "buttonPanTilt", "Go", 148, 28, 52, 24, this.panelAbsolute).Click += (s, e) => this.Raise("PtzAbsolutePositionning", (int)this.numericPan.Value, (int)this.numericTilt.Value);
             for (int i = 0; i < 8; i++)
             {
                 short pin = (short)i;
-                this.alarmOutputs[i] = this.Add(new CheckBox(), "alarmOutput" + i, (i + 1).ToString(), 4 + i % 4 * 50, 398 + i / 4 * 24, 48, 22);
+                this.alarmOutputs[i] = this.Add(new CheckBox(), "alarmOutput" + i, (i + 1).ToString(), 4 + i % 4 * 50, 394 + i / 4 * 24, 48, 22);
                 this.alarmOutputs[i].Appearance = Appearance.Button;
                 this.alarmOutputs[i].AutoCheck = false;
                 this.alarmOutputs[i].Click += (s, e) => this.Raise("AlarmOutputClicked", pin, !this.alarmOutputs[pin].Checked);
             }
             string[] config = { "General", "DetectionMask", "Presets", "Tour", "Alarm", "Profiles", "Bridge", "Schedule", "System", "Recording", "Camera", "Options", "EventLog" };
+            string[] texts = { "General", "Mask", "Presets", "Tour", "Alarm", "Profiles", "Bridge", "Schedule", "System", "Recording", "Camera", "Options", "Event log" };
             for (int i = 0; i < config.Length; i++)
             {
                 string name = config[i];
-                this.buttons[name] = this.Add(new Button(), "button" + name, name, 4 + i % 2 * 102, 448 + i / 2 * 22, 98, 20);
+                this.buttons[name] = this.Add(new Button(), "button" + name, texts[i], 4 + i % 3 * 67, 444 + i / 3 * 24, 65, 22);
                 this.buttons[name].Click += (s, e) => this.Raise("Btn" + name);
             }
         }
