@@ -17,13 +17,9 @@ namespace ActiveXStandIn
         private const int Cameras = 16;
         private readonly Panel[] big = new Panel[Cameras];
         private readonly Panel[] small = new Panel[Cameras];
-        private readonly bool[] drawingEnabled = new bool[Cameras];
         private int count = Cameras;
         private int mode;
         private int selected;
-        private Point dragStart;
-        private Rectangle dragRect;
-        private bool dragging;
 
         public MainVideoWnd()
         {
@@ -41,61 +37,16 @@ namespace ActiveXStandIn
         {
             Panel cell = this.Add(new Panel(), kind + camera, "", 0, 0, 10, 10);
             cell.BorderStyle = BorderStyle.FixedSingle;
-            Panel video = this.Add(new Panel(), kind + "Video" + camera, "", 0, 0, 10, 10, cell);
+            VideoPanel video = this.Add(new VideoPanel(), kind + "Video" + camera, "", 0, 0, 10, 10, cell);
             video.Dock = DockStyle.Fill;
-            video.BackColor = Color.Black;
             Label title = this.Add(new Label(), kind + "Title" + camera, "Camera " + (camera + 1), 0, 0, 10, 18, cell);
             title.Dock = DockStyle.Top;
             title.ForeColor = Color.White;
             title.Click += (s, e) => this.Raise("CameraTitleClick", camera);
-            video.MouseDown += (s, e) => this.VideoMouseDown(camera, e);
-            video.MouseMove += (s, e) => this.VideoMouseMove(camera, video, e);
-            video.MouseUp += (s, e) => this.VideoMouseUp(camera, video, e);
-            video.Paint += (s, e) => this.VideoPaint(video, e);
+            video.Clicked = e => this.Raise(e.Button == MouseButtons.Right ? "CameraRightClick2" : "CameraClick", camera, e.X, e.Y, video.Width, video.Height);
+            video.DrawBegin = () => this.Raise("WindowRectDrawBegin");
+            video.Drawn = r => this.Raise("WindowRectDrawn", camera, r.Left, r.Top, r.Right, r.Bottom, video.Width, video.Height);
             return cell;
-        }
-
-        private void VideoMouseDown(int camera, MouseEventArgs e)
-        {
-            if (e.Button == MouseButtons.Left)
-                this.dragStart = e.Location;
-        }
-
-        private void VideoMouseMove(int camera, Panel video, MouseEventArgs e)
-        {
-            if (e.Button != MouseButtons.Left || !this.drawingEnabled[camera])
-                return;
-            if (!this.dragging && Math.Abs(e.X - this.dragStart.X) + Math.Abs(e.Y - this.dragStart.Y) > 3)
-            {
-                this.dragging = true;
-                this.Raise("WindowRectDrawBegin");
-            }
-            if (this.dragging)
-            {
-                this.dragRect = Rectangle.FromLTRB(Math.Min(this.dragStart.X, e.X), Math.Min(this.dragStart.Y, e.Y), Math.Max(this.dragStart.X, e.X), Math.Max(this.dragStart.Y, e.Y));
-                video.Invalidate();
-            }
-        }
-
-        private void VideoMouseUp(int camera, Panel video, MouseEventArgs e)
-        {
-            if (e.Button == MouseButtons.Right)
-                this.Raise("CameraRightClick2", camera, e.X, e.Y, video.Width, video.Height);
-            else if (e.Button == MouseButtons.Left && this.dragging)
-            {
-                this.dragging = false;
-                video.Invalidate();
-                Rectangle r = this.dragRect;
-                this.Raise("WindowRectDrawn", camera, r.Left, r.Top, r.Right, r.Bottom, video.Width, video.Height);
-            }
-            else if (e.Button == MouseButtons.Left)
-                this.Raise("CameraClick", camera);
-        }
-
-        private void VideoPaint(Panel video, PaintEventArgs e)
-        {
-            if (this.dragging && video.Capture)
-                e.Graphics.DrawRectangle(Pens.Yellow, this.dragRect);
         }
 
         /// <summary>
@@ -161,7 +112,8 @@ namespace ActiveXStandIn
 
         public void EnableDrawingRect(int nCamera, int bEnable)
         {
-            this.drawingEnabled[nCamera] = bEnable != 0;
+            ((VideoPanel)this.big[nCamera].Controls[0]).DrawingEnabled = bEnable != 0;
+            ((VideoPanel)this.small[nCamera].Controls[0]).DrawingEnabled = bEnable != 0;
         }
 
         /// <summary>

@@ -25,6 +25,9 @@ namespace ActiveXStandIn
             this.sinks.RemoveAll(s => s.Key == sink);
         }
 
+        /// <summary>
+        /// Raises the event on every sink; the event takes as many of args as it has parameters.
+        /// </summary>
         protected void Raise(string eventName, params object[] args)
         {
             foreach (KeyValuePair<object, Type> s in this.sinks.ToArray())
