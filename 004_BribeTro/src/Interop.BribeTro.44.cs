@@ -249,7 +249,7 @@ namespace BribeTro
     [ComSourceInterfaces("BribeTro.__EditGridZones\0\0")]
     [Guid("6CB439FB-92EC-4C57-A561-D03F911A3E03")]
     [TypeLibType(TypeLibTypeFlags.FControl)]
-    public class EditGridZonesClass : _EditGridZones, EditGridZones, __EditGridZones_Event {
+    public partial class EditGridZonesClass : _EditGridZones, EditGridZones, __EditGridZones_Event {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809345)]
         public virtual extern void UseMultiColor([In()] bool bMultiColor);
@@ -309,6 +309,12 @@ namespace BribeTro
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809392)]
         public virtual extern bool AddItemWithText([In(), Out(), MarshalAs(UnmanagedType.BStr)] ref string oText);
+        
+        [DispId(1745027091)]
+        public virtual extern bool Enabled { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027091)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027091)] [param: In()] set; }
+        
+        [DispId(1745027121)]
+        public virtual extern bool Editable { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027121)] get; [MethodImpl(MethodImplOptions.InternalCall)] [DispId(1745027121)] [param: In()] set; }
     }
 
     /// <summary>
