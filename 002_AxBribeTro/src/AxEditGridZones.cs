@@ -14,7 +14,7 @@ namespace AxBribeTro
     [DefaultEvent("SelChange")]
     [System.Windows.Forms.AxHost.ClsidAttribute("{6cb439fb-92ec-4c57-a561-d03f911a3e03}")]
     [DesignTimeVisibleAttribute(true)]
-    public class AxEditGridZones : System.Windows.Forms.AxHost
+    public class AxEditGridZones : AxHost
     {
         /// <summary>
         /// Stays null until AttachInterfaces succeeds, and every member checks it before calling
@@ -28,7 +28,7 @@ namespace AxBribeTro
         /// Holds the event connection made in CreateSink. DetachSink uses it to disconnect the sink
         /// so the control stops calling into this wrapper.
         /// </summary>
-        private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
+        private AxHost.ConnectionPointCookie cookie;
 
         /// <summary>
         /// The string passed to the base must match the ClsidAttribute above, because AxHost uses
@@ -253,7 +253,7 @@ namespace AxBribeTro
                 this.eventMulticaster = new AxEditGridZonesEventMulticaster(this);
                 // The event interface type must match the control's source interface. If it does
                 // not, the connection fails silently in the catch below.
-                this.cookie = new System.Windows.Forms.AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(BribeTro.__EditGridZones));
+                this.cookie = new AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(BribeTro.__EditGridZones));
             }
             catch (System.Exception)
             {

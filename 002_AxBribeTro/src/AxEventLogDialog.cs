@@ -9,14 +9,14 @@ namespace AxBribeTro
     [System.Windows.Forms.AxHost.ClsidAttribute("{99a25ce6-c242-484a-a103-12a79de21980}")]
     [System.ComponentModel.DesignTimeVisible(true)]
     [System.ComponentModel.DefaultEvent("ButtonClose")]
-    public class AxEventLogDialog : System.Windows.Forms.AxHost
+    public class AxEventLogDialog : AxHost
     {
         
         private BribeTro._EventLogDialog ocx;
         
         private AxEventLogDialogEventMulticaster eventMulticaster;
         
-        private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
+        private AxHost.ConnectionPointCookie cookie;
         
         private System.EventHandler buttonCloseHandler;
         
@@ -132,7 +132,7 @@ namespace AxBribeTro
             try
             {
                 this.eventMulticaster = new AxEventLogDialogEventMulticaster(this);
-                this.cookie = new System.Windows.Forms.AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(BribeTro.__EventLogDialog));
+                this.cookie = new AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(BribeTro.__EventLogDialog));
             }
             catch (System.Exception )
             {

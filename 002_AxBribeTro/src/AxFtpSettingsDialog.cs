@@ -12,7 +12,7 @@ namespace AxBribeTro
     [DefaultEvent("ButtonAccept")]
     [System.Windows.Forms.AxHost.ClsidAttribute("{e943a9f9-263c-4f40-9435-2c6fd5eecd1e}")]
     [DesignTimeVisibleAttribute(true)]
-    public class AxFtpSettingsDialog : System.Windows.Forms.AxHost
+    public class AxFtpSettingsDialog : AxHost
     {
         /// <summary>
         /// Stays null until AttachInterfaces succeeds. All members check it and throw before the
@@ -25,7 +25,7 @@ namespace AxBribeTro
         /// <summary>
         /// Set by CreateSink and used by DetachSink to disconnect the button event sink.
         /// </summary>
-        private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
+        private AxHost.ConnectionPointCookie cookie;
 
         /// <summary>
         /// The string passed to the base must match the ClsidAttribute above, because AxHost
@@ -390,7 +390,7 @@ namespace AxBribeTro
                 this.eventMulticaster = new AxFtpSettingsDialogEventMulticaster(this);
                 // The event interface type must match the control's source interface, or the
                 // connection fails silently here.
-                this.cookie = new System.Windows.Forms.AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(BribeTro.__FtpSettingsDialog));
+                this.cookie = new AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(BribeTro.__FtpSettingsDialog));
             }
             catch (System.Exception)
             {

@@ -1842,7 +1842,7 @@ namespace AxBribeTro
                 // Connects to the __GeneralDialog event interface of the control. If this throws,
                 // the exception is absorbed below, cookie stays null, and no events are raised,
                 // while method calls still work.
-                this.cookie = new System.Windows.Forms.AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(BribeTro.__GeneralDialog));
+                this.cookie = new AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(BribeTro.__GeneralDialog));
             }
             catch (System.Exception)
             {

@@ -6,7 +6,7 @@ namespace AxBribeTro {
     [System.Windows.Forms.AxHost.ClsidAttribute("{6e101455-e2d3-4d88-9f6c-97430a802f81}")]
     [System.ComponentModel.DesignTimeVisible(true)]
     [System.ComponentModel.DefaultEvent("ButtonAccept")]
-    public class AxAlarmDialog2 : System.Windows.Forms.AxHost {
+    public class AxAlarmDialog2 : AxHost {
         
         /// <summary>
         /// Holds the native control's interface. It is null until AttachInterfaces succeeds, and
@@ -19,7 +19,7 @@ namespace AxBribeTro {
         /// <summary>
         /// Connection to the native event source, set in CreateSink and released in DetachSink.
         /// </summary>
-        private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
+        private AxHost.ConnectionPointCookie cookie;
 
         private System.EventHandler buttonAcceptHandler;
         
@@ -383,7 +383,7 @@ namespace AxBribeTro {
                 // The connection point is bound to the __AlarmDialog2 event interface, so native
                 // events reach the multicaster, which forwards them to the Raise methods below.
                 // The cookie is kept so DetachSink can break the link.
-                this.cookie = new System.Windows.Forms.AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(BribeTro.__AlarmDialog2));
+                this.cookie = new AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(BribeTro.__AlarmDialog2));
             }
             catch (System.Exception) {
             }
@@ -461,13 +461,13 @@ namespace AxBribeTro {
     /// </summary>
     [System.Windows.Forms.AxHost.ClsidAttribute("{490470ee-175e-4605-b74f-692e723c0cda}")]
     [System.ComponentModel.DesignTimeVisible(true)]
-    public class AxGoodCheckCombo : System.Windows.Forms.AxHost {
+    public class AxGoodCheckCombo : AxHost {
         
         private BribeTro._GoodCheckCombo ocx;
         
         private AxGoodCheckComboEventMulticaster eventMulticaster;
         
-        private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
+        private AxHost.ConnectionPointCookie cookie;
 
         public AxGoodCheckCombo() : 
                 base("490470ee-175e-4605-b74f-692e723c0cda") {
@@ -479,7 +479,7 @@ namespace AxBribeTro {
         protected override void CreateSink() {
             try {
                 this.eventMulticaster = new AxGoodCheckComboEventMulticaster(this);
-                this.cookie = new System.Windows.Forms.AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(BribeTro.__GoodCheckCombo));
+                this.cookie = new AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(BribeTro.__GoodCheckCombo));
             }
             catch (System.Exception) {
             }

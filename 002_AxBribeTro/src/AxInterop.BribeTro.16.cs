@@ -9,7 +9,7 @@ namespace AxBribeTro {
     [System.ComponentModel.DesignTimeVisible(true)]
     [System.ComponentModel.DefaultEvent("ButtonClicked")]
     [System.Windows.Forms.AxHost.ClsidAttribute("{e5b8e108-61d0-4ab0-9931-bddb275dbf1f}")]
-    public class AxRecordingDialog : System.Windows.Forms.AxHost {
+    public class AxRecordingDialog : AxHost {
         
         /// <summary>
         /// Null until AttachInterfaces succeeds. Every public method checks it first, so a call
@@ -20,7 +20,7 @@ namespace AxBribeTro {
         
         private AxRecordingDialogEventMulticaster eventMulticaster;
         
-        private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
+        private AxHost.ConnectionPointCookie cookie;
         
         /// <summary>
         /// The string passed to base must stay equal to the ClsidAttribute above, because AxHost
@@ -300,7 +300,7 @@ namespace AxBribeTro {
                 // The cookie advises the multicaster on the control's connection point, and
                 // DetachSink needs it to unadvise. The multicaster is held in a field so it stays
                 // referenced for as long as the control can call back into it.
-                this.cookie = new System.Windows.Forms.AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(BribeTro.__RecordingDialog));
+                this.cookie = new AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(BribeTro.__RecordingDialog));
             }
             catch (System.Exception ) {
             }
@@ -382,7 +382,7 @@ namespace AxBribeTro {
     [System.ComponentModel.DefaultEvent("ButtonAccept")]
     [System.ComponentModel.DesignTimeVisible(true)]
     [System.Windows.Forms.AxHost.ClsidAttribute("{10fd077f-3485-4a87-b9c3-82840aceecd8}")]
-    public class AxEmailSettingsDialog : System.Windows.Forms.AxHost {
+    public class AxEmailSettingsDialog : AxHost {
         
         /// <summary>
         /// Same lifecycle as the recording dialog: set only in AttachInterfaces, and every method
@@ -392,7 +392,7 @@ namespace AxBribeTro {
         
         private AxEmailSettingsDialogEventMulticaster eventMulticaster;
         
-        private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
+        private AxHost.ConnectionPointCookie cookie;
         
         /// <summary>
         /// Must match the CLSID in the class attribute. A mismatch would make AxHost create a
@@ -550,7 +550,7 @@ namespace AxBribeTro {
         protected override void CreateSink() {
             try {
                 this.eventMulticaster = new AxEmailSettingsDialogEventMulticaster(this);
-                this.cookie = new System.Windows.Forms.AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(BribeTro.__EmailSettingsDialog));
+                this.cookie = new AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(BribeTro.__EmailSettingsDialog));
             }
             catch (System.Exception ) {
             }
@@ -601,7 +601,7 @@ namespace AxBribeTro {
     [System.ComponentModel.DesignTimeVisible(true)]
     [System.ComponentModel.DefaultEvent("ButtonClose")]
     [System.Windows.Forms.AxHost.ClsidAttribute("{1d22faf5-7815-4387-b2c9-b4ebada7f74d}")]
-    public class AxActivationDialog2 : System.Windows.Forms.AxHost {
+    public class AxActivationDialog2 : AxHost {
         
         /// <summary>
         /// Null until AttachInterfaces casts the hosted control to _ActivationDialog2. All
@@ -611,7 +611,7 @@ namespace AxBribeTro {
         
         private AxActivationDialog2EventMulticaster eventMulticaster;
         
-        private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
+        private AxHost.ConnectionPointCookie cookie;
         
         /// <summary>
         /// Must stay identical to the ClsidAttribute on this class, which is the CLSID AxHost uses
@@ -705,7 +705,7 @@ namespace AxBribeTro {
         protected override void CreateSink() {
             try {
                 this.eventMulticaster = new AxActivationDialog2EventMulticaster(this);
-                this.cookie = new System.Windows.Forms.AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(BribeTro.__ActivationDialog2));
+                this.cookie = new AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(BribeTro.__ActivationDialog2));
             }
             catch (System.Exception ) {
             }

@@ -11,7 +11,7 @@ namespace AxBribeTro {
     [System.Windows.Forms.AxHost.ClsidAttribute("{68994226-480c-47ad-a078-43f7f158f04a}")]
     [DesignTimeVisibleAttribute(true)]
     [DefaultEventAttribute("CameraClick")]
-    public class AxMainVideoWnd : System.Windows.Forms.AxHost {
+    public class AxMainVideoWnd : AxHost {
         
         /// <summary>
         /// Set only in AttachInterfaces. It stays null until the control's handle exists, and stays
@@ -28,7 +28,7 @@ namespace AxBribeTro {
         /// <summary>
         /// Null if CreateSink failed. DetachSink relies on its own catch to cover that case.
         /// </summary>
-        private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
+        private AxHost.ConnectionPointCookie cookie;
         
         /// <summary>
         /// AxHost creates the ActiveX instance from this CLSID string. It must stay identical to
@@ -155,7 +155,7 @@ namespace AxBribeTro {
         protected override void CreateSink() {
             try {
                 this.eventMulticaster = new AxMainVideoWndEventMulticaster(this);
-                this.cookie = new System.Windows.Forms.AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(BribeTro.__MainVideoWnd));
+                this.cookie = new AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(BribeTro.__MainVideoWnd));
             }
             catch (System.Exception ) {
             }
@@ -340,7 +340,7 @@ namespace AxBribeTro {
     [DesignTimeVisibleAttribute(true)]
     [DefaultEventAttribute("StartRight")]
     [System.Windows.Forms.AxHost.ClsidAttribute("{9b18797d-294e-4037-8cd2-28a40cf4522b}")]
-    public class AxPtzControl : System.Windows.Forms.AxHost {
+    public class AxPtzControl : AxHost {
         
         /// <summary>
         /// Set only in AttachInterfaces. Null until then, or if the cast fails. Every wrapper
@@ -356,7 +356,7 @@ namespace AxBribeTro {
         /// <summary>
         /// Null if CreateSink failed. DetachSink's catch covers that case.
         /// </summary>
-        private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
+        private AxHost.ConnectionPointCookie cookie;
         
         public AxPtzControl() : 
                 base("9b18797d-294e-4037-8cd2-28a40cf4522b") {
@@ -473,7 +473,7 @@ namespace AxBribeTro {
         protected override void CreateSink() {
             try {
                 this.eventMulticaster = new AxPtzControlEventMulticaster(this);
-                this.cookie = new System.Windows.Forms.AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(BribeTro.__PtzControl));
+                this.cookie = new AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(BribeTro.__PtzControl));
             }
             catch (System.Exception ) {
             }

@@ -6,10 +6,10 @@ namespace AxBribeTro {
     [System.ComponentModel.DefaultEvent("WindowClick")]
     [System.ComponentModel.DesignTimeVisible(true)]
     [System.Windows.Forms.AxHost.ClsidAttribute("{8e7ba633-6c14-48c4-9b32-76aabe38973a}")]
-    public class AxBorderLessWnd : System.Windows.Forms.AxHost {
+    public class AxBorderLessWnd : AxHost {
         private BribeTro._BorderLessWnd ocx;
         private AxBorderLessWndEventMulticaster eventMulticaster;
-        private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
+        private AxHost.ConnectionPointCookie cookie;
         private System.EventHandler windowClick;
         private System.EventHandler windowRightClick;
         private __BorderLessWnd_WindowRightClick2EventHandler windowRightClick2;
@@ -217,7 +217,7 @@ namespace AxBribeTro {
         protected override void CreateSink() {
             try {
                 this.eventMulticaster = new AxBorderLessWndEventMulticaster(this);
-                this.cookie = new System.Windows.Forms.AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(BribeTro.__BorderLessWnd));
+                this.cookie = new AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(BribeTro.__BorderLessWnd));
             }
             catch (System.Exception ) {
             }
@@ -433,13 +433,13 @@ namespace AxBribeTro {
     [System.ComponentModel.DesignTimeVisible(true)]
     [System.Windows.Forms.AxHost.ClsidAttribute("{4a9cc463-648e-4581-a413-49bf1818cc5a}")]
     [System.ComponentModel.DefaultEvent("ComboChange")]
-    public class AxSmallCombo : System.Windows.Forms.AxHost {
+    public class AxSmallCombo : AxHost {
         /// <summary>
         /// Null until AttachInterfaces succeeds. Every member below checks it before use.
         /// </summary>
         private BribeTro._SmallCombo ocx;
         private AxSmallComboEventMulticaster eventMulticaster;
-        private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
+        private AxHost.ConnectionPointCookie cookie;
         private __SmallCombo_ComboChangeEventHandler comboChange;
         /// <summary>
         /// Must stay identical to this class's ClsidAttribute, or AxHost creates or looks up a
@@ -684,7 +684,7 @@ namespace AxBribeTro {
         protected override void CreateSink() {
             try {
                 this.eventMulticaster = new AxSmallComboEventMulticaster(this);
-                this.cookie = new System.Windows.Forms.AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(BribeTro.__SmallCombo));
+                this.cookie = new AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(BribeTro.__SmallCombo));
             }
             catch (System.Exception ) {
             }

@@ -7,13 +7,13 @@ namespace AxBribeTro
     [System.ComponentModel.DefaultEvent("WindowClick")]
     [System.ComponentModel.DesignTimeVisible(true)]
     [System.Windows.Forms.AxHost.ClsidAttribute("{c84a3e13-78fb-450a-90b6-4a112c7be52f}")]
-    public class AxTitleLessWnd : System.Windows.Forms.AxHost
+    public class AxTitleLessWnd : AxHost
     {
         private BribeTro._TitleLessWnd ocx;
         
         private AxTitleLessWndEventMulticaster eventMulticaster;
         
-        private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
+        private AxHost.ConnectionPointCookie cookie;
 
         private System.EventHandler windowClick;
 
@@ -170,7 +170,7 @@ namespace AxBribeTro
                 // The connection point is looked up on this.ocx, so AttachInterfaces must have run
                 // first; if it left ocx null, the failure is swallowed here, cookie stays null and
                 // no events from the control ever reach the Raise methods.
-                this.cookie = new System.Windows.Forms.AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(BribeTro.__TitleLessWnd));
+                this.cookie = new AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(BribeTro.__TitleLessWnd));
             }
             catch (System.Exception )
             {
@@ -424,13 +424,13 @@ namespace AxBribeTro
     [System.Windows.Forms.AxHost.ClsidAttribute("{7b3c85ad-c99d-428f-9e4e-4579f34286e8}")]
     [System.ComponentModel.DefaultEvent("SliderMoving")]
     [System.ComponentModel.DesignTimeVisible(true)]
-    public class AxGoodSliderPercent : System.Windows.Forms.AxHost
+    public class AxGoodSliderPercent : AxHost
     {
         private BribeTro._GoodSliderPercent ocx;
         
         private AxGoodSliderPercentEventMulticaster eventMulticaster;
         
-        private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
+        private AxHost.ConnectionPointCookie cookie;
 
         private AxBribeTro.__GoodSliderPercent_SliderMovingEventHandler sliderMoving;
 
@@ -495,7 +495,7 @@ namespace AxBribeTro
                 this.eventMulticaster = new AxGoodSliderPercentEventMulticaster(this);
                 // Depends on ocx set by AttachInterfaces; if it is null the exception is swallowed
                 // and SliderMoving and SliderChanged are never raised.
-                this.cookie = new System.Windows.Forms.AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(BribeTro.__GoodSliderPercent));
+                this.cookie = new AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(BribeTro.__GoodSliderPercent));
             }
             catch (System.Exception )
             {
@@ -578,13 +578,13 @@ namespace AxBribeTro
     [System.ComponentModel.DefaultEvent("GotCtrlFocus")]
     [System.ComponentModel.DesignTimeVisible(true)]
     [System.Windows.Forms.AxHost.ClsidAttribute("{873aac31-7a43-4b1e-9501-b02439309a9c}")]
-    public class AxSmallCheckCombo : System.Windows.Forms.AxHost
+    public class AxSmallCheckCombo : AxHost
     {
         private BribeTro._SmallCheckCombo ocx;
         
         private AxSmallCheckComboEventMulticaster eventMulticaster;
         
-        private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
+        private AxHost.ConnectionPointCookie cookie;
 
         private System.EventHandler gotCtrlFocus;
 
@@ -857,7 +857,7 @@ namespace AxBribeTro
             {
                 this.eventMulticaster = new AxSmallCheckComboEventMulticaster(this);
                 // If ocx is null here the error is swallowed and GotCtrlFocus never fires.
-                this.cookie = new System.Windows.Forms.AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(BribeTro.__SmallCheckCombo));
+                this.cookie = new AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(BribeTro.__SmallCheckCombo));
             }
             catch (System.Exception )
             {

@@ -8,7 +8,7 @@ namespace AxBribeTro {
     [System.Windows.Forms.AxHost.ClsidAttribute("{5e080755-8c89-430d-9f3e-12828f40a497}")]
     [System.ComponentModel.DesignTimeVisibleAttribute(true)]
     [System.ComponentModel.DefaultEvent("ButtonAccept")]
-    public class AxSystemDialog : System.Windows.Forms.AxHost {
+    public class AxSystemDialog : AxHost {
         
         /// <summary>
         /// Stays null until AttachInterfaces succeeds. Every public method checks it first and
@@ -26,7 +26,7 @@ namespace AxBribeTro {
         /// Null if CreateSink failed. DetachSink depends on the catch to absorb the resulting
         /// NullReferenceException.
         /// </summary>
-        private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
+        private AxHost.ConnectionPointCookie cookie;
         
         /// <summary>
         /// Each handler field holds the combined delegate list for one event. It is null while no
@@ -399,7 +399,7 @@ namespace AxBribeTro {
         protected override void CreateSink() {
             try {
                 this.eventMulticaster = new AxSystemDialogEventMulticaster(this);
-                this.cookie = new System.Windows.Forms.AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(BribeTro.__SystemDialog));
+                this.cookie = new AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(BribeTro.__SystemDialog));
             }
             catch (System.Exception ) {
             }
@@ -537,7 +537,7 @@ namespace AxBribeTro {
     [System.ComponentModel.DefaultEvent("ButtonAccept")]
     [System.Windows.Forms.AxHost.ClsidAttribute("{ff4440ec-ef3b-4fd4-8df0-904a979e44e3}")]
     [System.ComponentModel.DesignTimeVisibleAttribute(true)]
-    public class AxUserAccountDialog : System.Windows.Forms.AxHost {
+    public class AxUserAccountDialog : AxHost {
         
         /// <summary>
         /// Null until AttachInterfaces succeeds, and checked before every forwarded call.
@@ -546,7 +546,7 @@ namespace AxBribeTro {
         
         private AxUserAccountDialogEventMulticaster eventMulticaster;
         
-        private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
+        private AxHost.ConnectionPointCookie cookie;
         
         private System.EventHandler buttonAcceptHandler;
         
@@ -681,7 +681,7 @@ namespace AxBribeTro {
         protected override void CreateSink() {
             try {
                 this.eventMulticaster = new AxUserAccountDialogEventMulticaster(this);
-                this.cookie = new System.Windows.Forms.AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(BribeTro.__UserAccountDialog));
+                this.cookie = new AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(BribeTro.__UserAccountDialog));
             }
             catch (System.Exception ) {
             }
@@ -726,13 +726,13 @@ namespace AxBribeTro {
     [System.ComponentModel.DesignTimeVisibleAttribute(true)]
     [System.Windows.Forms.AxHost.ClsidAttribute("{5add211e-a3e5-4414-9c72-409a922070dc}")]
     [System.ComponentModel.DefaultEvent("ButtonAccept")]
-    public class AxAdminPasswordDialog : System.Windows.Forms.AxHost {
+    public class AxAdminPasswordDialog : AxHost {
         
         private BribeTro._AdminPasswordDialog ocx;
         
         private AxAdminPasswordDialogEventMulticaster eventMulticaster;
         
-        private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
+        private AxHost.ConnectionPointCookie cookie;
         
         private System.EventHandler buttonAcceptHandler;
         
@@ -821,7 +821,7 @@ namespace AxBribeTro {
         protected override void CreateSink() {
             try {
                 this.eventMulticaster = new AxAdminPasswordDialogEventMulticaster(this);
-                this.cookie = new System.Windows.Forms.AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(BribeTro.__AdminPasswordDialog));
+                this.cookie = new AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(BribeTro.__AdminPasswordDialog));
             }
             catch (System.Exception ) {
             }

@@ -13,7 +13,7 @@ namespace AxBribeTro {
     [System.Windows.Forms.AxHost.ClsidAttribute("{94d2495f-f590-49d1-9a49-7b822f91fceb}")]
     [DefaultEvent("PTZStartRight")]
     [DesignTimeVisibleAttribute(true)]
-    public class AxRemotePtzDialog : System.Windows.Forms.AxHost {
+    public class AxRemotePtzDialog : AxHost {
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         private BribeTro._RemotePtzDialog ocx;
@@ -22,7 +22,7 @@ namespace AxBribeTro {
         private AxRemotePtzDialogEventMulticaster eventMulticaster;
         
         [EditorBrowsable(EditorBrowsableState.Never)]
-        private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
+        private AxHost.ConnectionPointCookie cookie;
         
         /// <summary>
         /// AxHost creates the ActiveX control from this CLSID. Any use of ocx before
@@ -193,7 +193,7 @@ namespace AxBribeTro {
                 // The sink is tied to the __RemotePtzDialog event interface. If the connection
                 // fails, the exception is swallowed and cookie stays null, so no PTZ or button
                 // events are ever raised, while method calls still work.
-                this.cookie = new System.Windows.Forms.AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(BribeTro.__RemotePtzDialog));
+                this.cookie = new AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(BribeTro.__RemotePtzDialog));
             }
             catch (System.Exception) {
             }
@@ -412,7 +412,7 @@ namespace AxBribeTro {
     [System.Windows.Forms.AxHost.ClsidAttribute("{cee5d47f-a9c8-4ea9-b565-682dfc20904f}")]
     [DefaultEvent("ButtonAccept")]
     [DesignTimeVisibleAttribute(true)]
-    public class AxActivationDialog : System.Windows.Forms.AxHost {
+    public class AxActivationDialog : AxHost {
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         private BribeTro._ActivationDialog ocx;
@@ -421,7 +421,7 @@ namespace AxBribeTro {
         private AxActivationDialogEventMulticaster eventMulticaster;
         
         [EditorBrowsable(EditorBrowsableState.Never)]
-        private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
+        private AxHost.ConnectionPointCookie cookie;
         
         public AxActivationDialog() : 
                 base("cee5d47f-a9c8-4ea9-b565-682dfc20904f") {
@@ -496,7 +496,7 @@ namespace AxBribeTro {
                 this.eventMulticaster = new AxBribeTro.AxActivationDialogEventMulticaster(this);
                 // This connects to the __ActivationDialog event interface. If it fails,
                 // ButtonAccept and ButtonCancel are never raised.
-                this.cookie = new System.Windows.Forms.AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(BribeTro.__ActivationDialog));
+                this.cookie = new AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(BribeTro.__ActivationDialog));
             }
             catch (System.Exception) {
             }
@@ -550,7 +550,7 @@ namespace AxBribeTro {
     [System.Windows.Forms.AxHost.ClsidAttribute("{e5fac91a-7005-477c-aa59-a0d0ba3f8f89}")]
     [DesignTimeVisibleAttribute(true)]
     [DefaultEvent("ButtonActivate")]
-    public class AxSplashDialog : System.Windows.Forms.AxHost {
+    public class AxSplashDialog : AxHost {
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         private BribeTro._SplashDialog ocx;
@@ -559,7 +559,7 @@ namespace AxBribeTro {
         private AxSplashDialogEventMulticaster eventMulticaster;
         
         [EditorBrowsable(EditorBrowsableState.Never)]
-        private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
+        private AxHost.ConnectionPointCookie cookie;
         
         public AxSplashDialog() : 
                 base("e5fac91a-7005-477c-aa59-a0d0ba3f8f89") {
@@ -610,7 +610,7 @@ namespace AxBribeTro {
                 this.eventMulticaster = new AxBribeTro.AxSplashDialogEventMulticaster(this);
                 // This connects to the __SplashDialog event interface. If it fails, ButtonActivate
                 // and ButtonExit are never raised.
-                this.cookie = new System.Windows.Forms.AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(BribeTro.__SplashDialog));
+                this.cookie = new AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(BribeTro.__SplashDialog));
             }
             catch (System.Exception) {
             }

@@ -7,7 +7,7 @@ namespace AxBribeTro {
     [System.ComponentModel.DesignTimeVisibleAttribute(true)]
     [System.Windows.Forms.AxHost.ClsidAttribute("{3c2a7cfc-76d1-49ab-b497-781ff0c5788f}")]
     [System.ComponentModel.DefaultEvent("ButtonAccept")]
-    public class AxPatternDialog : System.Windows.Forms.AxHost {
+    public class AxPatternDialog : AxHost {
         /// <summary>
         /// Set only by AttachInterfaces; null before the ActiveX control is created or if the cast
         /// fails.
@@ -22,7 +22,7 @@ namespace AxBribeTro {
         /// <summary>
         /// Held so DetachSink can disconnect the same connection point CreateSink opened.
         /// </summary>
-        private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
+        private AxHost.ConnectionPointCookie cookie;
         
         /// <summary>
         /// The string passed to the base constructor must match the CLSID in the class attribute,
@@ -140,7 +140,7 @@ namespace AxBribeTro {
                 // The connection point is bound to the ocx field set in AttachInterfaces, so
                 // events only reach this wrapper once that cast has succeeded; any failure here is
                 // swallowed and the events simply never fire.
-                this.cookie = new System.Windows.Forms.AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(BribeTro.__PatternDialog));
+                this.cookie = new AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(BribeTro.__PatternDialog));
             }
             catch (System.Exception) {
             }

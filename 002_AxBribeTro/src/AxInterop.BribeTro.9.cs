@@ -7,7 +7,7 @@ namespace AxBribeTro {
     [System.ComponentModel.DefaultEvent("ButtonPattern")]
     [System.Windows.Forms.AxHost.ClsidAttribute("{ce35872f-d1de-48b4-84f5-d8fbbb0507c8}")]
     [System.ComponentModel.DesignTimeVisible(true)]
-    public class AxProfileDialog : System.Windows.Forms.AxHost {
+    public class AxProfileDialog : AxHost {
         /// <summary>
         /// Typed view of the hosted COM control. It is null before AttachInterfaces succeeds, and
         /// every public method checks it first.
@@ -17,7 +17,7 @@ namespace AxBribeTro {
         /// <summary>
         /// Holds the event connection so that DetachSink can undo it later.
         /// </summary>
-        private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
+        private AxHost.ConnectionPointCookie cookie;
         /// <summary>
         /// The string passed to the base constructor must equal the CLSID in the attribute above,
         /// because AxHost creates the control from it.
@@ -735,7 +735,7 @@ namespace AxBribeTro {
                 // Events from the control reach the Raise methods only while this connection
                 // exists, so handlers added before the sink is created still fire once it
                 // connects.
-                this.cookie = new System.Windows.Forms.AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(BribeTro.__ProfileDialog));
+                this.cookie = new AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(BribeTro.__ProfileDialog));
             }
             catch (System.Exception ) {
             }

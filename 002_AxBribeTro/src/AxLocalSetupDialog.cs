@@ -9,7 +9,7 @@ namespace AxBribeTro
     /// runtime would try to create different controls.
     /// </summary>
     [System.Windows.Forms.AxHost.ClsidAttribute("{e74feec7-6eea-4064-97c6-5c5f4a81be4e}"), DefaultEvent("ButtonAccept"), DesignTimeVisible(true)]
-    public class AxLocalSetupDialog : System.Windows.Forms.AxHost
+    public class AxLocalSetupDialog : AxHost
     {
         /// <summary>
         /// Stays null until AttachInterfaces succeeds, so every public method checks it and throws
@@ -25,7 +25,7 @@ namespace AxBribeTro
         /// Holds the event connection so DetachSink can disconnect it; it stays null if CreateSink
         /// fails.
         /// </summary>
-        private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
+        private AxHost.ConnectionPointCookie cookie;
 
         public AxLocalSetupDialog() : base("e74feec7-6eea-4064-97c6-5c5f4a81be4e")
         {
@@ -170,7 +170,7 @@ namespace AxBribeTro
                 this.eventMulticaster = new AxLocalSetupDialogEventMulticaster(this);
                 // Requires ocx to be attached first; AxHost calls AttachInterfaces before
                 // CreateSink, so this order must be kept.
-                this.cookie = new System.Windows.Forms.AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(BribeTro.__LocalSetupDialog));
+                this.cookie = new AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(BribeTro.__LocalSetupDialog));
             }
             catch (System.Exception)
             {

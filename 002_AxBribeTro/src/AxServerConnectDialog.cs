@@ -8,7 +8,7 @@ namespace AxBribeTro
     /// The CLSID must match the base constructor argument below.
     /// </summary>
     [System.Windows.Forms.AxHost.ClsidAttribute("{9ebef699-0bbc-46de-b448-ba2386ae3ea8}"), DefaultEvent("ButtonAccept"), DesignTimeVisible(true)]
-    public class AxServerConnectDialog : System.Windows.Forms.AxHost
+    public class AxServerConnectDialog : AxHost
     {
         /// <summary>
         /// Null until AttachInterfaces succeeds; each wrapper throws InvalidActiveXStateException
@@ -16,7 +16,7 @@ namespace AxBribeTro
         /// </summary>
         private BribeTro._ServerConnectDialog ocx;
         private AxServerConnectDialogEventMulticaster eventMulticaster;
-        private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
+        private AxHost.ConnectionPointCookie cookie;
 
         public AxServerConnectDialog() : base("9ebef699-0bbc-46de-b448-ba2386ae3ea8")
         {
@@ -151,7 +151,7 @@ namespace AxBribeTro
             {
                 this.eventMulticaster = new AxServerConnectDialogEventMulticaster(this);
                 // Relies on ocx already being set by AttachInterfaces, which AxHost calls first.
-                this.cookie = new System.Windows.Forms.AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(BribeTro.__ServerConnectDialog));
+                this.cookie = new AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(BribeTro.__ServerConnectDialog));
             }
             catch (System.Exception)
             {
