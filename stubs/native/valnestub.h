@@ -10,6 +10,7 @@
 #ifndef VALNESTUB_H
 #define VALNESTUB_H
 
+#include <pthread.h>
 #include <stdint.h>
 
 #define VS_EXPORT __attribute__((visibility("default")))
@@ -84,5 +85,56 @@ void *vs_c_memcpy(void *dst, const void *src, unsigned long n);
 void *vs_c_memset(void *dst, int c, unsigned long n);
 unsigned long vs_c_strlen(const char *s);
 int vs_c_strcmp(const char *a, const char *b);
+
+/* --- the stand-in surveillance server (server.c, video.c, render.c) --- */
+#define VS_MAXNAMES 32
+#define VS_MAXREC 32
+#define VS_MAXUSERS 16
+#define VS_MAXCAMERAS 16
+#define VS_FT_UNIX 116444736000000000LL /* FILETIME (100 ns since 1601) of 1970-01-01 UTC */
+
+typedef struct {
+    char name[256];
+    int type; /* 0 fixed, 1 PTZ */
+    int npresets, nrecordings;
+    char presets[VS_MAXNAMES][64];
+    float preset_pos[VS_MAXNAMES][3]; /* pan, tilt, zoom */
+    int64_t recordings[VS_MAXREC][2];  /* FILETIME start and end */
+    /* live state, under vs_lock: position, running direction (-1 none) since a monotonic ms */
+    float pan, tilt, zoom;
+    int dir;
+    int64_t since;
+    uint8_t manual;
+    int16_t track;
+} vs_camera;
+
+typedef struct {
+    char name[256], version[16], tzname[32];
+    int port, has_tz, utc_offset; /* minutes east of UTC */
+    int nusers, ncameras, noutputs, ninputs;
+    char user[VS_MAXUSERS][64], password[VS_MAXUSERS][64];
+    uint32_t perm[VS_MAXUSERS];
+    uint8_t perm_set[VS_MAXUSERS];
+    char outputs[VS_MAXNAMES][64], inputs[VS_MAXNAMES][64];
+    uint64_t output_state, input_state; /* under vs_lock */
+    vs_camera cameras[VS_MAXCAMERAS];
+} vs_server;
+
+extern pthread_mutex_t vs_lock;
+/* Log-in: 0 accepted, 101 no server at that address and port, 102 unknown user, 103 wrong
+   password. *sv and *user are set on success. */
+int vs_login(uint8_t local, const char *address, int port, const char *user, const char *password,
+             vs_server **sv, int *uidx);
+/* stServerInfo (444 bytes): name[256], version[16], TIME_ZONE_INFORMATION at +272. */
+void vs_server_info(const vs_server *sv, uint8_t *info);
+int64_t vs_mono_ms(void);
+int64_t vs_ft_now(void);
+/* The camera's position now (a running direction is folded in); under vs_lock. */
+void vs_ptz_settle(vs_camera *c);
+/* Test pattern in RGB24 (B,G,R per pixel, top row first) carrying camera and time; row 0 starts
+   with 'V','S','F',camera number, then the FILETIME as 8 little-endian bytes. */
+void vs_pattern(uint8_t *buf, int w, int h, int camno, int64_t ft, float pan, float tilt, float zoom);
+/* Writes a 24-bit BMP of an RGB24 top-down frame; 0 on success. */
+int vs_write_bmp(const char *path, const uint8_t *rgb, int w, int h);
 
 #endif
