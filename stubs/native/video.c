@@ -12,14 +12,17 @@
  * VLVSelectPreferedResolution: 0 no video, 1 320x240, 2 640x480; camera status 0 closed,
  * 1 connected without video, 2 video.
  * Playback: a VPV handle plays the camera's Recording<i> intervals. Times are FILETIME (100 ns
- * since 1601, UTC). VPVPlaybackNavigate(mode, speed): 1 plays forward, 3 backward, at speed x
- * (0 = 1x); any other mode pauses. Playing past a recording goes on at the next one and pauses
- * after the last. VPVPlaybackAbsolute jumps (to the next recording when the time is in none) and
- * shows that frame, also when paused. VPVExportStart(start, end, file, image, -, width, height):
+ * since 1601, UTC). VPVOpen: the log-in codes, but 105 (access refused) for a wrong user or
+ * password, 104 for a camera the server lacks. VPVPlaybackNavigate(mode, speed): 1 plays forward,
+ * 3 backward, at speed x (0 = 1x); any other mode pauses. Playing skips the gaps between
+ * recordings and pauses when none lies ahead. VPVPlaybackAbsolute jumps and shows the frame at
+ * that time, also when paused; a time no recording holds gives a callback with no frame (NULL)
+ * and frame flag 4 (not available). VPVExportStart(start, end, file, image, -, width, height):
  * image = a 24-bit BMP of the frame at start; otherwise a frame file: "VSFRAMES", then int32
- * width, height, frames per second (1), frame count, then per recorded second an int64 FILETIME and
- * width*height*3 bytes RGB24. It runs on its own thread; export status 1 running, 2 done, 3 failed
- * or stopped, with the file size, reaches the frame callback.
+ * width, height, frames per second (1), frame count, then per recorded second an int64 FILETIME
+ * and width*height*3 bytes RGB24. It runs on its own thread; meanwhile the frame callback gets the
+ * frame at the export's current time with export status 1 and the bytes written, then once
+ * status 2 (done) or 3 (failed or stopped; size 0). VPVExportStop stops it.
  *
  * Frames: RGB24 (3 bytes B,G,R per pixel, top row first), a test pattern (vs_pattern) with the
  * camera number and the frame time, 10 a second, from one thread of this library, through the
@@ -76,7 +79,7 @@ static struct {
     pthread_t xt;
     int xrunning, xstatus, xreported, ximage, xw, xh;
     volatile int xstop;
-    int64_t xstart, xend, xsize, xrepsize;
+    int64_t xstart, xend, xtime, xsize;
     char xpath[4096];
 } vpv[MAXH];
 
@@ -277,7 +280,7 @@ static void play_tick(int h, int64_t now)
     play_cb fn = NULL;
     void *ctx = NULL;
     int64_t pos = 0, xsize = 0;
-    int xstatus = 0;
+    int xstatus = 0, avail = 0;
 
     pthread_mutex_lock(&vs_lock);
     if (vpv[h].k.used && vpv[h].k.open && vpv[h].frame) {
@@ -285,32 +288,35 @@ static void play_tick(int h, int64_t now)
         int dir = vpv[h].mode == 1 ? 1 : vpv[h].mode == 3 ? -1 : 0, r;
         if (dir) {
             int64_t step = (now - vpv[h].last) * 10000LL * (vpv[h].speed > 0 ? vpv[h].speed : 1);
-            vpv[h].pos += dir * step;
-            r = recording_at(c, vpv[h].pos, dir);
-            if (r < 0) { /* past the last recording: pause at its edge */
-                r = recording_at(c, vpv[h].pos, -dir);
-                vpv[h].mode = 2;
-                if (r >= 0)
-                    vpv[h].pos = c->recordings[r][dir > 0 ? 1 : 0];
-            } else if (vpv[h].pos < c->recordings[r][0] || vpv[h].pos > c->recordings[r][1])
-                vpv[h].pos = c->recordings[r][dir > 0 ? 0 : 1];
+            r = recording_at(c, vpv[h].pos + dir * step, dir);
+            if (r < 0) /* nothing recorded further on: pause */
+                vpv[h].mode = 2, dir = 0;
+            else if (vpv[h].pos + dir * step < c->recordings[r][0] || vpv[h].pos + dir * step > c->recordings[r][1])
+                vpv[h].pos = c->recordings[r][dir > 0 ? 0 : 1]; /* over a gap */
+            else
+                vpv[h].pos += dir * step;
         }
         vpv[h].last = now;
-        r = recording_at(c, vpv[h].pos, 0) >= 0;
-        if ((r && ((dir && now >= vpv[h].k.due) || vpv[h].show)) || vpv[h].xstatus != vpv[h].xreported ||
-            vpv[h].xsize != vpv[h].xrepsize) {
-            fn = vpv[h].frame, ctx = vpv[h].ctx, pos = vpv[h].pos;
-            xstatus = vpv[h].xreported = vpv[h].xstatus;
-            xsize = vpv[h].xrepsize = vpv[h].xsize;
-            vpv[h].k.due = now + 100;
+        if (vpv[h].xreported == 1 || vpv[h].xstatus != vpv[h].xreported) { /* export reports */
+            if (now >= vpv[h].k.due || vpv[h].xstatus != 1) {
+                pos = vpv[h].xtime, avail = 1;
+                xstatus = vpv[h].xreported = vpv[h].xstatus, xsize = vpv[h].xsize;
+                fn = vpv[h].frame;
+            }
+        } else if ((dir && now >= vpv[h].k.due) || vpv[h].show) {
+            pos = vpv[h].pos, avail = recording_at(c, pos, 0) >= 0;
+            fn = vpv[h].frame;
+        }
+        if (fn) {
+            ctx = vpv[h].ctx, vpv[h].show = 0, vpv[h].k.due = now + 100;
             busy_play = h;
         }
-        vpv[h].show = 0;
     }
     pthread_mutex_unlock(&vs_lock);
     if (fn) {
-        vs_pattern(vpv[h].k.buf, 640, 480, vpv[h].k.camno, pos, 0, 0, 0);
-        fn(ctx, vpv[h].k.buf, 640, 480, 0, xstatus, xsize, pos, NULL, 0);
+        if (avail)
+            vs_pattern(vpv[h].k.buf, 640, 480, vpv[h].k.camno, pos, 0, 0, 0);
+        fn(ctx, avail ? vpv[h].k.buf : NULL, 640, 480, avail ? 0 : 4, xstatus, xsize, pos, NULL, 0);
         pthread_mutex_lock(&vs_lock);
         busy_play = 0;
         pthread_cond_broadcast(&idle);
@@ -685,12 +691,10 @@ VS_EXPORT void VPVPlaybackNavigate(int h, int mode, int speed)
 
 VS_EXPORT void VPVPlaybackAbsolute(int h, int64_t t)
 {
-    int r;
     if (!PV(h) || !vpv[h].k.open)
         return;
     pthread_mutex_lock(&vs_lock);
-    r = recording_at(vpv[h].k.c, t, 1);
-    vpv[h].pos = r >= 0 && t < vpv[h].k.c->recordings[r][0] ? vpv[h].k.c->recordings[r][0] : t;
+    vpv[h].pos = t;
     vpv[h].show = 1;
     vpv[h].last = vs_mono_ms();
     pthread_mutex_unlock(&vs_lock);
@@ -705,6 +709,7 @@ static void *export_run(void *arg)
     FILE *f = NULL;
     int64_t t;
 
+    vpv[h].xtime = vpv[h].xstart;
     if (buf && vpv[h].ximage) {
         vs_pattern(buf, w, ht, vpv[h].k.camno, vpv[h].xstart, 0, 0, 0);
         ok = vs_write_bmp(vpv[h].xpath, buf, w, ht) == 0;
@@ -717,13 +722,17 @@ static void *export_run(void *arg)
             vs_pattern(buf, w, ht, vpv[h].k.camno, t, 0, 0, 0);
             ok = fwrite(&t, 8, 1, f) == 1 && fwrite(buf, (size_t)w * ht * 3, 1, f) == 1;
             head[3]++;
-            vpv[h].xsize = 24 + head[3] * (8 + (int64_t)w * ht * 3);
+            pthread_mutex_lock(&vs_lock);
+            vpv[h].xtime = t, vpv[h].xsize = 24 + head[3] * (8 + (int64_t)w * ht * 3);
+            pthread_mutex_unlock(&vs_lock);
         }
         ok = ok && !vpv[h].xstop && fseek(f, 20, SEEK_SET) == 0 && fwrite(&head[3], 4, 1, f) == 1;
         ok = fclose(f) == 0 && ok;
     }
     free(buf);
+    pthread_mutex_lock(&vs_lock);
     vpv[h].xstatus = ok ? 2 : 3;
+    pthread_mutex_unlock(&vs_lock);
     return NULL;
 }
 
@@ -737,7 +746,7 @@ VS_EXPORT void VPVExportStart(int h, int64_t start, int64_t end, const char *fil
     vpv[h].xstart = start, vpv[h].xend = end, vpv[h].ximage = image;
     vpv[h].xw = w > 0 && w <= 4096 && ht > 0 && ht <= 4096 ? w : 640;
     vpv[h].xh = w > 0 && w <= 4096 && ht > 0 && ht <= 4096 ? ht : 480;
-    vpv[h].xstop = 0, vpv[h].xsize = 0, vpv[h].xstatus = 1;
+    vpv[h].xstop = 0, vpv[h].xsize = 0, vpv[h].xstatus = 1, vpv[h].xreported = 0;
     vpv[h].xrunning = pthread_create(&vpv[h].xt, NULL, export_run, (void *)(intptr_t)h) == 0;
     if (!vpv[h].xrunning)
         vpv[h].xstatus = 3;
