@@ -22,7 +22,8 @@
  * width, height, frames per second (1), frame count, then per recorded second an int64 FILETIME
  * and width*height*3 bytes RGB24. It runs on its own thread; meanwhile the frame callback gets the
  * frame at the export's current time with export status 1 and the bytes written, then once
- * status 2 (done) or 3 (failed or stopped; size 0). VPVExportStop stops it.
+ * status 2 (done) or 3 (failed or stopped; size 0). VPVExportStop stops it. VPVRequestLogFile
+ * writes the recordings of one day to a file (lines "start,end" as in the settings) and names it.
  *
  * Frames: RGB24 (3 bytes B,G,R per pixel, top row first), a test pattern (vs_pattern) with the
  * camera number and the frame time, 10 a second, from one thread of this library, through the
@@ -36,6 +37,7 @@
 #include <stdlib.h>
 #include <string.h>
 #include <time.h>
+#include <unistd.h>
 #include "valnestub.h"
 
 void *new(uint32_t size);
@@ -756,4 +758,39 @@ VS_EXPORT void VPVExportStop(int h)
 {
     if (PV(h))
         export_join(h);
+}
+
+/* The recordings of the 24 hours from day (clipped to them) as lines "start,end" in the settings'
+   format (UTC), written to a file in $TMPDIR (or /tmp) whose path goes to file. 0 done; 1 not
+   connected; 2 the file cannot be written. */
+VS_EXPORT int VPVRequestLogFile(int h, int64_t day, char *file, int dim)
+{
+    char path[4096];
+    FILE *f;
+    int i, ok;
+    vs_camera *c = PV(h) && vpv[h].k.open ? vpv[h].k.c : NULL;
+    if (!c)
+        return 1;
+    snprintf(path, sizeof path, "%s/valne-log-%d-%d.txt", getenv("TMPDIR") ? getenv("TMPDIR") : "/tmp",
+             (int)getpid(), h);
+    if (!(f = fopen(path, "w")))
+        return 2;
+    for (i = 0; i < c->nrecordings; i++) {
+        int64_t t[2] = { c->recordings[i][0], c->recordings[i][1] };
+        int k;
+        if (t[1] < day || t[0] >= day + 864000000000LL)
+            continue;
+        t[0] = t[0] < day ? day : t[0];
+        t[1] = t[1] >= day + 864000000000LL ? day + 864000000000LL - 10000000LL : t[1];
+        for (k = 0; k < 2; k++) {
+            time_t secs = (time_t)((t[k] - VS_FT_UNIX) / 10000000LL);
+            struct tm tm;
+            gmtime_r(&secs, &tm);
+            fprintf(f, "%04d-%02d-%02d %02d:%02d:%02d%s", tm.tm_year + 1900, tm.tm_mon + 1, tm.tm_mday,
+                    tm.tm_hour, tm.tm_min, tm.tm_sec, k ? "\n" : ",");
+        }
+    }
+    ok = fclose(f) == 0;
+    vs_strlcpy(file, path, dim);
+    return ok ? 0 : 2;
 }
