@@ -20,8 +20,8 @@ namespace ActiveXStandIn
         private readonly ListBox listGroupServers = new ListBox();
         private readonly ListBox listGroupCameras = new ListBox();
         private readonly List<List<string>> cameras = new List<List<string>>();
-        private readonly List<string[]> groupServers = new List<string[]>();
-        private readonly List<int[]> groupCameras = new List<int[]>();
+        private readonly List<(int server, string username, string password)> groupServers = new List<(int, string, string)>();
+        private readonly List<(int server, int camera)> groupCameras = new List<(int, int)>();
 
         public GroupsDialog()
         {
@@ -156,7 +156,7 @@ namespace ActiveXStandIn
 
         public void AddGroupServer(int nServer, string oUsername, string oPassword)
         {
-            this.groupServers.Add(new string[] { nServer.ToString(), oUsername, oPassword });
+            this.groupServers.Add((nServer, oUsername, oPassword));
             this.listGroupServers.Items.Add(this.ServerName(nServer) + " (" + oUsername + ")");
         }
 
@@ -167,10 +167,9 @@ namespace ActiveXStandIn
 
         public void GetGroupServer(int nIndex, ref int nServer, ref string oUsername, ref string oPassword)
         {
-            string[] entry = this.groupServers[nIndex];
-            nServer = int.Parse(entry[0]);
-            oUsername = entry[1];
-            oPassword = entry[2];
+            nServer = this.groupServers[nIndex].server;
+            oUsername = this.groupServers[nIndex].username;
+            oPassword = this.groupServers[nIndex].password;
         }
 
         public void ClearGroupCamera()
@@ -181,7 +180,7 @@ namespace ActiveXStandIn
 
         public void AddGroupCamera(int nServer, int nCamera)
         {
-            this.groupCameras.Add(new int[] { nServer, nCamera });
+            this.groupCameras.Add((nServer, nCamera));
             this.listGroupCameras.Items.Add(this.CameraText(nServer, nCamera));
         }
 
@@ -192,8 +191,8 @@ namespace ActiveXStandIn
 
         public void GetGroupCamera(int nIndex, ref int nServer, ref int nCamera)
         {
-            nServer = this.groupCameras[nIndex][0];
-            nCamera = this.groupCameras[nIndex][1];
+            nServer = this.groupCameras[nIndex].server;
+            nCamera = this.groupCameras[nIndex].camera;
         }
 
         /// <summary>
@@ -213,7 +212,7 @@ namespace ActiveXStandIn
             }
             if (nChannelNo >= 0 && nChannelNo < this.groupCameras.Count)
             {
-                this.groupCameras[nChannelNo] = new int[] { nServerNo, nCameraNo };
+                this.groupCameras[nChannelNo] = (nServerNo, nCameraNo);
                 this.listGroupCameras.Items[nChannelNo] = this.CameraText(nServerNo, nCameraNo);
             }
             else
