@@ -14,7 +14,6 @@ namespace ActiveXStandIn
     public abstract class StandInHost : UserControl, ISupportInitialize
     {
         private System.Windows.Forms.AxHost.State ocxState;
-        private StandInControl control;
         private object ocx;
 
         /// <summary>
@@ -93,13 +92,14 @@ namespace ActiveXStandIn
                 wrapper = wrapper.BaseType;
             string name = wrapper.Name.StartsWith("Ax") ? wrapper.Name.Substring(2) : wrapper.Name;
             Type type = typeof(StandInHost).Assembly.GetType("ActiveXStandIn." + name);
+            StandInControl control = null;
             if (type != null && type.IsSubclassOf(typeof(StandInControl)))
             {
-                this.control = (StandInControl)Activator.CreateInstance(type);
-                this.control.Dock = DockStyle.Fill;
-                this.Controls.Add(this.control);
+                control = (StandInControl)Activator.CreateInstance(type);
+                control.Dock = DockStyle.Fill;
+                this.Controls.Add(control);
             }
-            this.ocx = new OcxProxy(name, this.control).GetTransparentProxy();
+            this.ocx = new OcxProxy(name, control).GetTransparentProxy();
             this.AttachInterfaces();
             this.CreateSink();
         }
