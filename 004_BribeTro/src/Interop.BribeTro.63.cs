@@ -447,7 +447,7 @@ namespace BribeTro {
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("BribeTro.__MainVideoWnd\0\0")]
     [System.Runtime.InteropServices.GuidAttribute("68994226-480C-47AD-A078-43F7F158F04A")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    public class MainVideoWndClass : _MainVideoWnd, MainVideoWnd, __MainVideoWnd_Event {
+    public partial class MainVideoWndClass : _MainVideoWnd, MainVideoWnd, __MainVideoWnd_Event {
         
         /// <summary>
         /// The DispIds here start again at 0x60030000 and are separate from those on
@@ -521,7 +521,7 @@ namespace BribeTro {
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.GuidAttribute("BF05FC10-1973-457B-9397-B094710DF24E")]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("BribeTro.__MoreSlimButton\0\0")]
-    public class MoreSlimButtonClass : _MoreSlimButton, MoreSlimButton, __MoreSlimButton_Event {
+    public partial class MoreSlimButtonClass : _MoreSlimButton, MoreSlimButton, __MoreSlimButton_Event {
         
         /// <summary>
         /// The gap before 0x6003001A comes from members declared in the native control but not on
@@ -538,5 +538,13 @@ namespace BribeTro {
         [System.Runtime.InteropServices.DispIdAttribute(0x6003001B)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void SelectSymbolFont([System.Runtime.InteropServices.In()] int nVal);
+        [DispId(0x68030003)]
+        public virtual extern string Caption { [return: MarshalAs(UnmanagedType.BStr)] get; [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(0x68030002)]
+        public virtual extern bool Enabled { get; set; }
+        [DispId(0x68030001)]
+        public virtual extern bool UseSymbol { get; set; }
+        [DispId(0x68030000)]
+        public virtual extern int FontSize { get; set; }
     }
 }
