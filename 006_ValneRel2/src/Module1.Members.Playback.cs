@@ -26,6 +26,16 @@ internal partial class Module1 {
 	}
 
 	/// <summary>
+	/// The viewer's frames (playback and export) go to ForwardVideoFrame with the callback as
+	/// context, on the client's thread; VPVDelete waits for a frame in progress.
+	/// </summary>
+	internal static unsafe void setVideoCallback(CVstPlaybackViewer* viewer, CVideoCallback* callback) {
+		if(IsWrapperOpen(viewer)) {
+			VPVSetFrameCallback(GetWrapperHandle(viewer), Marshal.GetFunctionPointerForDelegate(VideoFrameCallback), callback);
+		}
+	}
+
+	/// <summary>
 	/// 0 when the viewer is connected; otherwise the open result (105 = access refused), or 1
 	/// when the open succeeded but no connection came within 5 seconds.
 	/// </summary>

@@ -460,21 +460,24 @@ internal partial class Module1 {
 
 	/// <summary>
 	/// Polls the live-view client every 200 ms until the event at +232 is set: the online flag at
-	/// +194 follows the connection while PTZ commands are allowed (+196), and the position, track
-	/// mode and manual mode caches are refreshed through OnCameraNotification.
+	/// +194 follows the connection while PTZ commands are allowed (+196). On connecting, the
+	/// position, track mode and manual mode caches are read once through OnCameraNotification;
+	/// later changes arrive through the notify callback registered by CreateCameraInstance.
 	/// </summary>
 	private static unsafe void CameraThread(object parameter) {
 		CCameraInstance* b = (CCameraInstance*)((IntPtr)parameter).ToPointer();
 		int stopEvent = *(int*)((nint)b + 232);
 		int doneEvent = *(int*)((nint)b + 236);
+		bool wasOnline = false;
 		while(WaitForSingleObject((void*)stopEvent, 200) != 0) {
 			bool online = *((bool*)b + 192) && VLVbIsConnected(*(int*)((nint)b + 112));
 			*((bool*)b + 194) = online && *((bool*)b + 196);
-			if(online) {
+			if(online && !wasOnline) {
 				OnCameraNotification(b, 21, 0);
 				OnCameraNotification(b, 22, 0);
 				OnCameraNotification(b, 24, 0);
 			}
+			wasOnline = online;
 		}
 		SetEvent((void*)doneEvent);
 	}
@@ -524,6 +527,9 @@ internal partial class Module1 {
 		*(int*)((nint)camera + 108) = (int)CreateSemaphoreW(null, 1, 1, null);
 		*(int*)((nint)camera + 112) = VLVCreate();
 		*(int*)((nint)camera + 188) = (int)CreateSemaphoreW(null, 1, 1, null);
+		// Frames go to ProcessFrame and notifications to the caches, with this camera as context.
+		VLVSetFrameCallback(*(int*)((nint)camera + 112), Marshal.GetFunctionPointerForDelegate(ObjectDetectedCallback), camera);
+		VLVSetNotifyCallback(*(int*)((nint)camera + 112), Marshal.GetFunctionPointerForDelegate(CameraNotificationCallback), camera);
 		return camera;
 	}
 

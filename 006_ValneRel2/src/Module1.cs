@@ -2111,6 +2111,42 @@ internal unsafe partial class Module1
 	[SuppressUnmanagedCodeSecurity]
 	public static extern int VLVCreate();
 
+	/// <summary>
+	/// The three shapes the VLV/VPV client calls back on its own thread: a live frame (RGB24) with
+	/// its objects, a camera notification, a playback frame. The static fields keep the delegates
+	/// alive for as long as the native side holds their pointers.
+	/// </summary>
+	[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+	internal delegate void LiveFrameCallback(void* pContext, byte* pBuffer, int nWidth, int nHeight, stObjectElementV001* pObjectArray, int nObjectCount);
+
+	[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+	internal delegate void CameraNotifyCallback(void* pContext, uint nNotifyType, uint nNotifySubType);
+
+	[UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+	internal delegate void PlaybackFrameCallback(void* pContext, byte* pBuffer, int nWidth, int nHeight, int nFrameFlags, int nExportStatus, long nExportFileSize, long nUtcTime, stObjectElementV001* pObjectArray, int nObjectCount);
+
+	internal static readonly LiveFrameCallback ObjectDetectedCallback = OnObjectDetected;
+
+	internal static readonly CameraNotifyCallback CameraNotificationCallback = OnCameraNotification;
+
+	internal static readonly PlaybackFrameCallback VideoFrameCallback = ForwardVideoFrame;
+
+	/// <summary>
+	/// Not among the first commit's imports: hands every live frame of the handle to p1 with p2.
+	/// </summary>
+	[DllImport("DorrezoOneTrakClient.dll", CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+	[System.Runtime.CompilerServices.MethodImplAttribute(MethodImplOptions.Unmanaged)]
+	[SuppressUnmanagedCodeSecurity]
+	public static extern void VLVSetFrameCallback(int p0, IntPtr p1, void* p2);
+
+	/// <summary>
+	/// Not among the first commit's imports: hands the camera notifications (21, 22, 24) to p1 with p2.
+	/// </summary>
+	[DllImport("DorrezoOneTrakClient.dll", CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+	[System.Runtime.CompilerServices.MethodImplAttribute(MethodImplOptions.Unmanaged)]
+	[SuppressUnmanagedCodeSecurity]
+	public static extern void VLVSetNotifyCallback(int p0, IntPtr p1, void* p2);
+
 	[DllImport("DorrezoOneTrakClient.dll", CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, CallingConvention = CallingConvention.StdCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
@@ -2200,6 +2236,14 @@ internal unsafe partial class Module1
 	[System.Runtime.CompilerServices.MethodImplAttribute(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	public static extern int VPVCreate();
+
+	/// <summary>
+	/// Not among the first commit's imports: hands every playback and export frame of the handle to p1 with p2.
+	/// </summary>
+	[DllImport("DorrezoOneTrakClient.dll", CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, CallingConvention = CallingConvention.StdCall, SetLastError = true)]
+	[System.Runtime.CompilerServices.MethodImplAttribute(MethodImplOptions.Unmanaged)]
+	[SuppressUnmanagedCodeSecurity]
+	public static extern void VPVSetFrameCallback(int p0, IntPtr p1, void* p2);
 
 	[DllImport("DorrezoOneTrakClient.dll", CharSet = CharSet.None, ExactSpelling = false, PreserveSig = true, CallingConvention = CallingConvention.StdCall, SetLastError = true)]
 	[System.Runtime.CompilerServices.MethodImplAttribute(MethodImplOptions.Unmanaged)]
