@@ -459,9 +459,9 @@ namespace ValneRel2
         
         protected unsafe void CreateVideoWindows()
         {
-            this.m_hBigVideoWnd = this.UIPlaybackDlg1.GetBigVideoWnd();
-            this.m_hMediumVideoWnd = this.UIPlaybackDlg1.GetMediumVideoWnd();
-            this.m_hScreenshotWnd = this.UIPlaybackDlg1.GetScreenshotWnd();
+            this.m_hBigVideoWnd = (NativeWindowHandle*)this.UIPlaybackDlg1.GetBigVideoWnd();
+            this.m_hMediumVideoWnd = (NativeWindowHandle*)this.UIPlaybackDlg1.GetMediumVideoWnd();
+            this.m_hScreenshotWnd = (NativeWindowHandle*)this.UIPlaybackDlg1.GetScreenshotWnd();
             // Only the big and medium windows go into the display list. The screenshot window is
             // drawn separately through the screenshot tools.
             Module1.addWindowToList(this.m_pDisplayWindowList, this.m_hBigVideoWnd);
