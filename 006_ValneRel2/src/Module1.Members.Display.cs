@@ -45,6 +45,7 @@ internal partial class Module1 {
 		NativeHandle* handle = (NativeHandle*)AllocateMemory(8);
 		AllocHandle(handle);
 		SetMainFormHandle(handle, form);
+		// Field 0 is read back as a pointer (ForwardNotify, ReleaseCallback).
 		*(int*)callback = (int)handle;
 		if(WaitForSingleObject((void*)*(int*)((nint)instance + 44160), uint.MaxValue) == 0) {
 			*(int*)((nint)instance + MultiServerNotifyContext) = (int)callback;
