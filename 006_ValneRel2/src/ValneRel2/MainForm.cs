@@ -662,6 +662,11 @@ unsafe internal partial class CAppMessageFilter : IMessageFilter, IDisposable
 
 	private void DisposeManaged()
 	{
+		// The idle clock stops with the filter, so it never invokes a disposed form.
+		if (Clock != null)
+		{
+			Clock.Stop();
+		}
 	}
 
 	private void DisposeUnmanaged()

@@ -110,6 +110,31 @@ namespace ValneRel2
         }
 
         /// <summary>
+        /// Fades the splash in, one IncreaseSplashOpacity step every 50 ms until it is opaque,
+        /// waits for StopDisplay, then hides it; each step runs on the form's thread through
+        /// Invoke. The form is the argument.
+        /// </summary>
+        private void SplashThread(object oParam)
+        {
+            SplashForm pSplashForm = (SplashForm)oParam;
+            double nOpacity = 0.0;
+
+            // A splash still waiting for StopDisplay does not keep the process alive.
+            Thread.CurrentThread.IsBackground = true;
+            while (nOpacity < 1.0)
+            {
+                pSplashForm.Invoke(IncreaseSplashOpacityDelegate);
+                nOpacity = nOpacity + m_nOpacityStep;
+                Thread.Sleep(50);
+            }
+            while (!m_bSplashThreadStop)
+            {
+                Thread.Sleep(50);
+            }
+            pSplashForm.Invoke(HideSplashScreenDelegate);
+        }
+
+        /// <summary>
         /// Runs on the form's thread through HideSplashScreenDelegate.
         /// </summary>
         private void HideSplashScreen()

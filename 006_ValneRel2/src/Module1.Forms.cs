@@ -1,0 +1,74 @@
+using System;
+
+/// <summary>
+/// The constructors and destructor bodies that MainForm needs and that no other file holds:
+/// CConfigClientSystem (+4 open byte, +8 VCLS handle), CMultiServerInstance (semaphore at +44160)
+/// and the per-camera details of the multi-server instance. Same 32-bit layouts as Module1.3.cs
+/// and Module1.cpp.cs.
+/// </summary>
+internal partial class Module1 {
+	/// <summary>
+	/// VCLSCreate returns -1 when no store is left; the open byte then stays 0 and every config
+	/// wrapper of Module1.3.cs does nothing.
+	/// </summary>
+	internal static unsafe CConfigClientSystem* InitConfigClientSystem(CConfigClientSystem* pThis) {
+		*(sbyte*)((nint)pThis + 4) = 0;
+		*(int*)((nint)pThis + 8) = VCLSCreate();
+		if(*(int*)((nint)pThis + 8) != 0 && *(int*)((nint)pThis + 8) != -1) {
+			*(sbyte*)((nint)pThis + 4) = 1;
+		}
+		return pThis;
+	}
+
+	internal static unsafe void DisposeConfigClientSystem(CConfigClientSystem* pThis) {
+		if(*(sbyte*)((nint)pThis + 4) != 0) {
+			VCLSDelete(*(int*)((nint)pThis + 8));
+		}
+		*(sbyte*)((nint)pThis + 4) = 0;
+		*(int*)((nint)pThis + 8) = 0;
+	}
+
+	/// <summary>
+	/// The memory comes zero-filled from AllocateMemory: no server instance in the table at
+	/// +33564, counts at +264 to +276 and flags at +260 and +280 to +282 all 0. The semaphore at
+	/// +44160 guards every call of Module1.4.cs and Module1.cpp.cs, so it is made first; then the
+	/// active and saved camera pairs are set to (-1, -1).
+	/// </summary>
+	internal static unsafe CMultiServerInstance* InitMultiServer(CMultiServerInstance* instance) {
+		*(int*)((nint)instance + 44160) = (int)CreateSemaphoreW((_SECURITY_ATTRIBUTES*)0, 1, 1, (char*)0);
+		ResetAll(instance);
+		ClearCameras(instance);
+		return instance;
+	}
+
+	/// <summary>
+	/// The camera's own details (name, enabled, absolute PTZ, type, camera presets) as its server
+	/// reports them; the other GetCameraDetails overload gives its connection instead.
+	/// </summary>
+	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+	internal static unsafe bool GetCameraDetails(CMultiServerInstance* instance, int nCamIdx, sbyte* pCameraName, int nDim, bool* bEnabled, bool* bAbsolute, int* nType, bool* bUseCameraPresets) {
+		int locked;
+		if(WaitForSingleObject((void*)*(int*)((nint)instance + 44160), uint.MaxValue) == 0) {
+			locked = 1;
+		} else {
+			locked = 0;
+		}
+		bool result;
+		if(locked == 0) {
+			result = false;
+		} else if(*(sbyte*)((nint)instance + 260) == 0 || nCamIdx >= *(int*)((nint)instance + 268)) {
+			ReleaseSemaphore((void*)*(int*)((nint)instance + 44160), 1, (int*)0);
+			result = false;
+		} else {
+			bool found = false;
+			int serverNo = *(int*)((nint)instance + 16796 + nCamIdx * 8);
+			int camNo = *(int*)((nint)instance + 16796 + nCamIdx * 8 + 4);
+			if(*(int*)((nint)instance + 33564 + serverNo * 4) != 0) {
+				found = GetCameraDetails((CServerInstance*)(*(int*)((nint)instance + 33564 + serverNo * 4)), camNo, pCameraName, nDim, bEnabled, bAbsolute, nType, bUseCameraPresets);
+			}
+			ReleaseSemaphore((void*)*(int*)((nint)instance + 44160), 1, (int*)0);
+			result = found;
+		}
+		return result;
+	}
+}
