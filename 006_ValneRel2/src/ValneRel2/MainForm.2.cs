@@ -575,13 +575,11 @@ namespace ValneRel2
 
 		/// <summary>
 		/// GetStatusText gives the connection status of the selected camera's server (or of the
-		/// instance when nobody is connected); GetStatus gives the status the server set for the
-		/// camera itself, shown as the action while it is not 0.
+		/// instance while no server runs) as its number; the panel shows its caption.
 		/// </summary>
 		public void RefreshStatus()
 		{
 			int nStatus;
-			int nCameraStatus;
 			SByte* pText = stackalloc SByte[256];
 			bool bConnected = Module1.IsActive(m_pMultiServerInstance);
 
@@ -595,15 +593,6 @@ namespace ValneRel2
 			{
 				UIMainDlg.Status = new string(pText);
 			}
-			nCameraStatus = Module1.GetStatus(m_pMultiServerInstance, m_nCurrentCamIdx);
-			if ((nCameraStatus > 0) && (nCameraStatus < m_oStatusCaptions.Length))
-			{
-				UIMainDlg.Action = m_oStatusCaptions[nCameraStatus];
-			}
-			else
-			{
-				UIMainDlg.Action = "";
-			}
 			UIMainDlg.SetConnectionState(bConnected);
 			// A password typed without "remember me" is cleared once the log-in went through.
 			if (bConnected && m_bMustClearPassword)
@@ -614,21 +603,19 @@ namespace ValneRel2
 		}
 
 		/// <summary>
-		/// The live-view state of the selected camera: the manual button and the drawn rectangle
-		/// are offered only while its video runs (a status other than 0).
+		/// The live-view status of the selected camera: 0 while it sends no video.
 		/// </summary>
 		public void RefreshCameraStatus()
 		{
 			int nCameraStatus = Module1.GetCameraStatus(m_pMultiServerInstance, m_nCurrentCamIdx);
 
-			if (nCameraStatus == 0)
+			if ((m_nCurrentCamIdx < Module1.GetCameraCount(m_pMultiServerInstance)) && (nCameraStatus == 0))
 			{
-				UIMainDlg.EnableButtonManual(false);
-				UIMainDlg.EnableDrawingRect(m_nCurrentCamIdx, 0);
+				UIMainDlg.Action = "No video";
 			}
 			else
 			{
-				FillPermissionsSelectedCamera(m_nCurrentCamIdx);
+				UIMainDlg.Action = "";
 			}
 		}
 
