@@ -389,7 +389,7 @@ namespace ValneRel2
 
 		/// <summary>
 		/// Every camera of the instance shows in its big window (overlay 0) and its small window
-		/// (overlay 1); a window already attached is not added twice.
+		/// (overlay 1), both at full size; a window already attached is not added twice.
 		/// </summary>
 		protected void AttachVideoWindows()
 		{
@@ -400,6 +400,7 @@ namespace ValneRel2
 			{
 				Module1.SetDisplayWindow(m_pMultiServerInstance, i, *(m_phBigVideoWnd + i));
 				Module1.SetDisplayWindow(m_pMultiServerInstance, i, *(m_phSmallVideoWnd + i));
+				RefreshDisplayWindowClipping(i, false);
 			}
 		}
 
