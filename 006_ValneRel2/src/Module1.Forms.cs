@@ -1,33 +1,11 @@
 using System;
 
 /// <summary>
-/// The constructors and destructor bodies that MainForm needs and that no other file holds:
-/// CConfigClientSystem (+4 open byte, +8 VCLS handle), CMultiServerInstance (semaphore at +44160)
-/// and the per-camera details of the multi-server instance. Same 32-bit layouts as Module1.3.cs
-/// and Module1.cpp.cs.
+/// What MainForm needs and no other file holds: the constructor body of CMultiServerInstance
+/// (semaphore at +44160) and the per-camera details of the multi-server instance. Same 32-bit
+/// layout as Module1.cpp.cs.
 /// </summary>
 internal partial class Module1 {
-	/// <summary>
-	/// VCLSCreate returns -1 when no store is left; the open byte then stays 0 and every config
-	/// wrapper of Module1.3.cs does nothing.
-	/// </summary>
-	internal static unsafe CConfigClientSystem* InitConfigClientSystem(CConfigClientSystem* pThis) {
-		*(sbyte*)((nint)pThis + 4) = 0;
-		*(int*)((nint)pThis + 8) = VCLSCreate();
-		if(*(int*)((nint)pThis + 8) != 0 && *(int*)((nint)pThis + 8) != -1) {
-			*(sbyte*)((nint)pThis + 4) = 1;
-		}
-		return pThis;
-	}
-
-	internal static unsafe void DisposeConfigClientSystem(CConfigClientSystem* pThis) {
-		if(*(sbyte*)((nint)pThis + 4) != 0) {
-			VCLSDelete(*(int*)((nint)pThis + 8));
-		}
-		*(sbyte*)((nint)pThis + 4) = 0;
-		*(int*)((nint)pThis + 8) = 0;
-	}
-
 	/// <summary>
 	/// The memory comes zero-filled from AllocateMemory: no server instance in the table at
 	/// +33564, counts at +264 to +276 and flags at +260 and +280 to +282 all 0. The semaphore at

@@ -43,8 +43,8 @@ namespace ValneRel2
 			m_phBigVideoWnd = (NativeWindowHandle**)Module1.AllocateMemory((uint)(16 * sizeof(NativeWindowHandle*)));
 			m_phSmallVideoWnd = (NativeWindowHandle**)Module1.AllocateMemory((uint)(16 * sizeof(NativeWindowHandle*)));
 
-			m_pConfigClientSystem = Module1.InitConfigClientSystem(
-				(CConfigClientSystem*)Module1.AllocateMemory((uint)sizeof(CConfigClientSystem)));
+			m_pConfigClientSystem = (CConfigClientSystem*)Module1.AllocateMemory((uint)sizeof(CConfigClientSystem));
+			Module1.CreateConfigClientSystem(m_pConfigClientSystem);
 			SByte* pFilename = (SByte*)Module1.AllocateMemory(520);
 			CGlobalUtils.StringToCharPtr(pFilename, 520, GetConfigFilename());
 			Module1.SetConfigFilename(m_pConfigClientSystem, pFilename);
@@ -824,7 +824,7 @@ namespace ValneRel2
 			if (m_pConfigClientSystem != null)
 			{
 				Module1.SaveConfig(m_pConfigClientSystem);
-				Module1.DisposeConfigClientSystem(m_pConfigClientSystem);
+				Module1.DeleteConfigClientSystem(m_pConfigClientSystem);
 				Module1.FreeMemory(m_pConfigClientSystem);
 				m_pConfigClientSystem = null;
 			}
