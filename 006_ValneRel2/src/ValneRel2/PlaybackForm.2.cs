@@ -32,10 +32,10 @@ namespace ValneRel2
                 this.m_pColorRectArray = (stColorRect*)Module1.AllocateMemory(1280u);
                 this.m_pPlaybackViewer = (CVstPlaybackViewer*)Module1.AllocateMemory(12u);
                 *(int*)((long)this.m_pPlaybackViewer + 8L) = Module1.VPVCreate();
-                *(byte*)((long)this.m_pPlaybackViewer + 4L) = ((*(int*)((long)this.m_pPlaybackViewer + 8L) != -1) ? (byte)1 : (byte)0);
+                *(byte*)((long)this.m_pPlaybackViewer + 4L) = ((*(int*)((long)this.m_pPlaybackViewer + 8L) > 0) ? (byte)1 : (byte)0);
                 this.m_pScreenshotTools = (CScreenshotToolsWrapper*)Module1.AllocateMemory(12u);
                 *(int*)((long)this.m_pScreenshotTools + 8L) = Module1.VSMCreate();
-                *(byte*)((long)this.m_pScreenshotTools + 4L) = ((*(int*)((long)this.m_pScreenshotTools + 8L) != -1) ? (byte)1 : (byte)0);
+                *(byte*)((long)this.m_pScreenshotTools + 4L) = ((*(int*)((long)this.m_pScreenshotTools + 8L) > 0) ? (byte)1 : (byte)0);
                 this.m_pVideoDisplaySystem = (CVideoDisplaySystem*)Module1.AllocateMemory(12u);
                 // The display list holds 32-byte window entries and is guarded by its semaphore at +100.
                 this.m_pDisplayWindowList = (CDisplayWindowList*)Module1.AllocateMemory(104u);
@@ -137,7 +137,7 @@ namespace ValneRel2
                 this.DeleteScreenshotWindow();
                 int hDisplay = Module1.VVDSCreate();
                 *(int*)((long)this.m_pVideoDisplaySystem + 8L) = hDisplay;
-                *(byte*)((long)this.m_pVideoDisplaySystem + 4L) = ((hDisplay != -1) ? (byte)1 : (byte)0);
+                *(byte*)((long)this.m_pVideoDisplaySystem + 4L) = ((hDisplay > 0) ? (byte)1 : (byte)0);
                 Module1.VVDSCreateWindow(hDisplay, this.m_hScreenshotWnd, 0, 0, 640, 480);
                 if (Module1.VVDSGetClientRect(hDisplay, &rc))
                 {
