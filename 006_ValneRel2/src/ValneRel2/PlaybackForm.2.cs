@@ -47,6 +47,7 @@ namespace ValneRel2
                 GcHandleSlot* slot = Module1.AllocateVideoContext((GcHandleSlot*)Module1.AllocateMemory(8u));
                 Module1.SetGcHandleTarget(slot, this);
                 *(int*)this.m_pVideoCallback = (int)slot;
+                Module1.setVideoCallback(this.m_pPlaybackViewer, this.m_pVideoCallback);
                 this.m_hSemaphore = Module1.CreateSemaphoreW(null, 1, 1, null);
                 this.m_pMsgAccessLost1 = this.AllocateMessage("Access Lost");
                 this.m_pMsgAccessLost2 = this.AllocateMessage("The access to this camera has been removed.");
