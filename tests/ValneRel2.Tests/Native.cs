@@ -1,0 +1,33 @@
+// Test helpers for the program's native records: ANSI strings in and out of native memory
+// (allocated through the program's own Module1.AllocateMemory, below 2 GiB as the code needs).
+using System.Runtime.InteropServices;
+
+namespace ValneRel2.Tests
+{
+    internal static unsafe class Native
+    {
+        public static T* New<T>() where T : unmanaged
+        {
+            return (T*)Module1.AllocateMemory((uint)sizeof(T));
+        }
+
+        public static sbyte* Str(string text)
+        {
+            sbyte* p = (sbyte*)Module1.AllocateMemory((uint)text.Length + 1);
+            Put(p, text);
+            return p;
+        }
+
+        public static void Put(sbyte* p, string text)
+        {
+            for (int i = 0; i < text.Length; i++)
+                p[i] = (sbyte)text[i];
+            p[text.Length] = 0;
+        }
+
+        public static string Get(sbyte* p)
+        {
+            return Marshal.PtrToStringAnsi((System.IntPtr)p);
+        }
+    }
+}
