@@ -23,7 +23,7 @@ dotnet build ValneRel2.sln -nologo -v q -clp:ErrorsOnly
 
 [ "${1:-}" = test ] || exit 0
 runner=$(ls -d "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe)
-export MONO_IOMAP=all
+export MONO_IOMAP=all VALNE_SERVER_SETTINGS=$PWD/stubs/server-settings.ini
 set +e
 xvfb-run -a mono "$runner" out/ValneRel2.Tests.dll -noappdomain -parallel none > out/test.log 2>&1
 rc=$?

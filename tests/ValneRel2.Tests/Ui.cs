@@ -35,6 +35,14 @@ namespace ValneRel2.Tests
             return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
         }
 
+        public static string[] Items(ComboBox combo)
+        {
+            var items = new string[combo.Items.Count];
+            for (int i = 0; i < items.Length; i++)
+                items[i] = combo.Items[i].ToString();
+            return items;
+        }
+
         // CheckBox has no PerformClick: OnClick runs what a mouse click runs.
         public static void Click(Control control)
         {

@@ -1,0 +1,41 @@
+using System.Windows.Forms;
+using Xunit;
+
+namespace ValneRel2.Tests
+{
+    public class MainFormTests
+    {
+        [Fact]
+        public void Start_ListsTheConfiguredServers_AndClosingSavesThePosition()
+        {
+            string config;
+            using (var session = new Session())
+            {
+                config = session.ConfigFile;
+                Assert.Equal(new[] { "Main building", "Warehouse" }, Ui.Items(session.Widget<ComboBox>("comboServers")));
+                session.Form.Bounds = new System.Drawing.Rectangle(40, 30, 700, 520);
+            }
+            using (var session = new Session(config))
+                Assert.Equal(new System.Drawing.Rectangle(40, 30, 700, 520), session.Form.Bounds);
+        }
+
+        [Fact]
+        public void LogIn_RefusedWithAWrongPassword_ThenConnectsAndListsTheCameras_ThenLogsOut()
+        {
+            using (var session = new Session())
+            {
+                Label status = session.Widget<Label>("labelStatus");
+                session.LogIn(0, "admin", "wrong");
+                session.Wait(() => status.Text.Contains("103"));
+
+                session.LogIn(0, "admin", "admin");
+                ComboBox cameras = session.Widget<ComboBox>("comboCameras");
+                session.Wait(() => cameras.Items.Count == 2);
+                Assert.Equal(new[] { "Entrance", "Corridor" }, Ui.Items(cameras));
+
+                Ui.Click(session.Widget<Button>("buttonDisconnect"));
+                session.Wait(() => status.Text == "Disconnected");
+            }
+        }
+    }
+}
