@@ -11,13 +11,20 @@
  * A renderer bound to a window (VVDSCreateWindow) keeps the rectangle it was given and resized to;
  * GetClientRect answers with it for that window (other windows: fails). A renderer whose drawing
  * is switched off (VVDSSetDrawMode) draws nothing and returns 0.
- * Screenshot tools: VSMSetOriginalFrame2 keeps a copy of an RGB24 frame that VSMGetOriginalFrame
- * returns; moves and zooms change a zoom factor (1..16) and a centre point in frame pixels.
+ * Screenshot tools: VSMSetOriginalFrame2 keeps a copy of an RGB24 frame (returned by
+ * VSMGetOriginalFrame) with its time and colour rectangles; moves and zooms change a zoom factor
+ * (1..16) and a centre point in frame pixels. VSMGetZoomedFrame builds the zoomed view from them,
+ * with the rectangles and the time stamp when VSMIncludeColorRects / VSMIncludeTimestamp switched
+ * them on. VSMSaveFile writes that view as a 24-bit BMP at the resolution of
+ * VSMSetScreenshotFormat; only ".bmp" names are written (no JPEG encoder here: false). With
+ * CharSet.Auto, Mono on Linux looks up "VSMSaveFile", then "VSMSaveFileA" (never the W name), so
+ * the plain name is exported; the path is ANSI.
  */
 #include <pthread.h>
 #include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
+#include <strings.h>
 #include "valnestub.h"
 
 void *new(uint32_t size);
@@ -193,7 +200,14 @@ VS_EXPORT int DrawDibDraw(intptr_t hdd, intptr_t dc, int xDst, int yDst, int dxD
 /* ------------------------------------------------------------ screenshot tools (VSM*) */
 
 #define MAXS 32
-static struct { int used, w, h, zoom, cx, cy; uint8_t *frame; } vsm[MAXS];
+#define MAXRECTS 64
+typedef struct { tagRECT rc; uint32_t color; } stColorRect;
+static struct {
+    int used, w, h, zoom, cx, cy, nrects, boxes, stamp, res, quality, format, zsize;
+    int64_t time;
+    stColorRect rects[MAXRECTS];
+    uint8_t *frame, *zoomed;
+} vsm[MAXS];
 #define SM(h) ((h) > 0 && (h) < MAXS && vsm[h].used)
 
 VS_EXPORT int VSMCreate(void)
@@ -213,17 +227,23 @@ VS_EXPORT uint8_t VSMDelete(int h)
     if (!SM(h))
         return 0;
     delete(vsm[h].frame);
-    vsm[h].frame = NULL, vsm[h].used = 0;
+    delete(vsm[h].zoomed);
+    vsm[h].frame = vsm[h].zoomed = NULL, vsm[h].used = 0;
     return 1;
 }
 
-/* Keeps a copy of the RGB24 frame (time, colour rectangles and image id are not used). */
-VS_EXPORT void VSMSetOriginalFrame2(int h, uint8_t *frame, int w, int ht, int64_t time, void *rects, int nrects,
-                                    int imageId, int unused)
+/* Keeps a copy of the RGB24 frame with its time and colour rectangles (the image id is not used);
+   the frame the tools already hold only takes the new time and rectangles. */
+VS_EXPORT void VSMSetOriginalFrame2(int h, uint8_t *frame, int w, int ht, int64_t time, stColorRect *rects,
+                                    int nrects, int imageId, int unused)
 {
     uint8_t *copy;
     if (!SM(h) || w <= 0 || ht <= 0 || !frame)
         return;
+    vsm[h].time = time;
+    vsm[h].nrects = rects && nrects > 0 ? (nrects < MAXRECTS ? nrects : MAXRECTS) : 0;
+    if (vsm[h].nrects)
+        memcpy(vsm[h].rects, rects, vsm[h].nrects * sizeof *rects);
     if (frame == vsm[h].frame && w == vsm[h].w && ht == vsm[h].h)
         return;
     copy = new((uint32_t)w * ht * 3);
@@ -295,4 +315,86 @@ VS_EXPORT void VSMSetZoomRectFromZoomed(int h, int x1, int y1, int x2, int y2)
         z *= 2;
     vsm[h].zoom = z;
     centre(h, cx, cy);
+}
+
+VS_EXPORT void VSMIncludeColorRects(int h, uint8_t on) { if (SM(h)) vsm[h].boxes = on; }
+VS_EXPORT void VSMIncludeTimestamp(int h, uint8_t on) { if (SM(h)) vsm[h].stamp = on; }
+
+/* Resolution of saved images: 0 full, 1 half, 3 quarter (the size is divided by resolution + 1).
+   Quality and format are kept; they only matter to compressed files, which are not written here. */
+VS_EXPORT void VSMSetScreenshotFormat(int h, int resolution, int quality, int format)
+{
+    if (SM(h))
+        vsm[h].res = resolution < 0 ? 0 : resolution, vsm[h].quality = quality, vsm[h].format = format;
+}
+
+/* Colours of the rectangles, as Module1.DrawThinRectInRGB24 numbers them (B,G,R). */
+static const uint8_t palette[8][3] = { { 0, 0, 0 }, { 255, 255, 255 }, { 255, 0, 0 }, { 0, 255, 0 },
+                                       { 0, 0, 255 }, { 0, 0, 0 }, { 0, 255, 255 }, { 255, 0, 255 } };
+
+static void dot(uint8_t *buf, int w, int ht, int x, int y, const uint8_t *c)
+{
+    if (x >= 0 && x < w && y >= 0 && y < ht)
+        memcpy(buf + ((size_t)y * w + x) * 3, c, 3);
+}
+
+/* The frame as the zoomed view shows it, at the frame's size: the part around the centre, scaled
+   up by the zoom, with the rectangles and the time stamp when they are included. The buffer is the
+   tools' own, valid until the next call on this handle. */
+VS_EXPORT uint8_t *VSMGetZoomedFrame(int h, int *w, int *ht)
+{
+    int x, y, i, z, fw, fh, left, top;
+    uint8_t *out;
+    if (!SM(h) || !vsm[h].frame)
+        return NULL;
+    z = vsm[h].zoom, fw = vsm[h].w, fh = vsm[h].h;
+    left = fx(h, 0), top = fy(h, 0);
+    if (vsm[h].zsize != fw * fh) {
+        delete(vsm[h].zoomed);
+        vsm[h].zoomed = new((uint32_t)fw * fh * 3);
+        vsm[h].zsize = vsm[h].zoomed ? fw * fh : 0;
+    }
+    if (!(out = vsm[h].zoomed))
+        return NULL;
+    for (y = 0; y < fh; y++)
+        for (x = 0; x < fw; x++) {
+            int sx = fx(h, x), sy = fy(h, y);
+            sx = sx < 0 ? 0 : sx >= fw ? fw - 1 : sx, sy = sy < 0 ? 0 : sy >= fh ? fh - 1 : sy;
+            memcpy(out + ((size_t)y * fw + x) * 3, vsm[h].frame + ((size_t)sy * fw + sx) * 3, 3);
+        }
+    for (i = 0; vsm[h].boxes && i < vsm[h].nrects; i++) {
+        const tagRECT *r = &vsm[h].rects[i].rc;
+        const uint8_t *c = palette[vsm[h].rects[i].color & 7];
+        int x1 = (r->left - left) * z, x2 = (r->right - left) * z, y1 = (r->top - top) * z, y2 = (r->bottom - top) * z;
+        for (x = x1; x <= x2; x++)
+            dot(out, fw, fh, x, y1, c), dot(out, fw, fh, x, y2, c);
+        for (y = y1; y <= y2; y++)
+            dot(out, fw, fh, x1, y, c), dot(out, fw, fh, x2, y, c);
+    }
+    if (vsm[h].stamp && vsm[h].time)
+        vs_stamp(out, fw, fh, vsm[h].time);
+    *w = fw, *ht = fh;
+    return out;
+}
+
+/* Writes the zoomed view at the screenshot resolution. Only ".bmp" (any letter case) is written,
+   as a 24-bit BMP; other formats and failures return false. */
+VS_EXPORT uint8_t VSMSaveFile(int h, const char *path)
+{
+    char file[4096];
+    const char *ext = path ? strrchr(path, '.') : NULL;
+    int w, ht, d, sw, sh, x, y, ok;
+    uint8_t *z, *small;
+    if (!SM(h) || !ext || strcasecmp(ext, ".bmp") || !(z = VSMGetZoomedFrame(h, &w, &ht)))
+        return 0;
+    d = vsm[h].res + 1, sw = w / d > 0 ? w / d : 1, sh = ht / d > 0 ? ht / d : 1;
+    if (!(small = malloc((size_t)sw * sh * 3)))
+        return 0;
+    for (y = 0; y < sh; y++)
+        for (x = 0; x < sw; x++)
+            memcpy(small + ((size_t)y * sw + x) * 3, z + ((size_t)y * d * w + x * d) * 3, 3);
+    vs_resolve_path(path, file, sizeof file);
+    ok = vs_write_bmp(file, small, sw, sh) == 0;
+    free(small);
+    return ok;
 }

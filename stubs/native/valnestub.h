@@ -134,6 +134,8 @@ void vs_ptz_settle(vs_camera *c);
 /* Test pattern in RGB24 (B,G,R per pixel, top row first) carrying camera and time; row 0 starts
    with 'V','S','F',camera number, then the FILETIME as 8 little-endian bytes. */
 void vs_pattern(uint8_t *buf, int w, int h, int camno, int64_t ft, float pan, float tilt, float zoom);
+/* Stamps the FILETIME (UTC) as "YYYY-MM-DD HH:MM:SS.mmm" on a black strip at the bottom left. */
+void vs_stamp(uint8_t *buf, int w, int h, int64_t ft);
 /* Writes a 24-bit BMP of an RGB24 top-down frame; 0 on success. */
 int vs_write_bmp(const char *path, const uint8_t *rgb, int w, int h);
 

@@ -114,6 +114,27 @@ static void text(uint8_t *buf, int w, int h, int x, int y, int s, const char *t)
     }
 }
 
+/* "YYYY-MM-DD HH:MM:SS.mmm" of a FILETIME (UTC). */
+static void when(char line[64], int64_t ft)
+{
+    time_t secs = (time_t)((ft - VS_FT_UNIX) / 10000000LL);
+    struct tm tm;
+    gmtime_r(&secs, &tm);
+    snprintf(line, 64, "%04d-%02d-%02d %02d:%02d:%02d.%03d", tm.tm_year + 1900, tm.tm_mon + 1,
+             tm.tm_mday, tm.tm_hour, tm.tm_min, tm.tm_sec, (int)((ft / 10000) % 1000));
+}
+
+void vs_stamp(uint8_t *buf, int w, int h, int64_t ft)
+{
+    int s = w / 320 > 0 ? w / 320 : 1, y;
+    char line[64];
+    for (y = h - 9 * s; y < h - s; y++)
+        if (y >= 0 && 2 * s + 94 * s <= w)
+            memset(buf + (y * w + 2 * s) * 3, 0, 94 * s * 3);
+    when(line, ft);
+    text(buf, w, h, 4 * s, h - 7 * s, s, line);
+}
+
 void vs_pattern(uint8_t *buf, int w, int h, int camno, int64_t ft, float pan, float tilt, float zoom)
 {
     static const uint8_t bars[8][3] = { { 192, 192, 192 }, { 0, 192, 192 }, { 192, 192, 0 }, { 0, 192, 0 },
@@ -121,8 +142,6 @@ void vs_pattern(uint8_t *buf, int w, int h, int camno, int64_t ft, float pan, fl
     int x, y, s = w / 160 > 0 ? w / 160 : 1, barw = w / 8 > 0 ? w / 8 : 1;
     float scale = 1.0f + zoom / 10.0f;
     int shift = (int)(pan * w / 60.0f), lift = (int)(tilt * h / 45.0f);
-    time_t secs = (time_t)((ft - VS_FT_UNIX) / 10000000LL);
-    struct tm tm;
     char line[64];
 
     for (y = 0; y < h; y++) {
@@ -138,9 +157,7 @@ void vs_pattern(uint8_t *buf, int w, int h, int camno, int64_t ft, float pan, fl
         memset(buf + (y * w + 2 * s) * 3, 0, (w - 4 * s) * 3);
     snprintf(line, sizeof line, "%02d", camno % 100);
     text(buf, w, h, 4 * s, 6 * s, 3 * s, line);
-    gmtime_r(&secs, &tm);
-    snprintf(line, sizeof line, "%04d-%02d-%02d %02d:%02d:%02d.%03d", tm.tm_year + 1900, tm.tm_mon + 1,
-             tm.tm_mday, tm.tm_hour, tm.tm_min, tm.tm_sec, (int)((ft / 10000) % 1000));
+    when(line, ft);
     text(buf, w, h, 4 * s, 24 * s, s, line);
     buf[0] = 'V', buf[1] = 'S', buf[2] = 'F', buf[3] = (uint8_t)camno;
     for (x = 0; x < 8; x++)
