@@ -17,13 +17,16 @@
  * 3 backward, at speed x (0 = 1x); any other mode pauses. Playing skips the gaps between
  * recordings and pauses when none lies ahead. VPVPlaybackAbsolute jumps and shows the frame at
  * that time, also when paused; a time no recording holds gives a callback with no frame (NULL)
- * and frame flag 4 (not available). VPVExportStart(start, end, file, image, -, width, height):
- * image = a 24-bit BMP of the frame at start; otherwise a frame file: "VSFRAMES", then int32
+ * and frame flag 4 (not available). VPVExportStart(start, end, file, boxes, time stamp, resolution,
+ * quality), as PlaybackForm's video export passes them, writes a frame file: "VSFRAMES", then int32
  * width, height, frames per second (1), frame count, then per recorded second an int64 FILETIME
- * and width*height*3 bytes RGB24. It runs on its own thread; meanwhile the frame callback gets the
- * frame at the export's current time with export status 1 and the bytes written, then once
- * status 2 (done) or 3 (failed or stopped; size 0). VPVExportStop stops it. VPVRequestLogFile
- * writes the recordings of one day to a file (lines "start,end" as in the settings) and names it.
+ * and width*height*3 bytes RGB24. The size is 640x480 divided by resolution + 1 (0 full, 1 half,
+ * 3 quarter); with the time stamp each frame carries its time at the bottom left (vs_stamp). The
+ * frames are stored uncompressed (quality has no use) and the recordings hold no detection boxes
+ * to draw. It runs on its own thread; meanwhile the frame callback gets the frame at the export's
+ * current time with export status 1 and the bytes written, then once status 2 (done) or 3 (failed
+ * or stopped; size 0). VPVExportStop stops it. VPVRequestLogFile writes the recordings of one day
+ * to a file (lines "start,end" as in the settings) and names it.
  *
  * Frames: RGB24 (3 bytes B,G,R per pixel, top row first), a test pattern (vs_pattern) with the
  * camera number and the frame time, 10 a second, from one thread of this library, through the
@@ -79,7 +82,7 @@ static struct {
     void *ctx;
     /* export */
     pthread_t xt;
-    int xrunning, xstatus, xreported, ximage, xw, xh;
+    int xrunning, xstatus, xreported, xstamp, xw, xh;
     volatile int xstop;
     int64_t xstart, xend, xtime, xsize;
     char xpath[4096];
@@ -729,16 +732,14 @@ static void *export_run(void *arg)
     int64_t t;
 
     vpv[h].xtime = vpv[h].xstart;
-    if (buf && vpv[h].ximage) {
-        vs_pattern(buf, w, ht, vpv[h].k.camno, vpv[h].xstart, 0, 0, 0);
-        ok = vs_write_bmp(vpv[h].xpath, buf, w, ht) == 0;
-        vpv[h].xsize = ok ? 54 + (int64_t)((w * 3 + 3) & ~3) * ht : 0;
-    } else if (buf && (f = fopen(vpv[h].xpath, "wb")) != NULL) {
+    if (buf && (f = fopen(vpv[h].xpath, "wb")) != NULL) {
         ok = fwrite("VSFRAMES", 8, 1, f) == 1 && fwrite(head, sizeof head, 1, f) == 1;
         for (t = vpv[h].xstart; ok && t <= vpv[h].xend && !vpv[h].xstop; t += 10000000LL) {
             if (recording_at(c, t, 0) < 0)
                 continue;
             vs_pattern(buf, w, ht, vpv[h].k.camno, t, 0, 0, 0);
+            if (vpv[h].xstamp)
+                vs_stamp(buf, w, ht, t);
             ok = fwrite(&t, 8, 1, f) == 1 && fwrite(buf, (size_t)w * ht * 3, 1, f) == 1;
             head[3]++;
             pthread_mutex_lock(&vs_lock);
@@ -755,16 +756,16 @@ static void *export_run(void *arg)
     return NULL;
 }
 
-VS_EXPORT void VPVExportStart(int h, int64_t start, int64_t end, const char *file, uint8_t image,
-                              uint8_t unused, int w, int ht)
+VS_EXPORT void VPVExportStart(int h, int64_t start, int64_t end, const char *file, uint8_t boxes,
+                              uint8_t stamp, int resolution, int quality)
 {
     if (!PV(h) || !vpv[h].k.open)
         return;
     export_join(h);
     vs_resolve_path(file, vpv[h].xpath, sizeof vpv[h].xpath);
-    vpv[h].xstart = start, vpv[h].xend = end, vpv[h].ximage = image;
-    vpv[h].xw = w > 0 && w <= 4096 && ht > 0 && ht <= 4096 ? w : 640;
-    vpv[h].xh = w > 0 && w <= 4096 && ht > 0 && ht <= 4096 ? ht : 480;
+    vpv[h].xstart = start, vpv[h].xend = end, vpv[h].xstamp = stamp;
+    vpv[h].xw = 640 / (resolution > 0 ? resolution + 1 : 1);
+    vpv[h].xh = 480 / (resolution > 0 ? resolution + 1 : 1);
     vpv[h].xstop = 0, vpv[h].xsize = 0, vpv[h].xstatus = 1, vpv[h].xreported = 0;
     vpv[h].xrunning = pthread_create(&vpv[h].xt, NULL, export_run, (void *)(intptr_t)h) == 0;
     if (!vpv[h].xrunning)
