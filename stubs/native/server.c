@@ -25,7 +25,10 @@
  * Watchdog (VWCS*): clients register with a failure time-out and trigger it; a monitor thread
  * reports on stderr each registered client that was not triggered within its time-out.
  * Dialog library (VDLGShowDialog): logs the dialog number and arguments on stderr and returns 0,
- * as when the user closed the dialog.
+ * as when the user closed the dialog. For tests:
+ *   int vs_dialog_calls(void)                         VDLGShowDialog calls so far
+ *   int vs_last_dialog(char *address, int addressLen) number of the last dialog (-1 none); copies
+ *                                                     its server address (cut to addressLen)
  */
 #include <pthread.h>
 #include <stdio.h>
@@ -531,10 +534,33 @@ VS_EXPORT int VWCSDelete(int h)
 
 /* ------------------------------------------------------------ dialog library */
 
-VS_EXPORT int VDLGShowDialog(int dialog, int p1, uint8_t p2, const char *p3, int p4, const char *p5,
-                             const char *p6, uint8_t p7, void *parent)
+static int dialog_calls, last_dialog = -1;
+static char last_address[256];
+
+/* MainForm.OpenExternDialog: dialog number, the selected camera's number, local server, address,
+   port, user and password of its server, the camera setup flag, the parent window. */
+VS_EXPORT int VDLGShowDialog(int dialog, int camno, uint8_t local, const char *address, int port,
+                             const char *user, const char *password, uint8_t setup, void *parent)
 {
     fprintf(stderr, "[dialog] VDLGShowDialog(%d, %d, %d, \"%s\", %d, \"%s\", \"%s\", %d, %p): closed\n",
-            dialog, p1, p2, p3 ? p3 : "", p4, p5 ? p5 : "", p6 ? p6 : "", p7, parent);
+            dialog, camno, local, address ? address : "", port, user ? user : "", password ? password : "",
+            setup, parent);
+    pthread_mutex_lock(&vs_lock);
+    dialog_calls++, last_dialog = dialog;
+    vs_strlcpy(last_address, address, sizeof last_address);
+    pthread_mutex_unlock(&vs_lock);
     return 0;
+}
+
+VS_EXPORT int vs_dialog_calls(void) { return dialog_calls; }
+
+VS_EXPORT int vs_last_dialog(char *address, int addressLen)
+{
+    int n;
+    pthread_mutex_lock(&vs_lock);
+    n = last_dialog;
+    if (address)
+        vs_strlcpy(address, last_address, addressLen);
+    pthread_mutex_unlock(&vs_lock);
+    return n;
 }
