@@ -25,6 +25,14 @@ namespace ValneRel2.Tests
             p[text.Length] = 0;
         }
 
+        // The renderer stand-in's count of the frames drawn into a window.
+        [DllImport("libvalnestub.so")]
+        public static extern int vs_frames_drawn(int hwnd);
+
+        // The dialog library stand-in's last call: dialog number and server address.
+        [DllImport("libvalnestub.so")]
+        public static extern int vs_last_dialog(sbyte* address, int addressLen);
+
         public static string Get(sbyte* p)
         {
             return Marshal.PtrToStringAnsi((System.IntPtr)p);

@@ -43,6 +43,42 @@ namespace ValneRel2.Tests
             return items;
         }
 
+        // Runs the step once a shown form matches: a modal dialog runs its own message loop, so
+        // the test has to act from inside it.
+        public static void WhenShown(Func<Form, bool> match, Action<Form> step)
+        {
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form form in Application.OpenForms)
+                {
+                    if (form.Visible && match(form))
+                    {
+                        timer.Dispose();
+                        step(form);
+                        return;
+                    }
+                }
+            };
+            timer.Start();
+        }
+
+        // Clicks the answer of a message box (Mono's MessageBox is a form of its own).
+        public static void Answer(Form box, string answer)
+        {
+            foreach (Control c in box.Controls)
+                if (c is Button b && b.Text == answer)
+                    b.PerformClick();
+        }
+
+        // Press and release with the left button, as the PTZ buttons take it.
+        public static void Mouse(Control control, string what)
+        {
+            typeof(Control).GetMethod("OnMouse" + what, BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(control, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
+            Application.DoEvents();
+        }
+
         // CheckBox has no PerformClick: OnClick runs what a mouse click runs.
         public static void Click(Control control)
         {
