@@ -20,5 +20,20 @@ namespace ValneRel2.Tests
                 Assert.Equal(10, Native.vs_last_dialog(address, 64));
             }
         }
+
+        [Fact]
+        public void ConfigButtonsFollowTheUsersPermissions()
+        {
+            using (var session = new Session())
+            {
+                Button general = session.Widget<Button>("buttonGeneral");
+                session.LogIn(0, "admin", "admin");
+                session.Wait(() => session.Widget<ComboBox>("comboCameras").Items.Count == 2 && general.Enabled);
+                Ui.Click(session.Widget<Button>("buttonDisconnect"));
+                session.LogIn(0, "guard", "1234");
+                session.Wait(() => session.Widget<Label>("labelStatus").Text == "Connected" && !general.Enabled);
+                Assert.False(session.Widget<Button>("buttonRecording").Enabled);
+            }
+        }
     }
 }

@@ -37,5 +37,29 @@ namespace ValneRel2.Tests
                 session.Wait(() => status.Text == "Disconnected");
             }
         }
+
+        [Fact]
+        public void RememberMe_KeepsTheUserOfThatServerAcrossARestart()
+        {
+            string config;
+            using (var session = new Session())
+            {
+                config = session.ConfigFile;
+                session.Widget<CheckBox>("checkRememberMe").Checked = true;
+                session.LogIn(1, "admin", "store");
+                session.Wait(() => session.Widget<Label>("labelStatus").Text == "Connected");
+            }
+            using (var session = new Session(config))
+            {
+                ComboBox servers = session.Widget<ComboBox>("comboServers");
+                servers.SelectedIndex = 0;
+                Ui.Raise(servers, "SelectionChangeCommitted");
+                Assert.Equal("", session.Dlg.Username);
+                servers.SelectedIndex = 1;
+                Ui.Raise(servers, "SelectionChangeCommitted");
+                Assert.Equal("admin", session.Dlg.Username);
+                Assert.Equal("store", session.Dlg.Password);
+            }
+        }
     }
 }

@@ -71,6 +71,14 @@ namespace ValneRel2.Tests
                     b.PerformClick();
         }
 
+        // Raises a widget's own event as the user's action does (e.g. "SelectionChangeCommitted").
+        public static void Raise(Control control, string eventName)
+        {
+            control.GetType().GetMethod("On" + eventName, BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(control, new object[] { EventArgs.Empty });
+            Application.DoEvents();
+        }
+
         // Press and release with the left button, as the PTZ buttons take it.
         public static void Mouse(Control control, string what)
         {
