@@ -9,8 +9,8 @@
  * VLVManualPtzStart runs a direction (0 up, 1 up-right, 2 right, 3 down-right, 4 down, 5 down-left,
  * 6 left, 7 up-left, 8 zoom in, 9 zoom out; 30 degrees or 20 percent a second) until
  * VLVManualPtzStop; absolute moves, presets, window moves and deltas set the position at once.
- * VLVSelectPreferedResolution: 0 no video, 1 320x240, 2 640x480; camera status 0 closed,
- * 1 connected without video, 2 video.
+ * VLVSelectPreferedResolution: 0 no video, 1 320x240, 2 640x480 (a new handle sends 640x480: the
+ * program only ever asks for no video); camera status 0 closed, 1 connected without video, 2 video.
  * Playback: a VPV handle plays the camera's Recording<i> intervals. Times are FILETIME (100 ns
  * since 1601, UTC). VPVOpen: the log-in codes, but 105 (access refused) for a wrong user or
  * password, 104 for a camera the server lacks. VPVPlaybackNavigate(mode, speed): 1 plays forward,
@@ -397,7 +397,7 @@ VS_EXPORT int VLVCreate(void)
     if (h < MAXH) {
         uint8_t *buf = vlv[h].k.buf;
         memset(&vlv[h], 0, sizeof vlv[h]);
-        vlv[h].k.used = 1, vlv[h].k.buf = buf;
+        vlv[h].k.used = 1, vlv[h].k.buf = buf, vlv[h].res = 2;
     }
     pthread_mutex_unlock(&vs_lock);
     return h < MAXH ? h : 0;
