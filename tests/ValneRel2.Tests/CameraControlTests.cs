@@ -26,5 +26,32 @@ namespace ValneRel2.Tests
                 session.Wait(() => siren.Checked);
             }
         }
+
+        [Fact]
+        public void Ptz_DirectionMovesTheCamera_PresetAndManualModeReadBack()
+        {
+            using (Session session = LoggedIn())
+            {
+                NumericUpDown pan = session.Widget<NumericUpDown>("numericPan");
+                NumericUpDown tilt = session.Widget<NumericUpDown>("numericTilt");
+                decimal before = pan.Value;
+                Button right = session.Widget<Button>("buttonPtzRight");
+                Ui.Mouse(right, "Down");
+                session.Wait(() => pan.Value > before);
+                Ui.Mouse(right, "Up");
+
+                // Preset 2 of the settings file lies at pan 90, tilt -20 (PresetPos1).
+                ListBox presets = session.Widget<ListBox>("listPresets");
+                Assert.Equal("Desk", presets.Items[1].ToString());
+                presets.SelectedIndex = 1;
+                Ui.Click(session.Widget<Button>("buttonCallPreset"));
+                session.Wait(() => pan.Value == 90 && tilt.Value == -20);
+
+                CheckBox manual = session.Widget<CheckBox>("buttonManual");
+                Ui.Click(manual); // a click checks it (AutoCheck) and sends manual mode on
+                System.Threading.Thread.Sleep(600);
+                session.Wait(() => manual.Checked);
+            }
+        }
     }
 }
