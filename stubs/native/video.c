@@ -33,7 +33,8 @@
  * callbacks registered with VLVSetFrameCallback / VPVSetFrameCallback (and camera notifications
  * 21 position, 22 track mode, 24 manual mode through VLVSetNotifyCallback), shaped as Module1's
  * OnObjectDetected, ForwardVideoFrame and OnCameraNotification. The frame buffers come from the
- * arena below 2 GiB. VLVDelete/VPVDelete wait for a callback in progress on that handle.
+ * arena below 2 GiB. VLVDelete/VPVDelete wait for a callback in progress on that handle; once
+ * every handle is deleted the thread ends (the next callback registered starts it again).
  */
 #include <pthread.h>
 #include <stdio.h>
@@ -91,7 +92,7 @@ static struct {
 static int busy_live, busy_play;
 static pthread_cond_t idle = PTHREAD_COND_INITIALIZER;
 static pthread_t pump_thread;
-static pthread_once_t pump_once = PTHREAD_ONCE_INIT;
+static int pump_running;
 
 /* ------------------------------------------------------------ frames */
 
@@ -346,12 +347,21 @@ static void play_tick(int h, int64_t now)
     }
 }
 
+/* Ends once every handle is deleted, so no callback reaches a runtime that shuts down (a thread
+   that called into it keeps the runtime waiting at exit while it lives). */
 static void *pump(void *arg)
 {
     for (;;) {
         int64_t now;
         int h;
         Sleep(10);
+        pthread_mutex_lock(&vs_lock);
+        for (h = 1; h < MAXH && !vlv[h].k.used && !vpv[h].k.used; h++)
+            ;
+        pump_running = h < MAXH;
+        pthread_mutex_unlock(&vs_lock);
+        if (h == MAXH)
+            return arg;
         now = vs_mono_ms();
         for (h = 1; h < MAXH; h++) {
             live_tick(h, now);
@@ -361,10 +371,11 @@ static void *pump(void *arg)
     return arg;
 }
 
+/* Under vs_lock. */
 static void pump_start(void)
 {
-    if (pthread_create(&pump_thread, NULL, pump, NULL) == 0)
-        pthread_detach(pump_thread);
+    if (!pump_running && pthread_create(&pump_thread, NULL, pump, NULL) == 0)
+        pump_running = 1, pthread_detach(pump_thread);
 }
 
 /* Under vs_lock: waits until no callback of that handle runs (not on the callback's own thread). */
@@ -455,8 +466,8 @@ VS_EXPORT void VLVSetFrameCallback(int h, live_cb fn, void *ctx)
 {
     if (!LV(h))
         return;
-    pthread_once(&pump_once, pump_start);
     pthread_mutex_lock(&vs_lock);
+    pump_start();
     vlv[h].frame = fn, vlv[h].fctx = ctx;
     pthread_mutex_unlock(&vs_lock);
 }
@@ -465,8 +476,8 @@ VS_EXPORT void VLVSetNotifyCallback(int h, notify_cb fn, void *ctx)
 {
     if (!LV(h))
         return;
-    pthread_once(&pump_once, pump_start);
     pthread_mutex_lock(&vs_lock);
+    pump_start();
     vlv[h].notify = fn, vlv[h].nctx = ctx;
     pthread_mutex_unlock(&vs_lock);
 }
@@ -694,8 +705,8 @@ VS_EXPORT void VPVSetFrameCallback(int h, play_cb fn, void *ctx)
 {
     if (!PV(h))
         return;
-    pthread_once(&pump_once, pump_start);
     pthread_mutex_lock(&vs_lock);
+    pump_start();
     vpv[h].frame = fn, vpv[h].ctx = ctx;
     pthread_mutex_unlock(&vs_lock);
 }
