@@ -36,6 +36,7 @@ namespace ValneRel2.Tests
                 NumericUpDown tilt = session.Widget<NumericUpDown>("numericTilt");
                 decimal before = pan.Value;
                 Button right = session.Widget<Button>("buttonPtzRight");
+                System.Threading.Thread.Sleep(300); // the camera thread (200 ms) lets PTZ commands through once connected
                 Ui.Mouse(right, "Down");
                 session.Wait(() => pan.Value > before);
                 Ui.Mouse(right, "Up");
