@@ -13,9 +13,10 @@
  * 1 connected without video, 2 video.
  * Playback: a VPV handle plays the camera's Recording<i> intervals. Times are FILETIME (100 ns
  * since 1601, UTC). VPVOpen: the log-in codes, but 105 (access refused) for a wrong user or
- * password, 104 for a camera the server lacks. VPVPlaybackNavigate(mode, speed): 1 plays forward,
- * 3 backward, at speed x (0 = 1x); any other mode pauses. Playing skips the gaps between
- * recordings and pauses when none lies ahead. VPVPlaybackAbsolute jumps and shows the frame at
+ * password, 104 for a camera the server lacks. VPVPlaybackNavigate(mode, speed): 3 plays forward,
+ * 1 backward (the playback dialog's buttons back, pause, play + 1), at speed x (0 = 1x); any other
+ * mode pauses. Playing skips the gaps between recordings and pauses when none lies ahead.
+ * VPVPlaybackAbsolute jumps and shows the frame at
  * that time, also when paused; a time no recording holds gives a callback with no frame (NULL)
  * and frame flag 4 (not available). VPVExportStart(start, end, file, boxes, time stamp, resolution,
  * quality), as PlaybackForm's video export passes them, writes a frame file: "VSFRAMES", then int32
@@ -29,7 +30,8 @@
  * to a file (lines "start,end" as in the settings) and names it.
  *
  * Frames: RGB24 (3 bytes B,G,R per pixel, top row first), a test pattern (vs_pattern) with the
- * camera number and the frame time, 10 a second, from one thread of this library, through the
+ * camera number and the frame time, 10 a second, from one thread of this library (playback: one
+ * thread per handle), through the
  * callbacks registered with VLVSetFrameCallback / VPVSetFrameCallback (and camera notifications
  * 21 position, 22 track mode, 24 manual mode through VLVSetNotifyCallback), shaped as Module1's
  * OnObjectDetected, ForwardVideoFrame and OnCameraNotification. The frame buffers come from the
@@ -80,6 +82,8 @@ static struct {
     int64_t pos, last;
     play_cb frame;
     void *ctx;
+    pthread_t pt; /* its frame thread (play_pump) */
+    int prunning;
     /* export */
     pthread_t xt;
     int xrunning, xstatus, xreported, xstamp, xw, xh;
@@ -307,7 +311,7 @@ static void play_tick(int h, int64_t now)
     pthread_mutex_lock(&vs_lock);
     if (vpv[h].k.used && vpv[h].k.open && vpv[h].frame) {
         vs_camera *c = vpv[h].k.c;
-        int dir = vpv[h].mode == 1 ? 1 : vpv[h].mode == 3 ? -1 : 0, r;
+        int dir = vpv[h].mode == 3 ? 1 : vpv[h].mode == 1 ? -1 : 0, r;
         if (dir) {
             int64_t step = (now - vpv[h].last) * 10000LL * (vpv[h].speed > 0 ? vpv[h].speed : 1);
             r = recording_at(c, vpv[h].pos + dir * step, dir);
@@ -355,7 +359,6 @@ static void *pump(void *arg)
         now = vs_mono_ms();
         for (h = 1; h < MAXH; h++) {
             live_tick(h, now);
-            play_tick(h, now);
         }
     }
     return arg;
@@ -620,6 +623,18 @@ static void export_join(int h)
     }
 }
 
+/* A handle's playback frames come from a thread of its own that ends at VPVDelete: Mono waits at
+   exit for a native thread that ever called into managed code, until that thread ends. */
+static void *play_pump(void *arg)
+{
+    int h = (int)(intptr_t)arg;
+    while (vpv[h].k.used) {
+        Sleep(10);
+        play_tick(h, vs_mono_ms());
+    }
+    return NULL;
+}
+
 VS_EXPORT int VPVCreate(void)
 {
     int h;
@@ -644,6 +659,8 @@ VS_EXPORT uint8_t VPVDelete(int h)
     vpv[h].k.used = vpv[h].k.open = 0;
     wait_idle(&busy_play, h);
     pthread_mutex_unlock(&vs_lock);
+    if (vpv[h].prunning)
+        pthread_join(vpv[h].pt, NULL), vpv[h].prunning = 0;
     return 1;
 }
 
@@ -694,10 +711,11 @@ VS_EXPORT void VPVSetFrameCallback(int h, play_cb fn, void *ctx)
 {
     if (!PV(h))
         return;
-    pthread_once(&pump_once, pump_start);
     pthread_mutex_lock(&vs_lock);
     vpv[h].frame = fn, vpv[h].ctx = ctx;
     pthread_mutex_unlock(&vs_lock);
+    if (!vpv[h].prunning)
+        vpv[h].prunning = pthread_create(&vpv[h].pt, NULL, play_pump, (void *)(intptr_t)h) == 0;
 }
 
 VS_EXPORT void VPVPlaybackNavigate(int h, int mode, int speed)

@@ -3,13 +3,15 @@
 // date and time to play from with its Go button, the play-backwards/pause/play buttons with a
 // speed, the resolution list, the quality slider, the detection box, time stamp and screenshot
 // check boxes, the event filter checks (16 cameras and the system), the export buttons with their
-// progress, the status, log file and frame time lines, the big and medium video windows, the
+// progress, the status, log file and frame time lines (times in the server's zone), the big and medium video windows, the
 // screenshot window (rectangle drawing and right-click) with its image move and zoom buttons, and
 // Close. Cameras and playback buttons are numbered from 0; the time of day is given in seconds.
 namespace ActiveXStandIn
 {
     using System;
     using System.Collections.Generic;
+    using System.Globalization;
+    using System.Runtime.InteropServices;
     using System.Windows.Forms;
 
     public class PlaybackDialog : StandInControl
@@ -34,6 +36,7 @@ namespace ActiveXStandIn
         private readonly VideoPanel mediumVideo = new VideoPanel();
         private readonly VideoPanel screenshot = new VideoPanel();
         private readonly Label labelNotAvailable = new Label();
+        private int bias;
 
         public PlaybackDialog()
         {
@@ -189,13 +192,19 @@ namespace ActiveXStandIn
 
         public void SetUtcFrameTime(int nYear, int nMonth, int nDay, int nHour, int nMinute, int nSecond, int nMilliseconds)
         {
-            this.labelFrameTime.Text = string.Format("{0:0000}-{1:00}-{2:00} {3:00}:{4:00}:{5:00}.{6:000} UTC", nYear, nMonth, nDay, nHour, nMinute, nSecond, nMilliseconds);
+            this.labelFrameTime.Text = this.ServerTime(nYear, nMonth, nDay, nHour, nMinute, nSecond, nMilliseconds);
+        }
+
+        private string ServerTime(int nYear, int nMonth, int nDay, int nHour, int nMinute, int nSecond, int nMilliseconds)
+        {
+            DateTime utc = new DateTime(nYear, nMonth, nDay, nHour, nMinute, nSecond, nMilliseconds);
+            return utc.AddMinutes(-this.bias).ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture);
         }
 
         public void SetExportProgress2(int nPercent, int nFileSize, int nYear, int nMonth, int nDay, int nHour, int nMinute, int nSecond, int nMilliseconds)
         {
             this.progressExport.Value = Math.Max(0, Math.Min(100, nPercent));
-            this.labelExport.Text = string.Format("{0} KB, {1:0000}-{2:00}-{3:00} {4:00}:{5:00}:{6:00}.{7:000}", nFileSize, nYear, nMonth, nDay, nHour, nMinute, nSecond, nMilliseconds);
+            this.labelExport.Text = nFileSize + " KB, " + this.ServerTime(nYear, nMonth, nDay, nHour, nMinute, nSecond, nMilliseconds);
         }
 
         public void SetExportProgressAsDone()
@@ -245,11 +254,13 @@ namespace ActiveXStandIn
         }
 
         /// <summary>
-        /// The stand-in shows the frame times as it is given them, in UTC, so it does not read the
-        /// time zone the program points to.
+        /// The program points to the server's TIME_ZONE_INFORMATION (native memory below 2 GiB);
+        /// the UTC times given are shown in its standard time (local = UTC - Bias - StandardBias),
+        /// the time the date picker is read in.
         /// </summary>
         public void SetTimeZoneInfo(int pTimeZonePointer)
         {
+            this.bias = Marshal.ReadInt32((IntPtr)pTimeZonePointer) + Marshal.ReadInt32((IntPtr)pTimeZonePointer, 84);
         }
     }
 }

@@ -1,0 +1,40 @@
+using System;
+using System.Windows.Forms;
+using Xunit;
+
+namespace ValneRel2.Tests
+{
+    public class PlaybackTests
+    {
+        [Fact]
+        public void PlaybackFromTheMainWindow_FrameTimeFollowsPlay_AndPauseStopsIt()
+        {
+            using (var session = new Session())
+            {
+                session.LogIn(0, "admin", "admin");
+                session.Wait(() => session.Widget<ComboBox>("comboCameras").Items.Count == 2);
+                bool closed = false;
+                Ui.WhenShown(f => f is PlaybackForm, playback =>
+                {
+                    Label frameTime = Ui.Find<Label>(playback, "labelFrameTime");
+                    Ui.Find<DateTimePicker>(playback, "pickerDateTime").Value = new DateTime(2026, 3, 1, 10, 0, 0);
+                    Ui.Click(Ui.Find<Button>(playback, "buttonGo"));
+                    session.Wait(() => frameTime.Text.StartsWith("2026-03-01 10:00:00"));
+
+                    Ui.Click(Ui.Find<CheckBox>(playback, "buttonPlayback2"));
+                    session.Wait(() => string.CompareOrdinal(frameTime.Text, "2026-03-01 10:00:01") > 0);
+                    Ui.Click(Ui.Find<CheckBox>(playback, "buttonPlayback1"));
+                    string paused = frameTime.Text;
+                    System.Threading.Thread.Sleep(500);
+                    Application.DoEvents();
+                    Assert.Equal(paused, frameTime.Text);
+
+                    Ui.Click(Ui.Find<Button>(playback, "buttonClose"));
+                    closed = true;
+                });
+                Ui.Click(Ui.Find<Button>(Ui.Field<Control>(session.Dlg, "axButtonPlayback"), "button"));
+                Assert.True(closed);
+            }
+        }
+    }
+}
