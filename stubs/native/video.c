@@ -20,14 +20,16 @@
  * that time, also when paused; a time no recording holds gives a callback with no frame (NULL)
  * and frame flag 4 (not available). VPVExportStart(start, end, file, boxes, time stamp, resolution,
  * quality), as PlaybackForm's video export passes them, writes a frame file: "VSFRAMES", then int32
- * width, height, frames per second (1), frame count, then per recorded second an int64 FILETIME
- * and width*height*3 bytes RGB24. The size is 640x480 divided by resolution + 1 (0 full, 1 half,
- * 3 quarter); with the time stamp each frame carries its time at the bottom left (vs_stamp). The
- * frames are stored uncompressed (quality has no use) and the recordings hold no detection boxes
- * to draw. It runs on its own thread; meanwhile the frame callback gets the frame at the export's
- * current time with export status 1 and the bytes written, then once status 2 (done) or 3 (failed
- * or stopped; size 0). VPVExportStop stops it. VPVRequestLogFile writes the recordings of one day
- * to a file (lines "start,end" as in the settings) and names it.
+ * width, height, seconds between frames, frame count, then per frame an int64 FILETIME and
+ * width*height*3 bytes RGB24. So that an export stays small (a day is a few MB), frames are taken
+ * every hundredth of the span but at least a minute apart, where a recording holds them, at
+ * 160x120 divided by resolution + 1 (0 full, 1 half, 3 quarter); with the time stamp each frame
+ * carries its time at the bottom left (vs_stamp). The frames are stored uncompressed (quality has
+ * no use) and the recordings hold no detection boxes to draw. It runs on its own thread;
+ * meanwhile the frame callback gets the frame at the export's current time with export status 1
+ * and the bytes written, then once status 2 (done) or 3 (failed or stopped; size 0).
+ * VPVExportStop stops it. VPVRequestLogFile writes the recordings of one day to a file (lines
+ * "start,end" as in the settings) and names it.
  *
  * Frames: RGB24 (3 bytes B,G,R per pixel, top row first), a test pattern (vs_pattern) with the
  * camera number and the frame time, 10 a second, from one thread of this library (playback: one
@@ -743,7 +745,8 @@ VS_EXPORT void VPVPlaybackAbsolute(int h, int64_t t)
 static void *export_run(void *arg)
 {
     int h = (int)(intptr_t)arg, w = vpv[h].xw, ht = vpv[h].xh, ok = 0;
-    int32_t head[4] = { w, ht, 1, 0 };
+    int64_t step = (vpv[h].xend - vpv[h].xstart) / 100 > 600000000LL ? (vpv[h].xend - vpv[h].xstart) / 100 : 600000000LL;
+    int32_t head[4] = { w, ht, (int32_t)(step / 10000000LL), 0 };
     uint8_t *buf = malloc((size_t)w * ht * 3);
     vs_camera *c = vpv[h].k.c;
     FILE *f = NULL;
@@ -752,7 +755,7 @@ static void *export_run(void *arg)
     vpv[h].xtime = vpv[h].xstart;
     if (buf && (f = fopen(vpv[h].xpath, "wb")) != NULL) {
         ok = fwrite("VSFRAMES", 8, 1, f) == 1 && fwrite(head, sizeof head, 1, f) == 1;
-        for (t = vpv[h].xstart; ok && t <= vpv[h].xend && !vpv[h].xstop; t += 10000000LL) {
+        for (t = vpv[h].xstart; ok && t <= vpv[h].xend && !vpv[h].xstop; t += step) {
             if (recording_at(c, t, 0) < 0)
                 continue;
             vs_pattern(buf, w, ht, vpv[h].k.camno, t, 0, 0, 0);
@@ -782,8 +785,8 @@ VS_EXPORT void VPVExportStart(int h, int64_t start, int64_t end, const char *fil
     export_join(h);
     vs_resolve_path(file, vpv[h].xpath, sizeof vpv[h].xpath);
     vpv[h].xstart = start, vpv[h].xend = end, vpv[h].xstamp = stamp;
-    vpv[h].xw = 640 / (resolution > 0 ? resolution + 1 : 1);
-    vpv[h].xh = 480 / (resolution > 0 ? resolution + 1 : 1);
+    vpv[h].xw = 160 / (resolution > 0 ? resolution + 1 : 1);
+    vpv[h].xh = 120 / (resolution > 0 ? resolution + 1 : 1);
     vpv[h].xstop = 0, vpv[h].xsize = 0, vpv[h].xstatus = 1, vpv[h].xreported = 0;
     vpv[h].xrunning = pthread_create(&vpv[h].xt, NULL, export_run, (void *)(intptr_t)h) == 0;
     if (!vpv[h].xrunning)

@@ -1,4 +1,6 @@
 using System;
+using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -28,6 +30,21 @@ namespace ValneRel2.Tests
                     System.Threading.Thread.Sleep(500);
                     Application.DoEvents();
                     Assert.Equal(paused, frameTime.Text);
+
+                    // Video export from the frame shown to the end of its day, to the file picked
+                    // in Mono's save dialog: a small file, and the progress ends "Done".
+                    string file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".avi");
+                    Func<Control, Control[]> all = null;
+                    all = c => c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(all(k))).ToArray();
+                    Ui.WhenShown(f => f.GetType().DeclaringType == typeof(CommonDialog), save =>
+                    {
+                        all(save).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+                        all(save).OfType<Button>().First(b => b.Text.Contains("Save")).PerformClick();
+                    });
+                    Ui.Click(Ui.Find<Button>(playback, "buttonExportVideo"));
+                    session.Wait(() => Ui.Find<Label>(playback, "labelExport").Text == "Done", 20000);
+                    Assert.InRange(new FileInfo(file).Length, 1000, 10 << 20);
+                    File.Delete(file);
 
                     Ui.Click(Ui.Find<Button>(playback, "buttonClose"));
                     closed = true;

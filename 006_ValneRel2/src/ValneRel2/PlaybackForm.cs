@@ -424,8 +424,10 @@ namespace ValneRel2
             this.UIPlaybackDlg1.SetUtcFrameTime((int)Module1.getUTCYear(this.m_pCurrentFrameTime), (int)Module1.getUTCMonth(this.m_pCurrentFrameTime), (int)Module1.getUTCDay(this.m_pCurrentFrameTime), (int)Module1.getUTCHour(this.m_pCurrentFrameTime), (int)Module1.getUTCMin(this.m_pCurrentFrameTime), (int)Module1.getUTCSec(this.m_pCurrentFrameTime), (int)Module1.getUTCMilliSec(this.m_pCurrentFrameTime));
             if (this.m_bExporting)
             {
-                this.UpdateExportProgress(this.m_pCurrentFrameTime, this.m_nExportByteCount, this.m_nExportStatus);
-                if (this.m_nExportStatus != 1)
+                // The status is read once: the viewer's thread may set the final one in between.
+                int nExportStatus = this.m_nExportStatus;
+                this.UpdateExportProgress(this.m_pCurrentFrameTime, this.m_nExportByteCount, nExportStatus);
+                if (nExportStatus != 1)
                 {
                     // Export tracking stops after the first status other than 1, so the final
                     // progress is shown exactly once.
