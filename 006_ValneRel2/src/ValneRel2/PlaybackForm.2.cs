@@ -249,8 +249,8 @@ namespace ValneRel2
         private unsafe void UIPlaybackDlg1_ButtonExportImage(object sender, EventArgs e)
         {
             SaveFileDialog saveFileDialog = new SaveFileDialog();
-            saveFileDialog.Filter = "JPEG (*.jpg)|*.jpg|Bitmap (*.bmp)|*.bmp";
-            saveFileDialog.DefaultExt = "jpg";
+            saveFileDialog.Filter = "Bitmap (*.bmp)|*.bmp";
+            saveFileDialog.DefaultExt = "bmp";
             if (saveFileDialog.ShowDialog(this) == DialogResult.OK)
             {
                 CGlobalUtils.StringToCharPtr(this.m_pTemporaryFileName, 260, saveFileDialog.FileName);
