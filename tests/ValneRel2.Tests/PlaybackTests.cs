@@ -31,16 +31,24 @@ namespace ValneRel2.Tests
                     Application.DoEvents();
                     Assert.Equal(paused, frameTime.Text);
 
-                    // Video export from the frame shown to the end of its day, to the file picked
-                    // in Mono's save dialog: a small file, and the progress ends "Done".
-                    string file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".avi");
+                    // Exports go to the file picked in Mono's save dialog. The image is the screenshot
+                    // shown; the video runs from the frame shown to the end of its day: a small file,
+                    // and the progress ends "Done".
                     Func<Control, Control[]> all = null;
                     all = c => c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(all(k))).ToArray();
-                    Ui.WhenShown(f => f.GetType().DeclaringType == typeof(CommonDialog), save =>
+                    Action<string> saveAs = name => Ui.WhenShown(f => f.GetType().DeclaringType == typeof(CommonDialog), save =>
                     {
-                        all(save).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+                        all(save).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = name;
                         all(save).OfType<Button>().First(b => b.Text.Contains("Save")).PerformClick();
                     });
+                    string file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".bmp");
+                    saveAs(file);
+                    Ui.Click(Ui.Find<Button>(playback, "buttonExportImage"));
+                    Assert.True(new FileInfo(file).Length > 1000);
+                    File.Delete(file);
+
+                    file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".avi");
+                    saveAs(file);
                     Ui.Click(Ui.Find<Button>(playback, "buttonExportVideo"));
                     session.Wait(() => Ui.Find<Label>(playback, "labelExport").Text == "Done", 20000);
                     Assert.InRange(new FileInfo(file).Length, 1000, 10 << 20);
