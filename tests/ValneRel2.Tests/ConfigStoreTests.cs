@@ -22,13 +22,13 @@ namespace ValneRel2.Tests
             stCCfgFileServer* server = Native.New<stCCfgFileServer>();
             foreach (string name in new[] { "Main building", "Warehouse" })
             {
-                Native.Put(server->szName, name);
-                Native.Put(server->szAddress, "127.0.0.1");
+                CGlobalUtils.StringToCharPtr(server->szName, 256, name);
+                CGlobalUtils.StringToCharPtr(server->szAddress, 256, "127.0.0.1");
                 server->nPort = 5100;
                 Module1.AddServer(config, server);
             }
             stCCfgFileGroup* group = Native.New<stCCfgFileGroup>();
-            Native.Put(group->szName, "All");
+            CGlobalUtils.StringToCharPtr(group->szName, 256, "All");
             Assert.True(Module1.AddGroup(config, group));
             stCCfgFileGroupCamera* camera = Native.New<stCCfgFileGroupCamera>();
             camera->nServer = 1;

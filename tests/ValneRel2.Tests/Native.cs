@@ -14,15 +14,8 @@ namespace ValneRel2.Tests
         public static sbyte* Str(string text)
         {
             sbyte* p = (sbyte*)Module1.AllocateMemory((uint)text.Length + 1);
-            Put(p, text);
+            CGlobalUtils.StringToCharPtr(p, text.Length + 1, text);
             return p;
-        }
-
-        public static void Put(sbyte* p, string text)
-        {
-            for (int i = 0; i < text.Length; i++)
-                p[i] = (sbyte)text[i];
-            p[text.Length] = 0;
         }
 
         // The renderer stand-in's count of the frames drawn into a window.

@@ -33,11 +33,11 @@ namespace ValneRel2.Tests
             Module1.CreateConfigClientSystem(config);
             Module1.SetConfigFilename(config, Native.Str(file));
             stCCfgFileServer* server = Native.New<stCCfgFileServer>();
-            Native.Put(server->szAddress, "127.0.0.1");
-            Native.Put(server->szName, "Main building");
+            CGlobalUtils.StringToCharPtr(server->szAddress, 256, "127.0.0.1");
+            CGlobalUtils.StringToCharPtr(server->szName, 256, "Main building");
             server->nPort = 5100;
             Module1.AddServer(config, server);
-            Native.Put(server->szName, "Warehouse");
+            CGlobalUtils.StringToCharPtr(server->szName, 256, "Warehouse");
             server->nPort = 5101;
             Module1.AddServer(config, server);
             Module1.SaveConfig(config);
