@@ -6,7 +6,7 @@ namespace ValneRel2.Tests
     public class MainFormTests
     {
         [Fact]
-        public void Start_ListsTheConfiguredServers_AndClosingSavesThePosition()
+        public void Start_ListsTheConfiguredServers_AndClosingSavesThePosition_AndAutoLogonSelectsItsServer()
         {
             string config;
             using (var session = new Session())
@@ -15,8 +15,12 @@ namespace ValneRel2.Tests
                 Assert.Equal(new[] { "Main building", "Warehouse" }, Ui.Items(session.Widget<ComboBox>("comboServers")));
                 session.Form.Bounds = new System.Drawing.Rectangle(40, 30, 700, 520);
             }
+            System.IO.File.AppendAllText(config, "\n[Settings]\nAutoLogon=1\nAutoLogonGroup=1\nAutoLogonUser=admin\nAutoLogonPassword=store\n");
             using (var session = new Session(config))
+            {
                 Assert.Equal(new System.Drawing.Rectangle(40, 30, 700, 520), session.Form.Bounds);
+                Assert.Equal("Warehouse", session.Widget<ComboBox>("comboServers").SelectedItem);
+            }
         }
 
         [Fact]

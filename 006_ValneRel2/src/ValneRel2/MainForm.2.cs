@@ -365,7 +365,8 @@ namespace ValneRel2
 		}
 
 		/// <summary>
-		/// The automatic log-on index counts like the server combo: servers first, then groups.
+		/// The automatic log-on index counts from 0 like the server combo: servers first, then groups;
+		/// the panel's SelectServer counts from 1.
 		/// Its servers go into the saved lists, which RefreshState (MainForm_Load) starts when no
 		/// user is logged in and which DeactivateServers brings back after a log-out.
 		/// </summary>
@@ -383,7 +384,7 @@ namespace ValneRel2
 				m_nAutoLogonGroup = nAutoLogonServer;
 				Module1.ClearCameras(m_pMultiServerInstance);
 				AddServersToInstance(m_nAutoLogonGroup, pAutoLogonName, pAutoLogonPassword, true);
-				UIMainDlg.SelectServer(m_nAutoLogonGroup);
+				UIMainDlg.SelectServer(m_nAutoLogonGroup + 1);
 			}
 		}
 
