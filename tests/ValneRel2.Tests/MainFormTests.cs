@@ -43,7 +43,7 @@ namespace ValneRel2.Tests
         }
 
         [Fact]
-        public void RememberMe_KeepsTheUserOfThatServerAcrossARestart()
+        public void RememberMe_KeepsTheUserOfThatServerAcrossARestart_UntilItIsUnticked()
         {
             string config;
             using (var session = new Session())
@@ -63,6 +63,14 @@ namespace ValneRel2.Tests
                 Ui.Raise(servers, "SelectionChangeCommitted");
                 Assert.Equal("admin", session.Dlg.Username);
                 Assert.Equal("store", session.Dlg.Password);
+                Ui.Click(session.Widget<CheckBox>("checkRememberMe"));
+            }
+            using (var session = new Session(config))
+            {
+                ComboBox servers = session.Widget<ComboBox>("comboServers");
+                servers.SelectedIndex = 1;
+                Ui.Raise(servers, "SelectionChangeCommitted");
+                Assert.Equal("", session.Dlg.Username);
             }
         }
     }

@@ -24,7 +24,7 @@ namespace ValneRel2.Tests
             Wait(() => Form.Enabled);
         }
 
-        // A configuration with the two servers of the stand-in's settings file and one group.
+        // A configuration with the two servers of the stand-in's settings file.
         public static string NewConfig()
         {
             string file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName(), "Client.cfg");

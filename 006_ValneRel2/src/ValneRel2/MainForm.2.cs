@@ -201,7 +201,7 @@ namespace ValneRel2
 			m_nInterfaceMode = Module1.GetInterfaceMode(m_pConfigClientSystem);
 			UIMainDlg.SetInterfaceMode(m_nInterfaceMode == 0);
 			this.TopMost = Module1.GetAlwaysOnTop(m_pConfigClientSystem);
-			FillRememberMe(UIMainDlg.GetSelectedServer());
+			FillRememberMe(UIMainDlg.GetSelectedServer() - 1);
 		}
 
 		/// <summary>
@@ -887,7 +887,7 @@ namespace ValneRel2
 		private void UIMainDlg_CheckBoxRememberMe(object sender, SimpleEventArgs e)
 		{
 			bool bRememberMe = (e.nParam1 == 1);
-			SaveRememberMe(UIMainDlg.GetSelectedServer(), bRememberMe);
+			SaveRememberMe(UIMainDlg.GetSelectedServer() - 1, bRememberMe);
 		}
 
 		/// <summary>
