@@ -19,13 +19,14 @@
  * VPVPlaybackAbsolute jumps and shows the frame at
  * that time, also when paused; a time no recording holds gives a callback with no frame (NULL)
  * and frame flag 4 (not available). VPVExportStart(start, end, file, boxes, time stamp, resolution,
- * quality), as PlaybackForm's video export passes them, writes a frame file: "VSFRAMES", then int32
- * width, height, seconds between frames, frame count, then per frame an int64 FILETIME and
- * width*height*3 bytes RGB24. So that an export stays small (a day is a few MB), frames are taken
+ * quality), as PlaybackForm's video export passes them, writes a plain uncompressed AVI (RIFF 'AVI ':
+ * avih, one 'vids' stream with handler 'DIB ' and a 24-bit BI_RGB BITMAPINFOHEADER, one '00db' chunk
+ * of bottom-up BGR rows padded to 4 bytes per frame in 'movi', an idx1 index of key frames), played
+ * at 10 frames a second. So that an export stays small (a day is a few MB), frames are taken
  * every hundredth of the span but at least a minute apart, where a recording holds them, at
  * 160x120 divided by resolution + 1 (0 full, 1 half, 3 quarter); with the time stamp each frame
- * carries its time at the bottom left (vs_stamp). The frames are stored uncompressed (quality has
- * no use) and the recordings hold no detection boxes to draw. It runs on its own thread;
+ * carries its time at the bottom left (vs_stamp). No codec (quality has no use), and the
+ * recordings hold no detection boxes to draw. It runs on its own thread;
  * meanwhile the frame callback gets the frame at the export's current time with export status 1
  * and the bytes written, then once status 2 (done) or 3 (failed or stopped; size 0).
  * VPVExportStop stops it. VPVRequestLogFile writes the recordings of one day to a file (lines
@@ -754,32 +755,51 @@ VS_EXPORT void VPVPlaybackAbsolute(int h, int64_t t)
     pthread_mutex_unlock(&vs_lock);
 }
 
+#define FCC(s) ((uint32_t)(s)[0] | (uint32_t)(s)[1] << 8 | (uint32_t)(s)[2] << 16 | (uint32_t)(s)[3] << 24)
+
 static void *export_run(void *arg)
 {
-    int h = (int)(intptr_t)arg, w = vpv[h].xw, ht = vpv[h].xh, ok = 0;
+    int h = (int)(intptr_t)arg, w = vpv[h].xw, ht = vpv[h].xh, ok = 0, y;
     int64_t step = (vpv[h].xend - vpv[h].xstart) / 100 > 600000000LL ? (vpv[h].xend - vpv[h].xstart) / 100 : 600000000LL;
-    int32_t head[4] = { w, ht, (int32_t)(step / 10000000LL), 0 };
-    uint8_t *buf = malloc((size_t)w * ht * 3);
+    uint32_t row = (uint32_t)(w * 3 + 3) & ~3u, fb = row * ht, n = 0, i, e[4];
+    uint32_t hd[56] = { /* RIFF 'AVI ', LIST 'hdrl' (avih, LIST 'strl' (strh, strf)), LIST 'movi' */
+        FCC("RIFF"), 0, FCC("AVI "), FCC("LIST"), 192, FCC("hdrl"),
+        FCC("avih"), 56, 100000, fb * 10, 0, 0x10 /* AVIF_HASINDEX */, 0, 0, 1, fb, w, ht, 0, 0, 0, 0,
+        FCC("LIST"), 116, FCC("strl"),
+        FCC("strh"), 56, FCC("vids"), FCC("DIB "), 0, 0, 0, 1, 10, 0, 0, fb, 0xffffffff, 0, 0, w | ht << 16,
+        FCC("strf"), 40, 40, w, ht, 1 | 24 << 16, 0 /* BI_RGB */, fb, 0, 0, 0, 0,
+        FCC("LIST"), 4, FCC("movi") };
+    uint8_t *buf = malloc((size_t)w * ht * 3), pad[3] = { 0 };
     vs_camera *c = vpv[h].k.c;
     FILE *f = NULL;
     int64_t t;
 
     vpv[h].xtime = vpv[h].xstart;
     if (buf && (f = fopen(vpv[h].xpath, "wb")) != NULL) {
-        ok = fwrite("VSFRAMES", 8, 1, f) == 1 && fwrite(head, sizeof head, 1, f) == 1;
+        ok = fwrite(hd, sizeof hd, 1, f) == 1;
         for (t = vpv[h].xstart; ok && t <= vpv[h].xend && !vpv[h].xstop; t += step) {
             if (recording_at(c, t, 0) < 0)
                 continue;
             vs_pattern(buf, w, ht, vpv[h].k.camno, t, 0, 0, 0);
             if (vpv[h].xstamp)
                 vs_stamp(buf, w, ht, t);
-            ok = fwrite(&t, 8, 1, f) == 1 && fwrite(buf, (size_t)w * ht * 3, 1, f) == 1;
-            head[3]++;
+            e[0] = FCC("00db"), e[1] = fb;
+            ok = fwrite(e, 8, 1, f) == 1;
+            for (y = ht - 1; ok && y >= 0; y--) /* bottom row first, rows padded to 4 bytes */
+                ok = fwrite(buf + (size_t)y * w * 3, (size_t)w * 3, 1, f) == 1 && fwrite(pad, 1, row - w * 3, f) == row - w * 3;
+            n++;
             pthread_mutex_lock(&vs_lock);
-            vpv[h].xtime = t, vpv[h].xsize = 24 + head[3] * (8 + (int64_t)w * ht * 3);
+            vpv[h].xtime = t, vpv[h].xsize = sizeof hd + n * (8 + (int64_t)fb);
             pthread_mutex_unlock(&vs_lock);
         }
-        ok = ok && !vpv[h].xstop && fseek(f, 20, SEEK_SET) == 0 && fwrite(&head[3], 4, 1, f) == 1;
+        e[0] = FCC("idx1"), e[1] = n * 16;
+        ok = ok && !vpv[h].xstop && fwrite(e, 8, 1, f) == 1;
+        for (i = 0; ok && i < n; i++) { /* offsets from the 'movi' fourcc */
+            e[0] = FCC("00db"), e[1] = 0x10 /* AVIIF_KEYFRAME */, e[2] = 4 + i * (8 + fb), e[3] = fb;
+            ok = fwrite(e, 16, 1, f) == 1;
+        }
+        hd[12] = hd[35] = n, hd[54] = 4 + n * (8 + fb), hd[1] = sizeof hd + n * (24 + fb);
+        ok = ok && fseek(f, 0, SEEK_SET) == 0 && fwrite(hd, sizeof hd, 1, f) == 1;
         ok = fclose(f) == 0 && ok;
     }
     free(buf);

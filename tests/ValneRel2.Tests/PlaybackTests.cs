@@ -32,8 +32,8 @@ namespace ValneRel2.Tests
                     Assert.Equal(paused, frameTime.Text);
 
                     // Exports go to the file picked in Mono's save dialog. The image is the screenshot
-                    // shown; the video runs from the frame shown to the end of its day: a small file,
-                    // and the progress ends "Done".
+                    // shown; the video, an AVI, runs from the frame shown to the end of its day: a
+                    // small file, and the progress ends "Done".
                     Func<Control, Control[]> all = null;
                     all = c => c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(all(k))).ToArray();
                     Action<string> saveAs = name => Ui.WhenShown(f => f.GetType().DeclaringType == typeof(CommonDialog), save =>
@@ -51,7 +51,14 @@ namespace ValneRel2.Tests
                     saveAs(file);
                     Ui.Click(Ui.Find<Button>(playback, "buttonExportVideo"));
                     session.Wait(() => Ui.Find<Label>(playback, "labelExport").Text == "Done", 20000);
-                    Assert.InRange(new FileInfo(file).Length, 1000, 10 << 20);
+                    byte[] avi = File.ReadAllBytes(file);
+                    Func<int, string> fcc = i => System.Text.Encoding.ASCII.GetString(avi, i, 4);
+                    int frames = 0, at = 32 + BitConverter.ToInt32(avi, 16); // the first chunk in LIST 'movi'
+                    for (; fcc(at) == "00db"; at += 8 + BitConverter.ToInt32(avi, at + 4))
+                        frames++;
+                    Assert.Equal(new[] { "RIFF", "AVI ", "avih", "idx1" }, new[] { fcc(0), fcc(8), fcc(24), fcc(at) });
+                    Assert.Equal(frames, BitConverter.ToInt32(avi, 48)); // avih dwTotalFrames
+                    Assert.InRange(frames, 1, 101);
                     File.Delete(file);
 
                     Ui.Click(Ui.Find<Button>(playback, "buttonClose"));
