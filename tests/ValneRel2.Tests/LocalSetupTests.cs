@@ -22,7 +22,9 @@ namespace ValneRel2.Tests
                 Ui.Click(Ui.Find<Button>(local, "buttonDeleteServer"));
                 Ui.Click(Ui.Find<Button>(local, accept));
             });
-            Ui.Click(session.Widget<Button>("buttonOptions"));
+            Button options = session.Widget<Button>("buttonOptions");
+            Assert.True(options.Enabled);
+            Ui.Click(options);
         }
 
         [Fact]

@@ -4,8 +4,10 @@
 // the PTZ direction and zoom buttons (PTZStart* on press, PTZStop* on release), the manual button,
 // the zoom slider and the pan/tilt position; the alarm output buttons; the ten configuration
 // buttons and the camera, options and event log buttons. Every Enable*/Show* call enables or shows
-// its widgets. Servers and presets are numbered from 1 in its methods and events, except
-// ComboServerChanged, which gives the list index from 0; cameras and alarm outputs from 0.
+// its widgets; EnableButtonSettings enables the ten configuration buttons as a set (each also needs
+// its own Enable* call), not the options button. Servers and presets are numbered from 1 in its
+// methods and events, except ComboServerChanged, which gives the list index from 0; cameras and
+// alarm outputs from 0.
 namespace ActiveXStandIn
 {
     using System.Collections.Generic;
@@ -36,6 +38,7 @@ namespace ActiveXStandIn
         private readonly NumericUpDown numericPan = new NumericUpDown();
         private readonly NumericUpDown numericTilt = new NumericUpDown();
         private readonly CheckBox[] alarmOutputs = new CheckBox[8];
+        private readonly Panel panelSettings = new Panel();
         private readonly Dictionary<string, Button> buttons = new Dictionary<string, Button>();
         private bool ptzButtons = true, bullseye = true, relative = true, absolute = true;
         private bool remote, localOnly;
@@ -91,10 +94,12 @@ namespace ActiveXStandIn
             }
             string[] config = { "General", "DetectionMask", "Presets", "Tour", "Alarm", "Profiles", "Bridge", "Schedule", "System", "Recording", "Camera", "Options", "EventLog" };
             string[] texts = { "General", "Mask", "Presets", "Tour", "Alarm", "Profiles", "Bridge", "Schedule", "System", "Recording", "Camera", "Options", "Event log" };
+            this.Add(this.panelSettings, "panelSettings", "", 4, 444, 200, 94);
             for (int i = 0; i < config.Length; i++)
             {
                 string name = config[i];
-                this.buttons[name] = this.Add(new Button(), "button" + name, texts[i], 4 + i % 3 * 67, 444 + i / 3 * 24, 65, 22);
+                int j = i < 10 ? i : i + 2, left = i < 10 ? 0 : 4, top = i < 10 ? 0 : 444;
+                this.buttons[name] = this.Add(new Button(), "button" + name, texts[i], left + j % 3 * 67, top + j / 3 * 24, 65, 22, i < 10 ? this.panelSettings : null);
                 this.buttons[name].Click += (s, e) => this.Raise("Btn" + name);
             }
         }
@@ -364,7 +369,7 @@ namespace ActiveXStandIn
 
         public void EnableButtonCamera(bool bEnable) { this.buttons["Camera"].Enabled = bEnable; }
 
-        public void EnableButtonSettings(bool bEnable) { this.buttons["Options"].Enabled = bEnable; }
+        public void EnableButtonSettings(bool bEnable) { this.panelSettings.Enabled = bEnable; }
 
         public void EnableButtonEventLog(bool bEnable) { this.buttons["EventLog"].Enabled = bEnable; }
     }
