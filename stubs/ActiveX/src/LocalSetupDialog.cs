@@ -26,8 +26,9 @@ namespace ActiveXStandIn
             this.Add(this.checkAlwaysOnTop, "checkAlwaysOnTop", "Always on top", 8, 304, 220, 20);
             this.Add(this.checkShowVideo, "checkShowVideo", "Show video", 8, 326, 220, 20);
             this.Add(this.labelVersion, "labelVersion", "", 8, 352, 220, 16);
-            this.Add(new Button(), "buttonAccept", "OK", 150, 376, 80, 24).Click += (s, e) => this.Raise("ButtonAccept");
-            this.Add(new Button(), "buttonCancel", "Cancel", 236, 376, 80, 24).Click += (s, e) => this.Raise("ButtonCancel");
+            // The program gives the control 430 x 379 (LocalSetupDlg sizes it at its Load, before the form's Load).
+            this.Add(new Button(), "buttonAccept", "OK", 236, 347, 80, 24).Click += (s, e) => this.Raise("ButtonAccept");
+            this.Add(new Button(), "buttonCancel", "Cancel", 320, 347, 80, 24).Click += (s, e) => this.Raise("ButtonCancel");
         }
 
         private void AddListButtons(Control parent, string what, string switchEvent, ListBox list, int x, int y)
