@@ -175,20 +175,28 @@ void vs_pattern(uint8_t *buf, int w, int h, int camno, int64_t ft, float pan, fl
         buf[4 + x] = (uint8_t)((uint64_t)ft >> (8 * x));
 }
 
+/* The rows of a 24-bit bitmap as BMP and AVI store them: bottom row first, each padded to 4 bytes. */
+static int write_rows(FILE *f, const uint8_t *rgb, int w, int h)
+{
+    static const uint8_t pad[3];
+    int y, ok = 1, n = ((w * 3 + 3) & ~3) - w * 3;
+    for (y = h - 1; y >= 0 && ok; y--)
+        ok = fwrite(rgb + (size_t)y * w * 3, (size_t)w * 3, 1, f) == 1 && fwrite(pad, 1, n, f) == (size_t)n;
+    return ok;
+}
+
 int vs_write_bmp(const char *path, const uint8_t *rgb, int w, int h)
 {
-    int row = (w * 3 + 3) & ~3, y, ok;
+    int row = (w * 3 + 3) & ~3, ok;
     uint32_t size = 54 + row * h;
-    uint8_t hd[54] = { 'B', 'M' }, pad[3] = { 0 };
+    uint8_t hd[54] = { 'B', 'M' };
     FILE *f = fopen(path, "wb");
     if (!f)
         return -1;
 #define PUT32(o, v) (hd[o] = (v) & 255, hd[o + 1] = (v) >> 8 & 255, hd[o + 2] = (v) >> 16 & 255, hd[o + 3] = (v) >> 24 & 255)
     PUT32(2, size), PUT32(10, 54), PUT32(14, 40), PUT32(18, w), PUT32(22, h), PUT32(34, row * h);
     hd[26] = 1, hd[28] = 24;
-    ok = fwrite(hd, 54, 1, f) == 1;
-    for (y = h - 1; y >= 0 && ok; y--) /* bottom-up */
-        ok = fwrite(rgb + y * w * 3, w * 3, 1, f) == 1 && fwrite(pad, row - w * 3, 1, f) <= 1;
+    ok = fwrite(hd, 54, 1, f) == 1 && write_rows(f, rgb, w, h);
     return fclose(f) == 0 && ok ? 0 : -1;
 }
 
@@ -759,7 +767,7 @@ VS_EXPORT void VPVPlaybackAbsolute(int h, int64_t t)
 
 static void *export_run(void *arg)
 {
-    int h = (int)(intptr_t)arg, w = vpv[h].xw, ht = vpv[h].xh, ok = 0, y;
+    int h = (int)(intptr_t)arg, w = vpv[h].xw, ht = vpv[h].xh, ok = 0;
     int64_t step = (vpv[h].xend - vpv[h].xstart) / 100 > 600000000LL ? (vpv[h].xend - vpv[h].xstart) / 100 : 600000000LL;
     uint32_t row = (uint32_t)(w * 3 + 3) & ~3u, fb = row * ht, n = 0, i, e[4];
     uint32_t hd[56] = { /* RIFF 'AVI ', LIST 'hdrl' (avih, LIST 'strl' (strh, strf)), LIST 'movi' */
@@ -769,7 +777,7 @@ static void *export_run(void *arg)
         FCC("strh"), 56, FCC("vids"), FCC("DIB "), 0, 0, 0, 1, 10, 0, 0, fb, 0xffffffff, 0, 0, w | ht << 16,
         FCC("strf"), 40, 40, w, ht, 1 | 24 << 16, 0 /* BI_RGB */, fb, 0, 0, 0, 0,
         FCC("LIST"), 4, FCC("movi") };
-    uint8_t *buf = malloc((size_t)w * ht * 3), pad[3] = { 0 };
+    uint8_t *buf = malloc((size_t)w * ht * 3);
     vs_camera *c = vpv[h].k.c;
     FILE *f = NULL;
     int64_t t;
@@ -784,9 +792,7 @@ static void *export_run(void *arg)
             if (vpv[h].xstamp)
                 vs_stamp(buf, w, ht, t);
             e[0] = FCC("00db"), e[1] = fb;
-            ok = fwrite(e, 8, 1, f) == 1;
-            for (y = ht - 1; ok && y >= 0; y--) /* bottom row first, rows padded to 4 bytes */
-                ok = fwrite(buf + (size_t)y * w * 3, (size_t)w * 3, 1, f) == 1 && fwrite(pad, 1, row - w * 3, f) == row - w * 3;
+            ok = fwrite(e, 8, 1, f) == 1 && write_rows(f, buf, w, ht);
             n++;
             pthread_mutex_lock(&vs_lock);
             vpv[h].xtime = t, vpv[h].xsize = sizeof hd + n * (8 + (int64_t)fb);
