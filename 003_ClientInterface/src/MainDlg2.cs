@@ -1528,8 +1528,11 @@ namespace ClientInterface
 		/// </summary>
 		private void axButtonViewModeLeft_ButtonClicked(object sender, System.EventArgs e)
 		{
+			if (m_nCameraCount <= 0)
+				return;
+
 			m_nCurrentSelectedCamera--;
-			if (m_nCurrentSelectedCamera < 0)
+			if ((m_nCurrentSelectedCamera < 0) || (m_nCurrentSelectedCamera >= m_nCameraCount))
 				m_nCurrentSelectedCamera = m_nCameraCount-1;
 
 			axMainVideoWnd1.SelectCamera((int)m_nCurrentSelectedCamera);
@@ -1572,6 +1575,9 @@ namespace ClientInterface
 			{
 				m_nCurrentSelectedCamera = e.nCamera;
 				axMainVideoWnd1.SelectCamera((int)m_nCurrentSelectedCamera);
+
+				axMainDialogPanel1.SetPtzMode(m_bPtzMode[m_nCurrentSelectedCamera]);
+				axMainDialogPanel1.EnablePtzControls(m_bEnableRelativeControls[m_nCurrentSelectedCamera], m_bEnableAbsoluteControls[m_nCurrentSelectedCamera]);
 
 				if (m_nCurrentViewMode == 0)
 				{
