@@ -147,8 +147,7 @@ namespace BribeTro {
         /// </remarks>
         [ DispId(1610809407) ]
         [ MethodImpl(MethodImplOptions.InternalCall) ]
-        [ return: MarshalAs(UnmanagedType.Struct) ]
-        object SetActionText([ In, MarshalAs(UnmanagedType.BStr) ] string str);
+        void SetActionText([ In, MarshalAs(UnmanagedType.BStr) ] string str);
 
         /// <summary>
         /// Method ShowRecordButton
