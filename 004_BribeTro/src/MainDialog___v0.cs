@@ -9,6 +9,7 @@ namespace BribeTro {
     /// the DispId the COM side exposes for it.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("66DF890B-2209-48DD-9ACC-C5B0B90F7871")]
     public interface MainDialog___v0 {
