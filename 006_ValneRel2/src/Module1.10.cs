@@ -98,9 +98,10 @@ internal unsafe partial class Module1
         for (i = 0; i < 256; i++)
         {
             yTemp = 1.164 * (i - 16);
-            // The (int) cast truncates toward zero. For example, i = 0 gives 1.164 * -16 =
-            // -18.624, stored as -18, and i = 255 gives 278.196, stored as 278.
-            int yTemp2 = (int)yTemp;
+            // The value is scaled by 32768 and the (int) cast truncates toward zero. For example,
+            // i = 0 gives 1.164 * -16 = -18.624, stored as -610271, and i = 255 gives 278.196,
+            // stored as 9115926.
+            int yTemp2 = (int)(yTemp * 32768);
             // Save the Y in the Y table.
             pY1164Table[i] = (int)yTemp2;
         }
@@ -108,10 +109,10 @@ internal unsafe partial class Module1
         // Create 2.018 * (U - 128) lookup table
         for (i = 0; i < 256; i++)
         {
-            // i = 0 gives -258.304, stored as -258. The entry is negative below 128 and zero at
-            // 128.
+            // i = 0 gives -258.304, stored scaled by 32768 as -8464105. The entry is negative
+            // below 128 and zero at 128.
             ubTemp = (i - 128) * 2.018;
-            int ubTemp2 = (int)ubTemp;
+            int ubTemp2 = (int)(ubTemp * 32768);
             // Save the ub in the ub table.
             pUbTable[i] = (int)ubTemp2;
         }
@@ -120,7 +121,7 @@ internal unsafe partial class Module1
         for (i = 0; i < 256; i++)
         {
             ugTemp = (i - 128) * 0.391;
-            int ugTemp2 = (int)ugTemp;
+            int ugTemp2 = (int)(ugTemp * 32768);
             // Save the ug in the ug table.
             pUgTable[i] = (int)ugTemp2;
         }
@@ -129,7 +130,7 @@ internal unsafe partial class Module1
         for (i = 0; i < 256; i++)
         {
             vgTemp = (i - 128) * 0.813;
-            int vgTemp2 = (int)vgTemp;
+            int vgTemp2 = (int)(vgTemp * 32768);
             // Save the vg in the vg table.
             pVgTable[i] = (int)vgTemp2;
         }
@@ -138,7 +139,7 @@ internal unsafe partial class Module1
         for (i = 0; i < 256; i++)
         {
             vrTemp = (i - 128) * 1.596;
-            int vrTemp2 = (int)vrTemp;
+            int vrTemp2 = (int)(vrTemp * 32768);
             // Save the vr in the vr table.
             pVrTable[i] = (int)vrTemp2;
         }
@@ -447,9 +448,9 @@ internal unsafe partial class Module1
                 // pixel (5, 3) reads chroma entry 1 * 320 + 2 = 322.
                 int offset2 = (j >> 1) * (width >> 1) + (i >> 1);
 
-                yTemp = (sbyte)y[offset] + 128;
-                ubTemp = (sbyte)u[offset2] + 128;
-                vrTemp = (sbyte)v[offset2] + 128;
+                yTemp = y[offset];
+                ubTemp = u[offset2];
+                vrTemp = v[offset2];
 
                 r = 1.164 * (yTemp - 16) + 1.596 * (vrTemp - 128);
                 g = 1.164 * (yTemp - 16) - 0.391 * (ubTemp - 128) - 0.813 * (vrTemp - 128);
@@ -559,9 +560,9 @@ internal unsafe partial class Module1
 
                 int offset2 = (j >> 1) * (width >> 1) + (i >> 1);
 
-                yTemp = (sbyte)y[offset] + 128;
-                ubTemp = (sbyte)u[offset2] + 128;
-                vrTemp = (sbyte)v[offset2] + 128;
+                yTemp = y[offset];
+                ubTemp = u[offset2];
+                vrTemp = v[offset2];
 
                 // Fixed-point form of the 1.164/1.596/0.391/0.813/2.018 coefficients scaled by
                 // 32768 (2^15). For example, 1.164 * 32768 = 38142 and 2.018 * 32768 is about
@@ -689,14 +690,14 @@ internal unsafe partial class Module1
                 int offset = j * width + i;
                 int offset2 = (j >> 1) * (width >> 1) + (i >> 1);
 
-                // (sbyte) plus 128 always gives 0..255, so the table indexes below stay inside
+                // Each byte is always 0..255, so the table indexes below stay inside
                 // each 256-entry block.
-                yTemp = (sbyte)y[offset] + 128;
-                ubTemp = (sbyte)u[offset2] + 128;
-                vrTemp = (sbyte)v[offset2] + 128;
+                yTemp = y[offset];
+                ubTemp = u[offset2];
+                vrTemp = v[offset2];
 
                 r = y1164Table[yTemp] + vrTable[vrTemp];
-                g = y1164Table[yTemp] + ugTable[ubTemp] + vgTable[vrTemp];
+                g = y1164Table[yTemp] - ugTable[ubTemp] - vgTable[vrTemp];
                 b = y1164Table[yTemp] + ubTable[ubTemp];
 
                 // No 16384 rounding term is added here, so the shift floors the sum.
@@ -923,15 +924,15 @@ internal unsafe partial class Module1
             {
                 int offset2 = (j >> 1) * (width >> 1) + (k >> 1);
 
-                int yTemp = (sbyte)y[i] + 128;
-                int ubTemp = (sbyte)u[offset2] + 128;
-                int vrTemp = (sbyte)v[offset2] + 128;
+                int yTemp = y[i];
+                int ubTemp = u[offset2];
+                int vrTemp = v[offset2];
 
                 x = y1164Table[yTemp] + ubTable[ubTemp];
                 // Division truncates toward zero, unlike the shift in YUVRGBConversionV3, so small
                 // negative sums become 0 here rather than -1.
                 b = x / 32768;
-                x = y1164Table[yTemp] + ugTable[ubTemp] + vgTable[vrTemp];
+                x = y1164Table[yTemp] - ugTable[ubTemp] - vgTable[vrTemp];
                 g = x / 32768;
                 x = y1164Table[yTemp] + vrTable[vrTemp];
                 r = x / 32768;
