@@ -671,7 +671,7 @@ partial class Module1
                     {
                         // Blue goes in the top bits and red in the low bits, matching the channel
                         // positions the 16-bit converters read.
-                        wColor = (short)((B << 11) | (G << 5) | R);
+                        wColor = (short)(((B >> 3) << 10) | ((G >> 3) << 5) | (R >> 3));
                         *(short*)pRGB_Data = wColor;
                     }
                 }
