@@ -198,9 +198,9 @@ internal partial class Module1
             nG = pRGB24[0]; pRGB24++;
             nB = pRGB24[0]; pRGB24++;
             dib = 0;
-            dib |= (short)(nB << 10);
-            dib |= (short)(nG << 5);
-            dib |= (short)(nR);
+            dib |= (short)((nB >> 3) << 10);
+            dib |= (short)((nG >> 3) << 5);
+            dib |= (short)(nR >> 3);
             STemp[0] = (ushort)dib;
             STemp++;
         }
@@ -226,9 +226,9 @@ internal partial class Module1
             // Skips the fourth source byte of each pixel.
             pRGB32++;
             dib = 0;
-            dib |= (short)(nB << 10);
-            dib |= (short)(nG << 5);
-            dib |= (short)(nR);
+            dib |= (short)((nB >> 3) << 10);
+            dib |= (short)((nG >> 3) << 5);
+            dib |= (short)(nR >> 3);
             STemp[0] = (ushort)dib;
             STemp++;
         }
