@@ -396,7 +396,7 @@ namespace ValneRel2
 			{
 				// Auto logoff is skipped while a config dialog is open, so that dialog is not
 				// disturbed.
-				Module1.ActivateServers(m_pMultiServerInstance);
+				Module1.DeactivateServers(m_pMultiServerInstance);
 			}
 		}
 
@@ -595,12 +595,11 @@ namespace ValneRel2
 			if (m_bHourglassAutoHide)
 			{
 				uint nTickCount = Module1.GetTickCount();
-				// On expiry only the flags are cleared; the cursor is put back by WM_SETCURSOR
-				// handling on the next mouse move.
+				// On expiry the hourglass is hidden and the cursor is put back to the default.
 				if (nTickCount >= m_nHourglassAutoHideTime)
 				{
 					m_bHourglassAutoHide = false;
-					m_bShowHourglass = false;
+					HideHourglass();
 				}
 			}
 		}
