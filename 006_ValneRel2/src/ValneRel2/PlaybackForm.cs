@@ -441,8 +441,8 @@ namespace ValneRel2
             this.m_bShowHourglass = true;
             base.UseWaitCursor = true;
             base.Cursor = Cursors.WaitCursor;
-            // A timeout of 0 shows the wait cursor with no auto-hide. Otherwise timer1 clears
-            // m_bShowHourglass once the tick count reaches the deadline.
+            // A timeout of 0 shows the wait cursor with no auto-hide. Otherwise timer1 hides it
+            // once the tick count reaches the deadline.
             if (nTimeout > 0u)
             {
                 // This is GetTickCount arithmetic, which wraps around roughly every 49.7 days. The
@@ -752,12 +752,11 @@ namespace ValneRel2
             if (this.m_bHourglassAutoHide)
             {
                 uint tc = Module1.GetTickCount();
-                // The hourglass flag is cleared here, but the cursor itself goes back only on the
-                // next WM_SETCURSOR.
+                // On expiry the hourglass is hidden and the cursor is put back to the default.
                 if (tc >= this.m_nHourglassAutoHideTime)
                 {
                     this.m_bHourglassAutoHide = false;
-                    this.m_bShowHourglass = false;
+                    this.HideHourglass();
                 }
             }
         }
