@@ -25,6 +25,23 @@ namespace ValneRel2.Tests
         }
 
         [Fact]
+        public void MainDlg2_LeftButtonWithNoCamerasKeepsTheSelection_AndATitleClickShowsThatCamerasPtzMode()
+        {
+            var dlg = new MainDlg2();
+            using (Form form = Ui.Show(dlg))
+            {
+                dlg.SetCameraCount(0);
+                Ui.Click(Ui.Find<Button>(Ui.Field<Control>(dlg, "axButtonViewModeLeft"), "button"));
+
+                dlg.SetCameraCount(2);
+                dlg.SetPtzMode(1, true);
+                Ui.Click(Ui.Find<CheckBox>(Ui.Field<Control>(dlg, "axButtonViewMode2"), "button"));
+                Ui.Click(Ui.Find<Label>(Ui.Field<Control>(dlg, "axMainVideoWnd1"), "smallTitle1"));
+                Assert.Equal("PTZ absolute", Ui.Find<Label>(dlg, "labelPtzMode").Text);
+            }
+        }
+
+        [Fact]
         public void MainDlg2_LoadOemSkinRelabelsThePlaybackButtonFromMainIni()
         {
             string skin = Path.Combine(Path.GetTempPath(), "skin" + Guid.NewGuid().ToString("N"));

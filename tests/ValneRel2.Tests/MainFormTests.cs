@@ -24,7 +24,7 @@ namespace ValneRel2.Tests
         }
 
         [Fact]
-        public void LogIn_RefusedWithAWrongPassword_ThenConnectsAndListsTheCameras_ThenLogsOut()
+        public void LogIn_RefusedWithAWrongPassword_ThenConnectsAndListsTheCameras_ThenIdleAndDisconnectLogOut()
         {
             using (var session = new Session())
             {
@@ -36,7 +36,13 @@ namespace ValneRel2.Tests
                 ComboBox cameras = session.Widget<ComboBox>("comboCameras");
                 session.Wait(() => cameras.Items.Count == 2);
                 Assert.Equal(new[] { "Entrance", "Corridor" }, Ui.Items(cameras));
+                session.Wait(() => !session.Form.UseWaitCursor);
 
+                session.Form.AutoLogoff();
+                session.Wait(() => status.Text == "Disconnected");
+
+                session.LogIn(0, "admin", "admin");
+                session.Wait(() => status.Text == "Connected");
                 Ui.Click(session.Widget<Button>("buttonDisconnect"));
                 session.Wait(() => status.Text == "Disconnected");
             }
