@@ -18,15 +18,15 @@ namespace ClientInterface
 
         public static void LoadOemStringsFromTag(Control.ControlCollection controls, string oIniPath, string oIniFilename)
         {
-            foreach (Control x in controls)
+            foreach (Control oCtrl in controls)
             {
                 // Only Panels are descended into, so children of other containers keep their text.
                 // A Panel's children are relabeled before the Panel itself.
-                if ((x.Controls.Count > 0) && (x is Panel))
+                if ((oCtrl.Controls.Count > 0) && (oCtrl is Panel))
                 {
-                    LoadOemStringsFromTag(x.Controls, oIniPath, oIniFilename);
+                    LoadOemStringsFromTag(oCtrl.Controls, oIniPath, oIniFilename);
                 }
-                LoadOemControlLabel(x, oIniPath, oIniFilename);
+                LoadOemControlLabel(oCtrl, oIniPath, oIniFilename);
             }
         }
 
@@ -34,24 +34,24 @@ namespace ClientInterface
         {
             if (oCtrl.Tag != null)
             {
-                string text1 = oCtrl.Tag.ToString();
+                string oKeyName = oCtrl.Tag.ToString();
                 // An empty Tag means the control is skipped without touching the file.
-                if (text1 != "")
+                if (oKeyName != "")
                 {
-                    string text2 = ReadOemFromIni(text1, oIniPath, oIniFilename);
-                    if (text2 != "")
+                    string oText = ReadOemFromIni(oKeyName, oIniPath, oIniFilename);
+                    if (oText != "")
                     {
                         // Only these two types are relabeled. Other tagged controls stay
                         // unchanged, as does any control whose key yields an empty string.
                         if (oCtrl is AxMoreTinyButton)
                         {
-                            AxMoreTinyButton button1 = oCtrl as AxMoreTinyButton;
-                            button1.Caption = text2;
+                            AxMoreTinyButton oButton = oCtrl as AxMoreTinyButton;
+                            oButton.Caption = oText;
                         }
                         else if (oCtrl is Label)
                         {
-                            Label label1 = oCtrl as Label;
-                            label1.Text = text2;
+                            Label oLabel = oCtrl as Label;
+                            oLabel.Text = oText;
                         }
                     }
                 }
@@ -60,61 +60,61 @@ namespace ClientInterface
 
         public static string ReadOemFromIni(string oKeyName, string oIniPath, string oIniFilename)
         {
-            string text1 = "";
+            string oValue = "";
             // Sections are tried in the order LABELS, BUTTONS, MESSAGES, and the first non-empty
             // value wins. A key stored with an empty value in LABELS therefore still falls through
             // to BUTTONS.
-            text1 = ReadIniFile("LABELS", oKeyName, "", oIniPath, oIniFilename);
-            if (text1 == "")
+            oValue = ReadIniFile("LABELS", oKeyName, "", oIniPath, oIniFilename);
+            if (oValue == "")
             {
-                text1 = ReadIniFile("BUTTONS", oKeyName, "", oIniPath, oIniFilename);
-                if (text1 == "")
+                oValue = ReadIniFile("BUTTONS", oKeyName, "", oIniPath, oIniFilename);
+                if (oValue == "")
                 {
-                    text1 = ReadIniFile("MESSAGES", oKeyName, "", oIniPath, oIniFilename);
+                    oValue = ReadIniFile("MESSAGES", oKeyName, "", oIniPath, oIniFilename);
                 }
             }
-            return text1;
+            return oValue;
         }
 
         public static string ReadIniFile(string oSection, string oKeyName, string oDefaultValue, string oPath, string oFileName)
         {
-            string text1 = "";
-            string text2 = "";
+            string oValue = "";
+            string oFullPath = "";
             // An empty path or file name returns the default without reading any file.
             if (oPath == "")
             {
-                text1 = oDefaultValue;
+                oValue = oDefaultValue;
             }
             else if (oFileName == "")
             {
-                text1 = oDefaultValue;
+                oValue = oDefaultValue;
             }
             else
             {
-                text2 = oPath;
+                oFullPath = oPath;
                 // A path with or without a trailing backslash gives the same full name.
-                if (!text2.EndsWith(@"\"))
+                if (!oFullPath.EndsWith(@"\"))
                 {
-                    text2 = text2 + @"\";
+                    oFullPath = oFullPath + @"\";
                 }
-                text2 = text2 + oFileName;
+                oFullPath = oFullPath + oFileName;
                 // A missing key yields this sentinel, which is then swapped for the caller's
                 // default. A stored value equal to the sentinel is treated as missing too.
-                string text3 = "VALNOTFOUND";
-                string text4 = new string(' ', 0x800);
+                string oNotFound = "VALNOTFOUND";
+                string oBuffer = new string(' ', 0x800);
                 // 0x800 is 2048 characters, so the API cuts longer values to 2047 plus the
                 // terminator.
-                GetPrivateProfileString(oSection, oKeyName, text3, text4, 0x800, text2);
+                GetPrivateProfileString(oSection, oKeyName, oNotFound, oBuffer, 0x800, oFullPath);
                 // new char[1] holds a single '\0', so only the text before the terminator the API
                 // writes is kept and the padding spaces are dropped.
-                string[] textArray1 = text4.Split(new char[1]);
-                text1 = textArray1[0];
-                if (text1 == text3)
+                string[] oParts = oBuffer.Split(new char[1]);
+                oValue = oParts[0];
+                if (oValue == oNotFound)
                 {
-                    text1 = oDefaultValue;
+                    oValue = oDefaultValue;
                 }
             }
-            return text1;
+            return oValue;
         }
     }
 
