@@ -5,8 +5,6 @@ using System.Runtime.InteropServices;
 
 namespace ClientInterface
 {
-    using System;
-
     /// <summary>
     /// Static helpers that replace control text with strings from an INI file, looked up by each
     /// control's Tag.
