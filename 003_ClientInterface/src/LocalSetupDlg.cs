@@ -172,12 +172,10 @@ namespace ClientInterface
         private void LocalSetupDlg_Load(object sender, EventArgs e)
         {
             // Resize the control to occupy the whole parent dialog box
-            System.Drawing.Point Location = new System.Drawing.Point(0,0);
+            this.axLocalSetupDialog1.Location = new System.Drawing.Point(0,0);
             // The size is taken once, at Load. Later resizes of this panel do not reach the
             // ActiveX control.
-            System.Drawing.Size Size = new System.Drawing.Size(this.Width, this.Height);
-            this.axLocalSetupDialog1.Location = Location;
-            this.axLocalSetupDialog1.Size = Size;
+            this.axLocalSetupDialog1.Size = new System.Drawing.Size(this.Width, this.Height);
         }
 
         //==========================================================================

@@ -1728,9 +1728,7 @@ namespace ClientInterface
 		/// </summary>
 		protected override void WndProc(ref System.Windows.Forms.Message m) 
 		{
-			int message = m.Msg;
-
-			switch (message)
+			switch (m.Msg)
 			{
 					case WM_SETCURSOR:
 				
