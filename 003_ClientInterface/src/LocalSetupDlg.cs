@@ -282,30 +282,30 @@ namespace ClientInterface
         {
             // Index 1 from the control arrives at the host as 0. The value is widened to long
             // before subtracting, so the subtraction cannot overflow int.
-            SimpleEventArgs Local = new SimpleEventArgs((long)e.index-1, 0);
-            OnButtonDeleteGroup(Local);		
+            SimpleEventArgs args = new SimpleEventArgs((long)e.index-1, 0);
+            OnButtonDeleteGroup(args);		
         }
 
         //==========================================================================
         private void axLocalSetupDialog1_ButtonDeleteServer(object sender, AxBribeTro.__LocalSetupDialog_ButtonDeleteServerEvent e)
         {
             // Same shift as for groups: the control's 3 arrives as 2.
-            SimpleEventArgs Local = new SimpleEventArgs((long)e.index - 1, 0);
-            OnButtonDeleteServer(Local);	
+            SimpleEventArgs args = new SimpleEventArgs((long)e.index - 1, 0);
+            OnButtonDeleteServer(args);	
         }
 
         //==========================================================================
         private void axLocalSetupDialog1_ButtonModifyGroup(object sender, AxBribeTro.__LocalSetupDialog_ButtonModifyGroupEvent e)
         {
-            SimpleEventArgs Local = new SimpleEventArgs((long)e.index-1, 0);
-            OnButtonModifyGroup(Local);
+            SimpleEventArgs args = new SimpleEventArgs((long)e.index-1, 0);
+            OnButtonModifyGroup(args);
         }
 
         //==========================================================================
         private void axLocalSetupDialog1_ButtonModifyServer(object sender, AxBribeTro.__LocalSetupDialog_ButtonModifyServerEvent e)
         {
-            SimpleEventArgs Local = new SimpleEventArgs((long)e.index - 1, 0);
-            OnButtonModifyServer(Local);
+            SimpleEventArgs args = new SimpleEventArgs((long)e.index - 1, 0);
+            OnButtonModifyServer(args);
         }
 
         //==========================================================================
@@ -313,16 +313,16 @@ namespace ClientInterface
         {
             // Both positions are shifted, so the control's 2 and 3 arrive as 1 and 2. The result
             // is forwarded as SwitchOrderServer.
-            SimpleEventArgs Local = new SimpleEventArgs((long)e.index1-1, (long)e.index2-1);
-            OnSwitchOrderServer(Local);
+            SimpleEventArgs args = new SimpleEventArgs((long)e.index1-1, (long)e.index2-1);
+            OnSwitchOrderServer(args);
         }
 
         //==========================================================================
         private void axLocalSetupDialog1_SwitchOrderGroup(object sender, AxBribeTro.__LocalSetupDialog_SwitchOrderGroupEvent e)
         {
             // Same shift for the group list.
-            SimpleEventArgs Local = new SimpleEventArgs((long)e.index1-1, (long)e.index2-1);
-            OnSwitchOrderGroup(Local);	
+            SimpleEventArgs args = new SimpleEventArgs((long)e.index1-1, (long)e.index2-1);
+            OnSwitchOrderGroup(args);	
         }
     }
 }

@@ -349,8 +349,8 @@ namespace ClientInterface
         //==========================================================================
         private void axPlaybackDialog1_CameraButtonClicked(object sender, AxBribeTro.__PlaybackDialog_CameraButtonClickedEvent e)
         {
-            SimpleEventArgs Local = new SimpleEventArgs((long)e.cameraIndex, 0);
-            OnButtonCamera(Local);
+            SimpleEventArgs args = new SimpleEventArgs((long)e.cameraIndex, 0);
+            OnButtonCamera(args);
         }
 
         //==========================================================================
@@ -374,43 +374,43 @@ namespace ClientInterface
         //==========================================================================
         private void axPlaybackDialog1_DateTimeChanged(object sender, AxBribeTro.__PlaybackDialog_DateTimeChangedEvent e)
         {
-            DayTimeEventArgs Local = new DayTimeEventArgs(0, 0, e.nYear, e.nMonth, e.nDay, e.nSeconds);
-            OnDateTimeChanged(Local);
+            DayTimeEventArgs args = new DayTimeEventArgs(0, 0, e.nYear, e.nMonth, e.nDay, e.nSeconds);
+            OnDateTimeChanged(args);
         }
 
         //==========================================================================
         private void axPlaybackDialog1_PlaybackButtonClicked2(object sender, AxBribeTro.__PlaybackDialog_PlaybackButtonClicked2Event e)
         {
-            SimpleEventArgs Local = new SimpleEventArgs((long)e.nButton, (long)e.nSpeed);
-            OnButtonPlayback(Local);
+            SimpleEventArgs args = new SimpleEventArgs((long)e.nButton, (long)e.nSpeed);
+            OnButtonPlayback(args);
         }
 
         //==========================================================================
         private void axPlaybackDialog1_CheckShowDetectionBoxes(object sender, AxBribeTro.__PlaybackDialog_CheckShowDetectionBoxesEvent e)
         {
-            SimpleEventArgs Local = new SimpleEventArgs(e.bShow, 0);
-            OnCheckShowDetectionBoxes(Local);
+            SimpleEventArgs args = new SimpleEventArgs(e.bShow, 0);
+            OnCheckShowDetectionBoxes(args);
         }
 
         //==========================================================================
         private void axPlaybackDialog1_CheckShowTimestamp(object sender, AxBribeTro.__PlaybackDialog_CheckShowTimestampEvent e)
         {
-            SimpleEventArgs Local = new SimpleEventArgs(e.bShow, 0);
-            OnCheckShowTimestamp(Local);
+            SimpleEventArgs args = new SimpleEventArgs(e.bShow, 0);
+            OnCheckShowTimestamp(args);
         }
 
         //==========================================================================
         private void axPlaybackDialog1_ComboResolutionChanged(object sender, AxBribeTro.__PlaybackDialog_ComboResolutionChangedEvent e)
         {
-            SimpleEventArgs Local = new SimpleEventArgs((long)e.nIndex, 0);
-            OnComboResolutionChanged(Local);
+            SimpleEventArgs args = new SimpleEventArgs((long)e.nIndex, 0);
+            OnComboResolutionChanged(args);
         }
 
         //==========================================================================
         private void axPlaybackDialog1_SliderQualityChanged(object sender, AxBribeTro.__PlaybackDialog_SliderQualityChangedEvent e)
         {
-            SimpleEventArgs Local = new SimpleEventArgs((long)e.nValue, 0);
-            OnSliderQualityChanged(Local);
+            SimpleEventArgs args = new SimpleEventArgs((long)e.nValue, 0);
+            OnSliderQualityChanged(args);
         }
 
         //==========================================================================
@@ -452,8 +452,8 @@ namespace ClientInterface
         //==========================================================================
         private void axPlaybackDialog1_ScreenshotVisibilityChanged(object sender, AxBribeTro.__PlaybackDialog_ScreenshotVisibilityChangedEvent e)
         {
-            SimpleEventArgs Local = new SimpleEventArgs(e.bVisible, 0);
-            OnScreenshotVisibilityChanged(Local);
+            SimpleEventArgs args = new SimpleEventArgs(e.bVisible, 0);
+            OnScreenshotVisibilityChanged(args);
         }
 
         //==========================================================================
@@ -461,15 +461,15 @@ namespace ClientInterface
         {
             // Same slots as MainDlg2's WindowRectDrawn: two parameters, both corners, then the
             // window size. The screenshot window has no camera number, so both parameters are 0.
-            PositionEventArgs Local = new PositionEventArgs(0, 0, e.x1, e.y1, e.x2, e.y2, e.width, e.height);
-            OnScreenshotWndRectDrawn(Local);
+            PositionEventArgs args = new PositionEventArgs(0, 0, e.x1, e.y1, e.x2, e.y2, e.width, e.height);
+            OnScreenshotWndRectDrawn(args);
         }
 
         //==========================================================================
         private void axPlaybackDialog1_ScreenshotWndRightClick(object sender, AxBribeTro.__PlaybackDialog_ScreenshotWndRightClickEvent e)
         {
-            PositionEventArgs Local = new PositionEventArgs(0, 0, e.x1, e.y1, 0, 0, e.width, e.height);
-            OnScreenshotWndRightClick(Local);
+            PositionEventArgs args = new PositionEventArgs(0, 0, e.x1, e.y1, 0, 0, e.width, e.height);
+            OnScreenshotWndRightClick(args);
         }
     }
 }
