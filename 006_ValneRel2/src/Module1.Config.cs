@@ -4,7 +4,7 @@ internal partial class Module1 {
     /// <summary>
     /// Opens a configuration store for a CConfigClientSystem block of 12 bytes (from
     /// AllocateMemory): the VCLS handle goes to +8 and the open byte at +4 is set only when
-    /// VCLSCreate did not return -1, so the wrappers in Module1.3.cs do nothing on a failed create.
+    /// VCLSCreate did not return -1, so the wrappers in Module1.ConfigAndConnection.cs do nothing on a failed create.
     /// </summary>
     internal static unsafe void CreateConfigClientSystem(CConfigClientSystem* pThis) {
         (*(byte *)((int)pThis + 4)) = 0;

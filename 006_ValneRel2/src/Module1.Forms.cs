@@ -3,13 +3,13 @@ using System;
 /// <summary>
 /// What MainForm needs and no other file holds: the constructor body of CMultiServerInstance
 /// (semaphore at +44160) and the per-camera details of the multi-server instance. Same 32-bit
-/// layout as Module1.cpp.cs.
+/// layout as Module1.MultiServer.cs.
 /// </summary>
 internal partial class Module1 {
 	/// <summary>
 	/// The memory comes zero-filled from AllocateMemory: no server instance in the table at
 	/// +33564, counts at +264 to +276 and flags at +260 and +280 to +282 all 0. The semaphore at
-	/// +44160 guards every call of Module1.4.cs and Module1.cpp.cs, so it is made first; then the
+	/// +44160 guards every call of Module1.MultiServerCameras.cs and Module1.MultiServer.cs, so it is made first; then the
 	/// active and saved camera pairs are set to (-1, -1).
 	/// </summary>
 	internal static unsafe CMultiServerInstance* InitMultiServer(CMultiServerInstance* instance) {

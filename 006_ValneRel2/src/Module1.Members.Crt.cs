@@ -2,8 +2,8 @@ using System;
 using System.Runtime.InteropServices;
 
 /// <summary>
-/// The C++/CLI start-up state and helpers that Module1.2.cs uses (module load, exit lists, the
-/// lock object, facets) and the STL list allocation helpers of Module1.6.cs. Main does not reach
+/// The C++/CLI start-up state and helpers that Module1.CrtAndCamera.cs uses (module load, exit lists, the
+/// lock object, facets) and the STL list allocation helpers of Module1.Main.cs. Main does not reach
 /// the start-up part; it is kept consistent with its callers.
 /// </summary>
 internal partial class Module1 {

@@ -2,7 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 
 /// <summary>
-/// The display window list of Module1.6.cs and its neighbours: native memory, the list of
+/// The display window list of Module1.Main.cs and its neighbours: native memory, the list of
 /// windows, the renderer calls, the event log and the notify callback of the main form.
 /// CDisplayWindowList: +4 CLinkedList (node size +4, std list at +8: head node +20, count +24),
 /// +56 scratch entry of 32 bytes, +88 extra window, +92 DrawDib handle, +96 scale buffer,

@@ -208,7 +208,7 @@ internal partial class Module1 {
 		ippRgb24ToBgr24(pBuf, pBuf, Width, Height);
 	}
 
-	// ---- Object lists (Module1.13.cs): a vector of 10-byte elements in native memory ----
+	// ---- Object lists (Module1.DrawResizeCrop.cs): a vector of 10-byte elements in native memory ----
 
 	/// <summary>
 	/// Constructs an empty vector.

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 /// <summary>
 /// What PlaybackForm calls on its native helpers. The viewer, screenshot tools and display
-/// system are wrappers like those of Module1.14.cs: open byte at +4, native handle at +8.
+/// system are wrappers like those of Module1.SystemAndAudio.cs: open byte at +4, native handle at +8.
 ///   CVstPlaybackViewer: VPV handle, +0 result of the last open.
 ///   CScreenshotToolsWrapper: VSM handle, +0 tracked image id.
 ///   CVideoDisplaySystem (12 bytes): VVDS handle of the screenshot window.

@@ -2,8 +2,8 @@ using System;
 using System.Runtime.InteropServices;
 
 /// <summary>
-/// The server and camera layer that Module1.cpp.cs, Module1.4.cs, Module1.5.cs, Module1.2.cs and
-/// Module1.3.cs call: the multi-server start and stop, the per-server wrapper of the VSC client,
+/// The server and camera layer that Module1.MultiServer.cs, Module1.MultiServerCameras.cs, Module1.ServerInstance.cs, Module1.CrtAndCamera.cs and
+/// Module1.ConfigAndConnection.cs call: the multi-server start and stop, the per-server wrapper of the VSC client,
 /// the per-camera VLV client and the worker threads that drive the connection state machine.
 /// Same 32-bit layouts as the callers use:
 ///   CMultiServerInstance: +0 path, +260 active byte, +264/+268 active server/camera counts,

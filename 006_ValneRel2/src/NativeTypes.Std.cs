@@ -1,6 +1,6 @@
 using System.Runtime.InteropServices;
 
-// MSVC STL and iostream internals that Module1.2.cs and Module1.6.cs reach by raw 32-bit offsets
+// MSVC STL and iostream internals that Module1.CrtAndCamera.cs and Module1.Main.cs reach by raw 32-bit offsets
 // (pointers kept in 4-byte slots). Opaque ones carry only a size.
 namespace std
 {

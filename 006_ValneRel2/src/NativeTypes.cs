@@ -27,7 +27,7 @@ using System.Runtime.InteropServices;
 [StructLayout(LayoutKind.Sequential, Size = 32)] public struct CVstTime { }
 [StructLayout(LayoutKind.Sequential, Size = 32)] public struct CDorrezoTime { }
 
-// Object lists (Module1.13.cs): the list and the V001 record keep their elements in a vector.
+// Object lists (Module1.DrawResizeCrop.cs): the list and the V001 record keep their elements in a vector.
 [StructLayout(LayoutKind.Sequential, Size = 10)] public struct stObjectElementV001 { public byte nType, nReserved; public short x1, y1, x2, y2; }
 [StructLayout(LayoutKind.Sequential)] public unsafe struct stObjectElementVector { public stObjectElementV001* _Myfirst, _Mylast, _Myend; }
 [StructLayout(LayoutKind.Sequential)] public unsafe struct stObjectsListV001 { public byte nObjectCount; public stObjectElementVector objects; }
@@ -89,7 +89,7 @@ public unsafe struct CvScalar { public fixed double val[4]; }
 [StructLayout(LayoutKind.Sequential, Size = 520)] public struct LongBuffer { }
 [StructLayout(LayoutKind.Sequential, Size = 260)] public struct PathBuffer { }
 
-// C++/CLI start-up types (Module1.cs, Module1.2.cs).
+// C++/CLI start-up types (Module1.cs, Module1.CrtAndCamera.cs).
 namespace c
 {
     public static class Progress { public enum State { NotStarted, Started, Completed } }
