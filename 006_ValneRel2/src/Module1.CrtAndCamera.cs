@@ -514,7 +514,7 @@ internal partial class Module1
     internal unsafe static int _initatexit_m()
     {
         bool flag = true;
-        int __unnamed001 = 0;
+        int created = 0;
         if (EnterLockScopeChecked() == flag)
         {
             // 128 bytes hold 32 four-byte function pointers, which matches the size of 32. Begin
@@ -524,9 +524,9 @@ internal partial class Module1
             exitListBegin = (delegate*<void>*)_encode_pointer(intPtr.ToPointer());
             exitListEnd = exitListBegin;
             exitListSize = 32;
-            __unnamed001 = 1;
+            created = 1;
         }
-        return __unnamed001;
+        return created;
     }
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]

@@ -6,28 +6,28 @@ internal partial class Module1
 	internal static unsafe void FreeGcHandle(GcHandleSlot* b)
 	{
 		// The slot holds the GCHandle as a 32-bit integer.
-		IntPtr d = new IntPtr(*((int*)(b)));
-		System.Runtime.InteropServices.GCHandle e = (System.Runtime.InteropServices.GCHandle)d;
-		e.Free();
+		IntPtr handlePtr = new IntPtr(*((int*)(b)));
+		System.Runtime.InteropServices.GCHandle handle = (System.Runtime.InteropServices.GCHandle)handlePtr;
+		handle.Free();
 		*((int*)(b)) = ((int)0);
 	}
 	[System.Diagnostics.DebuggerStepThrough()]
-	internal static unsafe GcHandleSlot* SetGcHandleTarget(GcHandleSlot* b, ValneRel2.PlaybackForm t)
+	internal static unsafe GcHandleSlot* SetGcHandleTarget(GcHandleSlot* b, ValneRel2.PlaybackForm form)
 	{
-		GcHandleSlot* d;
-		IntPtr e = new IntPtr(*((int*)(b)));
-		System.Runtime.InteropServices.GCHandle f = (System.Runtime.InteropServices.GCHandle)e;
-		f.Target = t;
-		d = b;
-		return d;
+		GcHandleSlot* slot;
+		IntPtr handlePtr = new IntPtr(*((int*)(b)));
+		System.Runtime.InteropServices.GCHandle handle = (System.Runtime.InteropServices.GCHandle)handlePtr;
+		handle.Target = form;
+		slot = b;
+		return slot;
 	}
 	internal static unsafe ValneRel2.PlaybackForm GetGcHandleTarget(GcHandleSlot* b)
 	{
-		ValneRel2.PlaybackForm d;
-		IntPtr e = new IntPtr(*((int*)(b)));
-		System.Runtime.InteropServices.GCHandle f = (System.Runtime.InteropServices.GCHandle)e;
-		d = (ValneRel2.PlaybackForm)f.Target;
-		return d;
+		ValneRel2.PlaybackForm target;
+		IntPtr handlePtr = new IntPtr(*((int*)(b)));
+		System.Runtime.InteropServices.GCHandle handle = (System.Runtime.InteropServices.GCHandle)handlePtr;
+		target = (ValneRel2.PlaybackForm)handle.Target;
+		return target;
 	}
 	/// <summary>
 	/// Layout: offset 0 holds the event source, 4 the application name buffer, 8 a semaphore of
@@ -74,81 +74,81 @@ internal partial class Module1
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static unsafe bool WriteInfoEvent(CVstEventLogger2* b, sbyte* pStr)
 	{
-		bool d;
+		bool written;
 		if (WaitForSingleObject((void*)*((int*)((uint)b + 8)), uint.MaxValue) == 0u)
 		{
 			// Type 4 is EVENTLOG_INFORMATION_TYPE. The semaphore is released before the result is
 			// checked, and only a return of 1 counts as success.
-			int e = ReportLogEvent(b, 4, pStr);
+			int reportResult = ReportLogEvent(b, 4, pStr);
 			ReleaseSemaphore((void*)*((int*)((uint)b + 8)), 1, (int*)0);
-			int f;
-			if (e == 1)
+			int succeeded;
+			if (reportResult == 1)
 			{
-				f = 1;
+				succeeded = 1;
 			}
 			else
 			{
-				f = 0;
+				succeeded = 0;
 			}
-			d = f != 0;
+			written = succeeded != 0;
 		}
 		else
 		{
-			d = false;
+			written = false;
 		}
-		return d;
+		return written;
 	}
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static unsafe bool WriteWarningEvent(CVstEventLogger2* b, sbyte* pStr)
 	{
-		bool d;
+		bool written;
 		if (WaitForSingleObject((void*)*((int*)((uint)b + 8)), uint.MaxValue) == 0u)
 		{
 			// Type 2 is EVENTLOG_WARNING_TYPE; success only when ReportLogEvent returns 1.
-			int e = ReportLogEvent(b, 2, pStr);
+			int reportResult = ReportLogEvent(b, 2, pStr);
 			ReleaseSemaphore((void*)*((int*)((uint)b + 8)), 1, (int*)0);
-			int f;
-			if (e == 1)
+			int succeeded;
+			if (reportResult == 1)
 			{
-				f = 1;
+				succeeded = 1;
 			}
 			else
 			{
-				f = 0;
+				succeeded = 0;
 			}
-			d = f != 0;
+			written = succeeded != 0;
 		}
 		else
 		{
-			d = false;
+			written = false;
 		}
-		return d;
+		return written;
 	}
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static unsafe bool WriteErrorEvent(CVstEventLogger2* b, sbyte* pStr)
 	{
-		bool d;
+		bool written;
 		if (WaitForSingleObject((void*)*((int*)((uint)b + 8)), uint.MaxValue) == 0u)
 		{
 			// Type 1 is EVENTLOG_ERROR_TYPE; success only when ReportLogEvent returns 1.
-			int e = ReportLogEvent(b, 1, pStr);
+			int reportResult = ReportLogEvent(b, 1, pStr);
 			ReleaseSemaphore((void*)*((int*)((uint)b + 8)), 1, (int*)0);
-			int f;
-			if (e == 1)
+			int succeeded;
+			if (reportResult == 1)
 			{
-				f = 1;
+				succeeded = 1;
 			}
 			else
 			{
-				f = 0;
+				succeeded = 0;
 			}
-			d = f != 0;
+			written = succeeded != 0;
 		}
 		else
 		{
-			d = false;
+			written = false;
 		}
-		return d;
+		return written;
 	}
 	internal static unsafe void SetApplicationName(CVstEventLogger2* b, sbyte* lpszApp)
 	{
@@ -257,64 +257,64 @@ internal partial class Module1
 	}
 	internal static unsafe int GetCpuUsagePercent(CCpuUsage* b)
 	{
-		long d;
-		long e;
-		uint f = GetTickCount();
-		int g;
+		long load;
+		long total;
+		uint now = GetTickCount();
+		int result;
 		// The result is cached for 500 ms so frequent callers do not resample; unsigned
 		// subtraction keeps the interval right across the GetTickCount wrap.
-		if ( (uint)((int)f - *((int*)((uint)b + 56))) >= 500u)
+		if ( (uint)((int)now - *((int*)((uint)b + 56))) >= 500u)
 		{
-			*((int*)((uint)b + 56)) = (int)f;
+			*((int*)((uint)b + 56)) = (int)now;
 			*((long*)((uint)b + 32)) =  *((long*)((uint)b + 8));
 			*((long*)((uint)b + 40)) =  *((long*)((uint)b + 16));
 			*((long*)((uint)b + 48)) =  *((long*)((uint)b + 24));
-			long m;
-			long r;
-			long s;
-			int t = GetSystemTimes((_FILETIME*)((uint)b + 8), (_FILETIME*)((uint)b + 16), (_FILETIME*)((uint)b + 24));
-			s =  *((long*)((uint)b + 24)) -  *((long*)((uint)b + 48));
-			r =  *((long*)((uint)b + 16)) -  *((long*)((uint)b + 40));
-			m =  *((long*)((uint)b + 8)) -  *((long*)((uint)b + 32));
+			long idle;
+			long kernel;
+			long user;
+			int gotTimes = GetSystemTimes((_FILETIME*)((uint)b + 8), (_FILETIME*)((uint)b + 16), (_FILETIME*)((uint)b + 24));
+			user =  *((long*)((uint)b + 24)) -  *((long*)((uint)b + 48));
+			kernel =  *((long*)((uint)b + 16)) -  *((long*)((uint)b + 40));
+			idle =  *((long*)((uint)b + 8)) -  *((long*)((uint)b + 32));
 			// Kernel time from GetSystemTimes includes idle time, so kernel plus user is the total
 			// and idle is subtracted to get busy time. Example: kernel 600, user 400, idle 700
 			// gives (1000 - 700) * 100 / 1000 = 30.
-			e = r + s;
-			d = 0L;
+			total = kernel + user;
+			load = 0L;
 			// A zero total, such as two samples inside one timer tick, leaves the load at 0
 			// instead of dividing by zero.
-			if (e > 0L)
+			if (total > 0L)
 			{
-				d = (e - m) * 100L / e;
+				load = (total - idle) * 100L / total;
 			}
 			// Clamped to 0..100 so callers can rely on a percentage even if the counters move
 			// unevenly.
-			if (d < 0L)
+			if (load < 0L)
 			{
-				d = 0L;
+				load = 0L;
 			}
-			else if (d > 100L)
+			else if (load > 100L)
 			{
-				d = 100L;
+				load = 100L;
 			}
-			*((int*)((uint)b + 60)) = (int)d;
+			*((int*)((uint)b + 60)) = (int)load;
 		}
-		g =  *((int*)((uint)b + 60));
-		return g;
+		result =  *((int*)((uint)b + 60));
+		return result;
 	}
 	internal static unsafe void SetDisplayWindowHandle(CDisplayWindowList* b, NativeWindowHandle* hWnd)
 	{
-		int d;
+		int lockAcquired;
 		// Waits without limit for the list semaphore before replacing the extra display window.
 		if (WaitForSingleObject((void*)*((int*)((uint)b + 100)), uint.MaxValue) == 0u)
 		{
-			d = 1;
+			lockAcquired = 1;
 		}
 		else
 		{
-			d = 0;
+			lockAcquired = 0;
 		}
-		if (d == 0)
+		if (lockAcquired == 0)
 		{
 			return;
 		}
@@ -323,16 +323,16 @@ internal partial class Module1
 	}
 	internal static unsafe void SetWindowVisible(CDisplayWindowList* b, int nIndex, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool bVisible)
 	{
-		int d;
+		int lockAcquired;
 		if (WaitForSingleObject((void*)*((int*)((uint)b + 100)), uint.MaxValue) == 0u)
 		{
-			d = 1;
+			lockAcquired = 1;
 		}
 		else
 		{
-			d = 0;
+			lockAcquired = 0;
 		}
-		if (d == 0)
+		if (lockAcquired == 0)
 		{
 			return;
 		}
@@ -347,16 +347,16 @@ internal partial class Module1
 	}
 	internal static unsafe void SetWindowEnabled(CDisplayWindowList* b, int nIndex, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool bEnable)
 	{
-		int d;
+		int lockAcquired;
 		if (WaitForSingleObject((void*)*((int*)((uint)b + 100)), uint.MaxValue) == 0u)
 		{
-			d = 1;
+			lockAcquired = 1;
 		}
 		else
 		{
-			d = 0;
+			lockAcquired = 0;
 		}
-		if (d == 0)
+		if (lockAcquired == 0)
 		{
 			return;
 		}
@@ -370,97 +370,97 @@ internal partial class Module1
 	}
 	internal static unsafe void RenderFrame(CDisplayWindowList* b, byte* pFrame, int width, int height, int nFrameFormat)
 	{
-		int x;
+		int lockAcquired;
 		// Waits at most 10 s here, unlike the unbounded waits elsewhere; on timeout the frame is
 		// dropped without drawing.
 		if (WaitForSingleObject((void*)*((int*)((uint)b + 100)), 10000u) == 0u)
 		{
-			x = 1;
+			lockAcquired = 1;
 		}
 		else
 		{
-			x = 0;
+			lockAcquired = 0;
 		}
-		if (x == 0)
+		if (lockAcquired == 0)
 		{
 			return;
 		}
-		int d;
-		int e;
-		byte* f;
-		int g;
-		int m;
-		bool r;
-		uint s;
-		bool t;
-		bool u;
-		int v = GetCount((CLinkedList*)((uint)b + 4));
-		t = false;
+		int frameHeight;
+		int frameWidth;
+		byte* frame;
+		int index;
+		int formatIndex;
+		bool draw;
+		uint now;
+		bool downsampled;
+		bool useHalfFrame;
+		int count = GetCount((CLinkedList*)((uint)b + 4));
+		downsampled = false;
 		// Start from the full-size frame; each window below picks either this or the halved copy.
-		f =  pFrame;
-		e =  width;
-		d =  height;
-		s = GetTickCount();
-		for (g = 0; g < v; g = g + 1)
+		frame =  pFrame;
+		frameWidth =  width;
+		frameHeight =  height;
+		now = GetTickCount();
+		for (index = 0; index < count; index = index + 1)
 		{
 			// Each entry is copied into the scratch record at offset 56; the fields read below
 			// come from that copy.
-			GetListItem((CLinkedList*)((uint)b + 4), g, (void*)((uint)b + 56));
-			r =  *((byte*)((uint)b + 77)) != 0;
+			GetListItem((CLinkedList*)((uint)b + 4), index, (void*)((uint)b + 56));
+			draw =  *((byte*)((uint)b + 77)) != 0;
 			// A hidden window still gets one frame every 1500 ms; only the timestamp is written
 			// back, so it stays hidden for the other frames.
-			if (!r && (uint)((int)s - *((int*)((uint)b + 80))) >= 1500u)
+			if (!draw && (uint)((int)now - *((int*)((uint)b + 80))) >= 1500u)
 			{
-				*((int*)((uint)b + 80)) = (int)s;
-				SetListItem((CLinkedList*)((uint)b + 4), g, (void*)((uint)b + 56));
-				r = true;
+				*((int*)((uint)b + 80)) = (int)now;
+				SetListItem((CLinkedList*)((uint)b + 4), index, (void*)((uint)b + 56));
+				draw = true;
 			}
-			if (r)
+			if (draw)
 			{
-				u = ShouldScaleFrame(b, width, height,  *((int*)((uint)b + 68)) -  *((int*)((uint)b + 60)),  *((int*)((uint)b + 72)) -  *((int*)((uint)b + 64)));
-				if (u)
+				useHalfFrame = ShouldScaleFrame(b, width, height,  *((int*)((uint)b + 68)) -  *((int*)((uint)b + 60)),  *((int*)((uint)b + 72)) -  *((int*)((uint)b + 64)));
+				if (useHalfFrame)
 				{
 					// The downsample runs at most once per call and its buffer is shared by every
 					// window that needs the small frame.
-					if (! t)
+					if (! downsampled)
 					{
 						DownsampleFrame(b,  pFrame, width, height, nFrameFormat);
-						t = true;
+						downsampled = true;
 					}
-					f =  (byte*)*((int*)((uint)b + 96));
-					e =  width;
+					frame =  (byte*)*((int*)((uint)b + 96));
+					frameWidth =  width;
 					// The halved copy keeps the width argument and passes half the height.
-					d =  height / 2;
+					frameHeight =  height / 2;
 				}
 				else
 				{
-					f =  pFrame;
-					e =  width;
-					d =  height;
+					frame =  pFrame;
+					frameWidth =  width;
+					frameHeight =  height;
 				}
 				if ( *((int*)((uint)b + 56)) != 0 &&  *((int*)((uint)b + 84)) != 0)
 				{
 					// Format codes are 1-based: 1, 2 and 3 are drawn as 16, 24 and 32-bit RGB, 7
 					// as YUV, and 4 to 6 are skipped.
-					m =  nFrameFormat;
-					m = m - 1;
-					switch (m)
+					formatIndex =  nFrameFormat;
+					formatIndex = formatIndex - 1;
+					switch (formatIndex)
 					{
 					case 0:
-						DrawRgb16Frame( *((int*)((uint)b + 84)), f, e, d, 0, 0, 640, 480);
+						DrawRgb16Frame( *((int*)((uint)b + 84)), frame, frameWidth, frameHeight, 0, 0, 640, 480);
 						break;
 					case 1:
-						DrawRgb24Frame( *((int*)((uint)b + 84)), f, e, d, 0, 0, 640, 480);
+						DrawRgb24Frame( *((int*)((uint)b + 84)), frame, frameWidth, frameHeight, 0, 0, 640, 480);
 						break;
 					case 2:
-						DrawRgb32Frame( *((int*)((uint)b + 84)), f, e, d, 0, 0, 640, 480);
+						DrawRgb32Frame( *((int*)((uint)b + 84)), frame, frameWidth, frameHeight, 0, 0, 640, 480);
 						break;
 					case 3:
 					case 4:
 					case 5:
 						break;
 					case 6:
-						DrawYuvFrame( *((int*)((uint)b + 84)), f, e, d, 0, 0, 640, 480);
+						DrawYuvFrame( *((int*)((uint)b + 84)), frame, frameWidth, frameHeight, 0, 0, 640, 480);
 						break;
 					}
 				}
@@ -479,11 +479,11 @@ internal partial class Module1
 	{
 		// The scale buffer must exist before any downsample writes into it.
 		EnsureScaleBuffer(b);
-		int d = nFrameFormat;
-		d = d - 1;
+		int formatIndex = nFrameFormat;
+		formatIndex = formatIndex - 1;
 		// Uses the same 1-based format codes as RenderFrame; codes 4 to 6 leave the buffer
 		// untouched, yet true is still returned.
-		switch (d)
+		switch (formatIndex)
 		{
 		case 0:
 			Rgb16Downsample12(pFrame,  (byte*)*((int*)((uint)b + 96)), width, height);

@@ -124,7 +124,7 @@ internal partial class Module1
 
     internal unsafe static void Rgb16atoRgb24(byte* pRGB24, byte* pRGB16, int nWidth, int nHeight)
     {
-        short dib = 0;
+        short pixel = 0;
         ushort nR, nG, nB;
         int i = 0, n = 0;
         ushort* STemp;
@@ -133,16 +133,16 @@ internal partial class Module1
 
         i = 0;
         STemp = (ushort*)pRGB16;
-        dib = 0;
+        pixel = 0;
         for (i = 0; i < n; i++)
         {
-            dib = (short)STemp[0];
+            pixel = (short)STemp[0];
             // The low 5 bits go to the first output byte, bits 5–9 to the second and bits 10–14 to
             // the third, each shifted to the top of its byte, so 31 becomes 248. Bit 15 is masked
-            // away, so the sign of dib does not matter.
-            nR = (ushort)((dib & 0x001f) << 3);
-            nG = (ushort)((dib & 0x03e0) >> 2);
-            nB = (ushort)((dib & 0x7c00) >> 7);
+            // away, so the sign of pixel does not matter.
+            nR = (ushort)((pixel & 0x001f) << 3);
+            nG = (ushort)((pixel & 0x03e0) >> 2);
+            nB = (ushort)((pixel & 0x7c00) >> 7);
 
             STemp++;
             (pRGB24++)[0] = (byte)nR;

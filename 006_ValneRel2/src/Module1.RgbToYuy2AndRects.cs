@@ -576,7 +576,7 @@ partial class Module1
 
         int i, j;
 
-        int width_Thinkless = 3;
+        int borderThickness = 3;
 
         byte R, G, B;
         R = 0x00;
@@ -648,21 +648,21 @@ partial class Module1
                 if (b_Fill_Continue)
                 {
 
-                    // The bounds are inclusive, so each border band covers width_Thinkless + 1 = 4
+                    // The bounds are inclusive, so each border band covers borderThickness + 1 = 4
                     // rows or columns.
-                    if (i >= y1 && i <= y1 + width_Thinkless)
+                    if (i >= y1 && i <= y1 + borderThickness)
                     {
                         b_Fill_Line = true;
                     }
-                    else if (i >= y2 - width_Thinkless && i <= y2)
+                    else if (i >= y2 - borderThickness && i <= y2)
                     {
                         b_Fill_Line = true;
                     }
-                    else if (j >= x1 && j <= x1 + width_Thinkless)
+                    else if (j >= x1 && j <= x1 + borderThickness)
                     {
                         b_Fill_Line = true;
                     }
-                    else if (j >= x2 - width_Thinkless && j <= x2)
+                    else if (j >= x2 - borderThickness && j <= x2)
                     {
                         b_Fill_Line = true;
                     }
@@ -729,7 +729,7 @@ partial class Module1
 
         int i, j;
 
-        int width_Thinkless = 3;
+        int borderThickness = 3;
 
         byte R, G, B;
         R = 0x00;
@@ -800,19 +800,19 @@ partial class Module1
 
                     // Inclusive bounds make each border 4 pixels thick. For example, y1 = 10
                     // paints rows 10 through 13.
-                    if (i >= y1 && i <= y1 + width_Thinkless)
+                    if (i >= y1 && i <= y1 + borderThickness)
                     {
                         b_Fill_Line = true;
                     }
-                    else if (i >= y2 - width_Thinkless && i <= y2)
+                    else if (i >= y2 - borderThickness && i <= y2)
                     {
                         b_Fill_Line = true;
                     }
-                    else if (j >= x1 && j <= x1 + width_Thinkless)
+                    else if (j >= x1 && j <= x1 + borderThickness)
                     {
                         b_Fill_Line = true;
                     }
-                    else if (j >= x2 - width_Thinkless && j <= x2)
+                    else if (j >= x2 - borderThickness && j <= x2)
                     {
                         b_Fill_Line = true;
                     }

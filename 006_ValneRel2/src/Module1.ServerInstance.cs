@@ -79,15 +79,15 @@ internal partial class Module1 {
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool ReleaseCameraSlots(CServerInstance* b) {
-        int num;
+        int lockAcquired;
         if (WaitForSingleObject((void*)*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
-            num = 1;
+            lockAcquired = 1;
         }
         else {
-            num = 0;
+            lockAcquired = 0;
         }
         bool result;
-        if (num == 0) {
+        if (lockAcquired == 0) {
             result = false;
         }
         else {
@@ -108,15 +108,15 @@ internal partial class Module1 {
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool SetCameraEnabled(CServerInstance* b, int nCamNo, [MarshalAs(UnmanagedType.U1)] bool bEnable) {
-        int num;
+        int lockAcquired;
         if (WaitForSingleObject((void*)*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
-            num = 1;
+            lockAcquired = 1;
         }
         else {
-            num = 0;
+            lockAcquired = 0;
         }
         bool result;
-        if (num == 0) {
+        if (lockAcquired == 0) {
             result = false;
         }
         else {
@@ -204,36 +204,36 @@ internal partial class Module1 {
     /// also when the wrapper reports -1.
     /// </summary>
     internal static unsafe int GetCameraCount(CServerInstance* b) {
-        int num;
+        int lockAcquired;
         if (WaitForSingleObject((void*)*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
-            num = 1;
+            lockAcquired = 1;
         }
         else {
-            num = 0;
+            lockAcquired = 0;
         }
         int result;
-        if (num == 0) {
+        if (lockAcquired == 0) {
             result = 0;
         }
         else {
-            int num2 = GetMaxCameraIndex((CVstSystemConnectionWrapper*)((byte*)b + 4));
+            int maxCameraIndex = GetMaxCameraIndex((CVstSystemConnectionWrapper*)((byte*)b + 4));
             ReleaseSemaphore((void*)*(int*)((byte*)b + 2700), 1, (int*)0);
-            result = num2 + 1;
+            result = maxCameraIndex + 1;
         }
         return result;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool GetCameraDetails(CServerInstance* b, int nCamNo, sbyte* pCameraName, int nDim, bool* bEnabled, bool* bAbsolute, int* nType, bool* bUseCameraPresets) {
-        int num;
+        int lockAcquired;
         if (WaitForSingleObject((void*)*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
-            num = 1;
+            lockAcquired = 1;
         }
         else {
-            num = 0;
+            lockAcquired = 0;
         }
         bool result;
-        if (num == 0) {
+        if (lockAcquired == 0) {
             result = false;
         }
         else {
@@ -246,15 +246,15 @@ internal partial class Module1 {
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsCameraAvailable(CServerInstance* b, int nCamNo) {
-        int num;
+        int lockAcquired;
         if (WaitForSingleObject((void*)*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
-            num = 1;
+            lockAcquired = 1;
         }
         else {
-            num = 0;
+            lockAcquired = 0;
         }
         bool result;
-        if (num == 0) {
+        if (lockAcquired == 0) {
             result = false;
         }
         else {
@@ -267,15 +267,15 @@ internal partial class Module1 {
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool ReadConnectionSettings(CServerInstance* b, bool* bLocalServer, sbyte* pAddress, int nAddressDim, int* nPort, sbyte* pUsername, int nUsernameDim, sbyte* pPassword, int nPasswordDim) {
-        int num;
+        int lockAcquired;
         if (WaitForSingleObject((void*)*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
-            num = 1;
+            lockAcquired = 1;
         }
         else {
-            num = 0;
+            lockAcquired = 0;
         }
         bool result;
-        if (num == 0) {
+        if (lockAcquired == 0) {
             result = false;
         }
         else {
@@ -287,36 +287,36 @@ internal partial class Module1 {
     }
 
     internal static unsafe int GetCameraState(CServerInstance* b, int nCamNo) {
-        int num;
+        int lockAcquired;
         if (WaitForSingleObject((void*)*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
-            num = 1;
+            lockAcquired = 1;
         }
         else {
-            num = 0;
+            lockAcquired = 0;
         }
         int result;
-        if (num == 0) {
+        if (lockAcquired == 0) {
             result = 0;
         }
         else {
-            int num2 = GetWrapperCameraState((CVstSystemConnectionWrapper*)((byte*)b + 4), nCamNo);
+            int cameraState = GetWrapperCameraState((CVstSystemConnectionWrapper*)((byte*)b + 4), nCamNo);
             ReleaseSemaphore((void*)*(int*)((byte*)b + 2700), 1, (int*)0);
-            result = num2;
+            result = cameraState;
         }
         return result;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool GetPresetName(CServerInstance* b, int nCamNo, int nPresetNo, sbyte* pPresetName, int nDim) {
-        int num;
+        int lockAcquired;
         if (WaitForSingleObject((void*)*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
-            num = 1;
+            lockAcquired = 1;
         }
         else {
-            num = 0;
+            lockAcquired = 0;
         }
         bool result;
-        if (num == 0) {
+        if (lockAcquired == 0) {
             result = false;
         }
         else {
@@ -329,15 +329,15 @@ internal partial class Module1 {
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool GetOutputName(CServerInstance* b, int nOutputNo, sbyte* pOutputName, int nDim) {
-        int num;
+        int lockAcquired;
         if (WaitForSingleObject((void*)*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
-            num = 1;
+            lockAcquired = 1;
         }
         else {
-            num = 0;
+            lockAcquired = 0;
         }
         bool result;
-        if (num == 0) {
+        if (lockAcquired == 0) {
             result = false;
         }
         else {
@@ -354,43 +354,43 @@ internal partial class Module1 {
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool SetAlarmOutput(CServerInstance* b, int nAlarmPinNo, int nAlarmPinType, [MarshalAs(UnmanagedType.U1)] bool bState) {
-        int num;
+        int lockAcquired;
         if (WaitForSingleObject((void*)*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
-            num = 1;
+            lockAcquired = 1;
         }
         else {
-            num = 0;
+            lockAcquired = 0;
         }
         bool result;
-        if (num == 0) {
+        if (lockAcquired == 0) {
             result = false;
         }
         else {
-            int num2 = SetWrapperAlarmOutput((CVstSystemConnectionWrapper*)((byte*)b + 4), nAlarmPinNo, nAlarmPinType, bState);
+            int alarmResult = SetWrapperAlarmOutput((CVstSystemConnectionWrapper*)((byte*)b + 4), nAlarmPinNo, nAlarmPinType, bState);
             ReleaseSemaphore((void*)*(int*)((byte*)b + 2700), 1, (int*)0);
-            int num3;
-            if (num2 == 0) {
-                num3 = 1;
+            int succeeded;
+            if (alarmResult == 0) {
+                succeeded = 1;
             }
             else {
-                num3 = 0;
+                succeeded = 0;
             }
-            result = (num3 != 0);
+            result = (succeeded != 0);
         }
         return result;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool GetIoState(CServerInstance* b, uint* nOutputLow, uint* nOutputHi, uint* nInputLow, uint* nInputHi) {
-        int num;
+        int lockAcquired;
         if (WaitForSingleObject((void*)*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
-            num = 1;
+            lockAcquired = 1;
         }
         else {
-            num = 0;
+            lockAcquired = 0;
         }
         bool result;
-        if (num == 0) {
+        if (lockAcquired == 0) {
             result = false;
         }
         else {
@@ -402,14 +402,14 @@ internal partial class Module1 {
     }
 
     internal static unsafe void AttachCameraWindow(CServerInstance* b, int nCamNo, NativeWindowHandle* hWnd) {
-        int num;
+        int lockAcquired;
         if (WaitForSingleObject((void*)*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
-            num = 1;
+            lockAcquired = 1;
         }
         else {
-            num = 0;
+            lockAcquired = 0;
         }
-        if (num != 0) {
+        if (lockAcquired != 0) {
             if (*(int*)((byte*)b + 16 + nCamNo * 4) != 0) {
                 AddDisplayWindow((CCameraInstance*)*(int*)((byte*)b + 16 + nCamNo * 4), hWnd);
             }
@@ -418,14 +418,14 @@ internal partial class Module1 {
     }
 
     internal static unsafe void DetachCameraWindow(CServerInstance* b, int nCamNo, NativeWindowHandle* hWnd) {
-        int num;
+        int lockAcquired;
         if (WaitForSingleObject((void*)*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
-            num = 1;
+            lockAcquired = 1;
         }
         else {
-            num = 0;
+            lockAcquired = 0;
         }
-        if (num != 0) {
+        if (lockAcquired != 0) {
             if (*(int*)((byte*)b + 16 + nCamNo * 4) != 0) {
                 RemoveDisplayWindow((CCameraInstance*)*(int*)((byte*)b + 16 + nCamNo * 4), hWnd);
             }
@@ -434,14 +434,14 @@ internal partial class Module1 {
     }
 
     internal static unsafe void SetOverlayVisibility(CServerInstance* b, int nCamNo, int nIndex, [MarshalAs(UnmanagedType.U1)] bool bVisible) {
-        int num;
+        int lockAcquired;
         if (WaitForSingleObject((void*)*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
-            num = 1;
+            lockAcquired = 1;
         }
         else {
-            num = 0;
+            lockAcquired = 0;
         }
-        if (num != 0) {
+        if (lockAcquired != 0) {
             if (*(int*)((byte*)b + 16 + nCamNo * 4) != 0) {
                 SetDisplayWindowVisible((CCameraInstance*)*(int*)((byte*)b + 16 + nCamNo * 4), nIndex, bVisible);
             }
@@ -450,14 +450,14 @@ internal partial class Module1 {
     }
 
     internal static unsafe void SetOverlayEnabled(CServerInstance* b, int nCamNo, int nIndex, [MarshalAs(UnmanagedType.U1)] bool bEnable) {
-        int num;
+        int lockAcquired;
         if (WaitForSingleObject((void*)*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
-            num = 1;
+            lockAcquired = 1;
         }
         else {
-            num = 0;
+            lockAcquired = 0;
         }
-        if (num != 0) {
+        if (lockAcquired != 0) {
             if (*(int*)((byte*)b + 16 + nCamNo * 4) != 0) {
                 SetDisplayWindowEnabled((CCameraInstance*)*(int*)((byte*)b + 16 + nCamNo * 4), nIndex, bEnable);
             }
@@ -470,14 +470,14 @@ internal partial class Module1 {
     /// them.
     /// </summary>
     internal static unsafe void StopAllCameras(CServerInstance* b) {
-        int num;
+        int lockAcquired;
         if (WaitForSingleObject((void*)*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
-            num = 1;
+            lockAcquired = 1;
         }
         else {
-            num = 0;
+            lockAcquired = 0;
         }
-        if (num != 0) {
+        if (lockAcquired != 0) {
             int i = 0;
             while (i < 16) {
                 if (*(int*)((byte*)b + 16 + i * 4) != 0) {
@@ -490,14 +490,14 @@ internal partial class Module1 {
     }
 
     internal static unsafe void StartAllCameras(CServerInstance* b) {
-        int num;
+        int lockAcquired;
         if (WaitForSingleObject((void*)*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
-            num = 1;
+            lockAcquired = 1;
         }
         else {
-            num = 0;
+            lockAcquired = 0;
         }
-        if (num != 0) {
+        if (lockAcquired != 0) {
             int i = 0;
             while (i < 16) {
                 if (*(int*)((byte*)b + 16 + i * 4) != 0) {
@@ -510,14 +510,14 @@ internal partial class Module1 {
     }
 
     internal static unsafe void SetCameraFlag(CServerInstance* b, int nCamNo, int nEnable) {
-        int num;
+        int lockAcquired;
         if (WaitForSingleObject((void*)*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
-            num = 1;
+            lockAcquired = 1;
         }
         else {
-            num = 0;
+            lockAcquired = 0;
         }
-        if (num != 0) {
+        if (lockAcquired != 0) {
             if (*(int*)((byte*)b + 16 + nCamNo * 4) != 0) {
                 SetCameraEnabled((CCameraInstance*)*(int*)((byte*)b + 16 + nCamNo * 4), nEnable);
             }
@@ -526,14 +526,14 @@ internal partial class Module1 {
     }
 
     internal static unsafe void SetCameraDirection(CServerInstance* b, int nCamNo, byte nDirection) {
-        int num;
+        int lockAcquired;
         if (WaitForSingleObject((void*)*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
-            num = 1;
+            lockAcquired = 1;
         }
         else {
-            num = 0;
+            lockAcquired = 0;
         }
-        if (num != 0) {
+        if (lockAcquired != 0) {
             if (*(int*)((byte*)b + 16 + nCamNo * 4) != 0) {
                 MoveCamera((CCameraInstance*)*(int*)((byte*)b + 16 + nCamNo * 4), nDirection);
             }
@@ -542,14 +542,14 @@ internal partial class Module1 {
     }
 
     internal static unsafe void StopCameraMovement(CServerInstance* b, int nCamNo) {
-        int num;
+        int lockAcquired;
         if (WaitForSingleObject((void*)*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
-            num = 1;
+            lockAcquired = 1;
         }
         else {
-            num = 0;
+            lockAcquired = 0;
         }
-        if (num != 0) {
+        if (lockAcquired != 0) {
             if (*(int*)((byte*)b + 16 + nCamNo * 4) != 0) {
                 StopCameraMove((CCameraInstance*)*(int*)((byte*)b + 16 + nCamNo * 4));
             }
@@ -558,14 +558,14 @@ internal partial class Module1 {
     }
 
     internal static unsafe void GoToCameraPreset(CServerInstance* b, int nCamNo, int nPresetNo) {
-        int num;
+        int lockAcquired;
         if (WaitForSingleObject((void*)*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
-            num = 1;
+            lockAcquired = 1;
         }
         else {
-            num = 0;
+            lockAcquired = 0;
         }
-        if (num != 0) {
+        if (lockAcquired != 0) {
             if (*(int*)((byte*)b + 16 + nCamNo * 4) != 0) {
                 GoToPreset((CCameraInstance*)*(int*)((byte*)b + 16 + nCamNo * 4), nPresetNo);
             }
@@ -574,14 +574,14 @@ internal partial class Module1 {
     }
 
     internal static unsafe void SetCameraPosition(CServerInstance* b, int nCamNo, float nPanPos, float nTiltPos, float nZoomPos, [MarshalAs(UnmanagedType.U1)] bool bPan, [MarshalAs(UnmanagedType.U1)] bool bTilt, [MarshalAs(UnmanagedType.U1)] bool bZoom) {
-        int num;
+        int lockAcquired;
         if (WaitForSingleObject((void*)*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
-            num = 1;
+            lockAcquired = 1;
         }
         else {
-            num = 0;
+            lockAcquired = 0;
         }
-        if (num != 0) {
+        if (lockAcquired != 0) {
             if (*(int*)((byte*)b + 16 + nCamNo * 4) != 0) {
                 SetPanTiltZoom((CCameraInstance*)*(int*)((byte*)b + 16 + nCamNo * 4), nPanPos, nTiltPos, nZoomPos, bPan, bTilt, bZoom);
             }
@@ -590,14 +590,14 @@ internal partial class Module1 {
     }
 
     internal static unsafe void SetCameraTrackArea(CServerInstance* b, int nCamNo, int nTrackType, int nX1, int nY1, int nX2, int nY2, int nImageWidth, int nImageHeight) {
-        int num;
+        int lockAcquired;
         if (WaitForSingleObject((void*)*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
-            num = 1;
+            lockAcquired = 1;
         }
         else {
-            num = 0;
+            lockAcquired = 0;
         }
-        if (num != 0) {
+        if (lockAcquired != 0) {
             if (*(int*)((byte*)b + 16 + nCamNo * 4) != 0) {
                 TrackObjectRegion((CCameraInstance*)*(int*)((byte*)b + 16 + nCamNo * 4), nTrackType, nX1, nY1, nX2, nY2, nImageWidth, nImageHeight);
             }
@@ -606,14 +606,14 @@ internal partial class Module1 {
     }
 
     internal static unsafe void MoveCameraTo(CServerInstance* b, int nCamNo, float nX, float nY, float nZ, [MarshalAs(UnmanagedType.U1)] bool bMoveX, [MarshalAs(UnmanagedType.U1)] bool bMoveY, [MarshalAs(UnmanagedType.U1)] bool bMoveZ) {
-        int num;
+        int lockAcquired;
         if (WaitForSingleObject((void*)*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
-            num = 1;
+            lockAcquired = 1;
         }
         else {
-            num = 0;
+            lockAcquired = 0;
         }
-        if (num != 0) {
+        if (lockAcquired != 0) {
             if (*(int*)((byte*)b + 16 + nCamNo * 4) != 0) {
                 // The camera number is passed along with the instance, so the callee gets both the
                 // slot object and its index.
@@ -624,14 +624,14 @@ internal partial class Module1 {
     }
 
     internal static unsafe void SetTrackingQuad(CServerInstance* b, int nCamNo, int nCoordType, int nTrackType, float nX1, float nY1, float nZ1, float nX2, float nY2, float nZ2, float nX3, float nY3, float nZ3, float nX4, float nY4, float nZ4, int nImageWidth, int nImageHeight) {
-        int num;
+        int lockAcquired;
         if (WaitForSingleObject((void*)*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
-            num = 1;
+            lockAcquired = 1;
         }
         else {
-            num = 0;
+            lockAcquired = 0;
         }
-        if (num != 0) {
+        if (lockAcquired != 0) {
             if (*(int*)((byte*)b + 16 + nCamNo * 4) != 0) {
                 SetFourPointCalibration((CCameraInstance*)*(int*)((byte*)b + 16 + nCamNo * 4), nCamNo, nCoordType, nTrackType, nX1, nY1, nZ1, nX2, nY2, nZ2, nX3, nY3, nZ3, nX4, nY4, nZ4, nImageWidth, nImageHeight);
             }
@@ -640,14 +640,14 @@ internal partial class Module1 {
     }
 
     internal static unsafe void SetManualMode(CServerInstance* b, int nCamNo, [MarshalAs(UnmanagedType.U1)] bool bManualMode) {
-        int num;
+        int lockAcquired;
         if (WaitForSingleObject((void*)*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
-            num = 1;
+            lockAcquired = 1;
         }
         else {
-            num = 0;
+            lockAcquired = 0;
         }
-        if (num != 0) {
+        if (lockAcquired != 0) {
             if (*(int*)((byte*)b + 16 + nCamNo * 4) != 0) {
                 SetManualMode((CCameraInstance*)*(int*)((byte*)b + 16 + nCamNo * 4), bManualMode);
             }
@@ -656,14 +656,14 @@ internal partial class Module1 {
     }
 
     internal static unsafe void SendMenuCommand(CServerInstance* b, int nCamNo, int nMenuCommand) {
-        int num;
+        int lockAcquired;
         if (WaitForSingleObject((void*)*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
-            num = 1;
+            lockAcquired = 1;
         }
         else {
-            num = 0;
+            lockAcquired = 0;
         }
-        if (num != 0) {
+        if (lockAcquired != 0) {
             if (*(int*)((byte*)b + 16 + nCamNo * 4) != 0) {
                 SendMenuCommand((CCameraInstance*)*(int*)((byte*)b + 16 + nCamNo * 4), nMenuCommand);
             }
@@ -672,14 +672,14 @@ internal partial class Module1 {
     }
 
     internal static unsafe void SendRawCommand(CServerInstance* b, int nCamNo, int nLenCommand) {
-        int num;
+        int lockAcquired;
         if (WaitForSingleObject((void*)*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
-            num = 1;
+            lockAcquired = 1;
         }
         else {
-            num = 0;
+            lockAcquired = 0;
         }
-        if (num != 0) {
+        if (lockAcquired != 0) {
             if (*(int*)((byte*)b + 16 + nCamNo * 4) != 0) {
                 SendLensCommand((CCameraInstance*)*(int*)((byte*)b + 16 + nCamNo * 4), nLenCommand);
             }
@@ -688,14 +688,14 @@ internal partial class Module1 {
     }
 
     internal static unsafe void QueryCameraPosition(CServerInstance* b, int nCamNo, float* nPanPos, float* nTiltPos, float* nZoomPos, [MarshalAs(UnmanagedType.U1)] bool bForceRequest) {
-        int num;
+        int lockAcquired;
         if (WaitForSingleObject((void*)*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
-            num = 1;
+            lockAcquired = 1;
         }
         else {
-            num = 0;
+            lockAcquired = 0;
         }
-        if (num != 0) {
+        if (lockAcquired != 0) {
             if (*(int*)((byte*)b + 16 + nCamNo * 4) != 0) {
                 GetCameraPosition((CCameraInstance*)*(int*)((byte*)b + 16 + nCamNo * 4), nPanPos, nTiltPos, nZoomPos, bForceRequest);
             }
@@ -711,14 +711,14 @@ internal partial class Module1 {
     internal static unsafe bool IsCameraReady(CServerInstance* b, int nCamNo) {
         bool result;
         bool flag = false;
-        int num;
+        int lockAcquired;
         if (WaitForSingleObject((void*)*(int*)((byte*)b + 2700), uint.MaxValue) == 0u) {
-            num = 1;
+            lockAcquired = 1;
         }
         else {
-            num = 0;
+            lockAcquired = 0;
         }
-        if (num == 0) {
+        if (lockAcquired == 0) {
             result = false;
         }
         else {
@@ -744,16 +744,16 @@ internal partial class Module1 {
                 ConnectCamera((CCameraInstance*)*(int*)((byte*)b + 16 + i * 4), bLocalServer, pAddress, nPort, i, pUsername, pPassword);
             }
         }
-        int num = 1;
+        int connectResult = 1;
         // The return value is whatever EstablishConnection reports. The initial 1 is always
         // overwritten.
-        num = EstablishConnection(b);
+        connectResult = EstablishConnection(b);
         for (int i = 0; i < 16; i++) {
             if (*(int*)((byte*)b + 16 + i * 4) != 0) {
                 BeginPtzCommand((CCameraInstance*)*(int*)((byte*)b + 16 + i * 4));
             }
         }
-        int result = num;
+        int result = connectResult;
         return result;
     }
 

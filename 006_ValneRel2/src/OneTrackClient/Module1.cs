@@ -584,7 +584,7 @@ namespace OneTrackClient
             int loop2;
             // Width/2 chroma samples per row. Width must be even for the chroma row pointers to
             // stay aligned with the rows.
-            int testCode = Width / 2;
+            int chromaRowWidth = Width / 2;
             int i;
 
             dwInYUV = 0;
@@ -654,8 +654,8 @@ namespace OneTrackClient
                 // share chroma row 0, and rows 2 and 3 share chroma row 1.
                 if ((loop2 + 1) % 2 == 0)
                 {
-                    pU = pU + testCode;
-                    pV = pV + testCode;
+                    pU = pU + chromaRowWidth;
+                    pV = pV + chromaRowWidth;
                 }
             }
         }
@@ -674,7 +674,7 @@ namespace OneTrackClient
             sbyte* pV = pU + Width * Height / 4;
             int loop;
             int loop2;
-            int testCode = Width / 2;
+            int chromaRowWidth = Width / 2;
             int i;
 
             ushort Out16_0 = 0;
@@ -756,8 +756,8 @@ namespace OneTrackClient
                 }
                 if ((loop2 + 1) % 2 == 0)
                 {
-                    pU = pU + testCode;
-                    pV = pV + testCode;
+                    pU = pU + chromaRowWidth;
+                    pV = pV + chromaRowWidth;
                 }
             }
         }
@@ -776,7 +776,7 @@ namespace OneTrackClient
             byte* pV = pU + Width * Height / 4;
             int loop;
             int loop2;
-            int testCode = Width / 2;
+            int chromaRowWidth = Width / 2;
             int i;
 
             dwInYUV = 0;
@@ -840,8 +840,8 @@ namespace OneTrackClient
                 }
                 if ((loop2 + 1) % 2 == 0)
                 {
-                    pU = pU + testCode;
-                    pV = pV + testCode;
+                    pU = pU + chromaRowWidth;
+                    pV = pV + chromaRowWidth;
                 }
             }
 
@@ -860,7 +860,7 @@ namespace OneTrackClient
             byte* pV = pU + Width * Height / 4;
             int loop;
             int loop2;
-            int testCode = Width / 2;
+            int chromaRowWidth = Width / 2;
             int i;
 
             ushort Out16_0 = 0;
@@ -938,8 +938,8 @@ namespace OneTrackClient
                 }
                 if ((loop2 + 1) % 2 == 0)
                 {
-                    pU = pU + testCode;
-                    pV = pV + testCode;
+                    pU = pU + chromaRowWidth;
+                    pV = pV + chromaRowWidth;
                 }
             }
 
