@@ -9,7 +9,7 @@ internal partial class Module1
 		IntPtr handlePtr = new IntPtr(*((int*)(b)));
 		System.Runtime.InteropServices.GCHandle handle = (System.Runtime.InteropServices.GCHandle)handlePtr;
 		handle.Free();
-		*((int*)(b)) = ((int)0);
+		*((int*)(b)) = 0;
 	}
 	[System.Diagnostics.DebuggerStepThrough()]
 	internal static unsafe GcHandleSlot* SetGcHandleTarget(GcHandleSlot* b, ValneRel2.PlaybackForm form)
@@ -35,9 +35,9 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe CVstEventLogger2* InitEventLogger(CVstEventLogger2* b)
 	{
-		*((int*)(b)) = (int)0;
-		*((int*)((uint)b + 4)) = (int)0;
-		*((int*)((uint)b + 8)) = (int)0;
+		*((int*)(b)) = 0;
+		*((int*)((uint)b + 4)) = 0;
+		*((int*)((uint)b + 8)) = 0;
 		*((int*)((uint)b + 8)) = (int)CreateSemaphoreW((_SECURITY_ATTRIBUTES*)0, 1, 1, (char*)0);
 		return b;
 	}
@@ -50,12 +50,12 @@ internal partial class Module1
 		{
 			delete((void*)*((int*)((uint)b + 4)));
 		}
-		*((int*)((uint)b + 4)) = (int)0;
+		*((int*)((uint)b + 4)) = 0;
 		if ( *((int*)((uint)b + 8)) != 0)
 		{
 			CloseHandle((void*)*((int*)((uint)b + 8)));
 		}
-		*((int*)((uint)b + 8)) = (int)0;
+		*((int*)((uint)b + 8)) = 0;
 	}
 	internal static unsafe void ResetEventSource(CVstEventLogger2* b)
 	{
@@ -67,7 +67,7 @@ internal partial class Module1
 			{
 				DeregisterEventSource((void*)*((int*)(b)));
 			}
-			*((int*)(b)) = (int)0;
+			*((int*)(b)) = 0;
 			ReleaseSemaphore((void*)*((int*)((uint)b + 8)), 1, (int*)0);
 		}
 	}
@@ -190,7 +190,7 @@ internal partial class Module1
 	{
 		*((sbyte*)(b)) = 0;
 		*((int*)((uint)b + 4)) = -1;
-		*((int*)((uint)b + 8)) = (int)0;
+		*((int*)((uint)b + 8)) = 0;
 		*((int*)((uint)b + 12)) = (int)GetTickCount();
 		*((int*)((uint)b + 4)) = VWCSCreate();
 		// VWCSCreate returns -1 on failure; the flag stays 0 and DisposeWatchdog then skips
@@ -220,7 +220,7 @@ internal partial class Module1
 		}
 		else
 		{
-			*((int*)((uint)b + 8)) = (int)0;
+			*((int*)((uint)b + 8)) = 0;
 			d = VWCSRegister( *((int*)((uint)b + 4)), pApplicationName, pModuleName, pThreadName, nFailureTimeout);
 		}
 		return d;
@@ -250,7 +250,7 @@ internal partial class Module1
 		}
 		else
 		{
-			*((int*)((uint)b + 8)) = (int)0;
+			*((int*)((uint)b + 8)) = 0;
 			d = VWCSUnregister( *((int*)((uint)b + 4)));
 		}
 		return d;
@@ -542,7 +542,7 @@ internal partial class Module1
 		{
 			FreeMemory( *((int*)((uint)b + 96)));
 		}
-		*((int*)((uint)b + 96)) = (int)0;
+		*((int*)((uint)b + 96)) = 0;
 	}
 	internal static unsafe void InvalidateAllWindows(CDisplayWindowList* b)
 	{
@@ -619,7 +619,7 @@ internal partial class Module1
 	}
 	internal static unsafe std._Iterator_base_aux* ResetIterator(std._Iterator_base_aux* b)
 	{
-		*((int*)(b)) = (int)0;
+		*((int*)(b)) = 0;
 		return b;
 	}
 	internal static unsafe void BindIterator(std._Iterator_base_aux* b, std._Container_base_aux* _Pcont)
@@ -658,7 +658,7 @@ internal partial class Module1
 	}
 	internal static unsafe void SetNodeSize(CLinkedList* b, int nNodeSize)
 	{
-		*((int*)((uint)b + 4)) = (int)nNodeSize;
+		*((int*)((uint)b + 4)) = nNodeSize;
 	}
 	internal static unsafe int GetCount(CLinkedList* b)
 	{
@@ -691,7 +691,7 @@ internal partial class Module1
 		std.ListHeader._Node* d = (std.ListHeader._Node*)*(int*)GetPrevLinkSlot((std.ListHeader._Node*)*((int*)((uint)b + 20)));
 		*(int*)GetPrevLinkSlot((std.ListHeader._Node*)*((int*)((uint)b + 20))) = *((int*)((uint)b + 20));
 		*(int*)GetNextLinkSlot((std.ListHeader._Node*)*((int*)((uint)b + 20))) = *((int*)((uint)b + 20));
-		*((int*)((uint)b + 24)) = (int)0;
+		*((int*)((uint)b + 24)) = 0;
 		// Follows the link at offset 0 from node to node until it returns to the sentinel.
 		while (d != (std.ListHeader._Node*) *((int*)((uint)b + 20)))
 		{
@@ -763,7 +763,7 @@ internal partial class Module1
 		DestroyNodeLinks((std.NodeAllocatorSlots*)((uint)b + 12), GetPrevLinkSlot((std.ListHeader._Node*) *((int*)((uint)b + 20))));
 		DestroyNodeLinks((std.NodeAllocatorSlots*)((uint)b + 12), GetNextLinkSlot((std.ListHeader._Node*) *((int*)((uint)b + 20))));
 		FreeNodeMemory((std.ListAllocator*)((uint)b + 8), (std.ListHeader._Node*) *((int*)((uint)b + 20)), 1u);
-		*((int*)((uint)b + 20)) = (int)0;
+		*((int*)((uint)b + 20)) = 0;
 	}
 	internal static unsafe std.CopyableNativeBlockB* GetAllocator(std.CopyableNativeBlockB* b)
 	{
@@ -792,7 +792,7 @@ internal partial class Module1
 	internal static unsafe std.NodeContainer.ListNodeIterator* ResetIteratorHead(std.NodeContainer.ListNodeIterator* b)
 	{
 		ResetNodeBase((std.ListIteratorInit*)b);
-		*((int*)((uint)b + 4)) = (int)0;
+		*((int*)((uint)b + 4)) = 0;
 		return b;
 	}
 
@@ -1153,7 +1153,7 @@ internal partial class Module1
 	}
 	internal static unsafe void ResetPermissions(CUserPermissionManager* b)
 	{
-		*((int*)((uint)b + 4)) = (int)0;
+		*((int*)((uint)b + 4)) = 0;
 		// 128 bytes hold 32 per-camera uint values; the 32 bytes at offset 136 are cleared here
 		// but not touched by Set or GetPermissions.
 		memset((void*)((uint)b + 8), 0, 128u);

@@ -213,8 +213,8 @@ internal partial class Module1
         int iWidth = Width*2;
         cHeight = Height / 2;
 
-        pbYV12b = (byte*)pYV12b;
-        pbOutBuffer = (byte*)pOutBuffer;
+        pbYV12b = pYV12b;
+        pbOutBuffer = pOutBuffer;
 
         for (i = 0; i < cHeight; i++)
         {
@@ -261,8 +261,8 @@ internal partial class Module1
 
         iWidth = Width * 2;
 
-        pbYV12b = (byte*)pYV12b;
-        pbuf = (byte*)pOutBuffer;
+        pbYV12b = pYV12b;
+        pbuf = pOutBuffer;
         pos = 0;
         i = 0;
 
@@ -320,7 +320,7 @@ internal partial class Module1
     {
         byte* pbuf;
         int i, X;
-        pbuf = (byte*)pOutBuffer;
+        pbuf = pOutBuffer;
 
         for (i = 0; i < Height; i++)
         {
@@ -367,8 +367,8 @@ internal partial class Module1
         int i;
         int iWidth = Width * 2;
 
-        pbYV12 = (byte*)pYV12;
-        pbuf = (byte*)pOutBuffer;
+        pbYV12 = pYV12;
+        pbuf = pOutBuffer;
         pos = 0;
         Y = 0;
 
@@ -421,7 +421,7 @@ internal partial class Module1
     {
         int X, Y;
         byte* pbuf;
-        pbuf = (byte*)pOutBuffer;
+        pbuf = pOutBuffer;
 
         for (Y = 0; Y < Height; Y++)
         {
@@ -630,7 +630,7 @@ internal partial class Module1
         byte* pbuf;
         i = Width * 3 * 2;
 
-        pbuf = (byte*)pOutBuffer;
+        pbuf = pOutBuffer;
         Y = 0;
         X = 0;
 

@@ -103,7 +103,7 @@ internal unsafe partial class Module1
             // stored as 9115926.
             int yTemp2 = (int)(yTemp * 32768);
             // Save the Y in the Y table.
-            pY1164Table[i] = (int)yTemp2;
+            pY1164Table[i] = yTemp2;
         }
 
         // Create 2.018 * (U - 128) lookup table
@@ -114,7 +114,7 @@ internal unsafe partial class Module1
             ubTemp = (i - 128) * 2.018;
             int ubTemp2 = (int)(ubTemp * 32768);
             // Save the ub in the ub table.
-            pUbTable[i] = (int)ubTemp2;
+            pUbTable[i] = ubTemp2;
         }
 
         // Create 0.391 * (U - 128) lookup table
@@ -123,7 +123,7 @@ internal unsafe partial class Module1
             ugTemp = (i - 128) * 0.391;
             int ugTemp2 = (int)(ugTemp * 32768);
             // Save the ug in the ug table.
-            pUgTable[i] = (int)ugTemp2;
+            pUgTable[i] = ugTemp2;
         }
 
         // Create 0.813 * (V - 128) lookup table
@@ -132,7 +132,7 @@ internal unsafe partial class Module1
             vgTemp = (i - 128) * 0.813;
             int vgTemp2 = (int)(vgTemp * 32768);
             // Save the vg in the vg table.
-            pVgTable[i] = (int)vgTemp2;
+            pVgTable[i] = vgTemp2;
         }
 
         // Create 1.596 * (V - 128) lookup table
@@ -141,7 +141,7 @@ internal unsafe partial class Module1
             vrTemp = (i - 128) * 1.596;
             int vrTemp2 = (int)(vrTemp * 32768);
             // Save the vr in the vr table.
-            pVrTable[i] = (int)vrTemp2;
+            pVrTable[i] = vrTemp2;
         }
     }
 
@@ -587,7 +587,7 @@ internal unsafe partial class Module1
                 if (g > 255) g = 255;
                 if (b > 255) b = 255;
 
-                x = (int)b | ((int)g << 8) | ((int)r << 16);
+                x = b | (g << 8) | (r << 16);
 
                 rgb[offset] = (uint)x;
             }
@@ -818,8 +818,8 @@ internal unsafe partial class Module1
         // Layout: nine 256-int coefficient tables at 0..2303, then three 1024-entry clamp tables
         // starting at 2304, 3328 and 4352. This writes 5376 ints in all.
         uint* yClampTable = (uint*)(pTable + 2304);
-        uint* ubClampTable = (uint*)(yClampTable + 1024);
-        uint* vrClampTable = (uint*)(ubClampTable + 1024);
+        uint* ubClampTable = yClampTable + 1024;
+        uint* vrClampTable = ubClampTable + 1024;
 
         // Every coefficient is its factor times 32768. For example, 0.257 * 32768 is about 8421. A
         // sum of three entries is therefore the fixed-point value that the conversion routines
@@ -910,13 +910,13 @@ internal unsafe partial class Module1
         int* vgTable = pTable + 768;
         int* vrTable = pTable + 1024;
         uint* yClampTable = (uint*)(pTable + 1280);
-        uint* ubClampTable = (uint*)(yClampTable + 1024);
-        uint* vrClampTable = (uint*)(ubClampTable + 1024);
+        uint* ubClampTable = yClampTable + 1024;
+        uint* vrClampTable = ubClampTable + 1024;
         // These bases sit 192, 192 and 320 entries into their ranges, so b, g and r may be
         // negative by up to that many entries and still index inside the table.
-        uint* bMulClampTable = (uint*)(yClampTable + 192);
-        uint* gMulClampTable = (uint*)(ubClampTable + 192);
-        uint* rMulClampTable = (uint*)(vrClampTable + 320);
+        uint* bMulClampTable = yClampTable + 192;
+        uint* gMulClampTable = ubClampTable + 192;
+        uint* rMulClampTable = vrClampTable + 320;
 
         int i = 0;
         for (int j = 0; j < height; j++)

@@ -78,7 +78,7 @@ namespace OneTrackClient
                     else if (dwInYUV > 255)
                         dwInYUV = 255;
 
-                    *(sbyte*)(pYUV + dwYCnt) = (sbyte)(dwInYUV - 128); // scan
+                    *(pYUV + dwYCnt) = (sbyte)(dwInYUV - 128); // scan
 
                     // Chroma is taken from the top-left pixel of each 2x2 block, not averaged.
                     // Only even rows and even columns advance pU and pV.
@@ -93,7 +93,7 @@ namespace OneTrackClient
                         else if (dwInYUV > 255)
                             dwInYUV = 255;
 
-                        *(sbyte*)pU++ = (sbyte)(dwInYUV - 128); // scan u
+                        *pU++ = (sbyte)(dwInYUV - 128); // scan u
                     }
 
                     if (dwLoopEx % 2 == 0 && dwLoop % 2 == 0)
@@ -105,7 +105,7 @@ namespace OneTrackClient
                         else if (dwInYUV > 255)
                             dwInYUV = 255;
 
-                        *(sbyte*)pV++ = (sbyte)(dwInYUV - 128); // scan v
+                        *pV++ = (sbyte)(dwInYUV - 128); // scan v
                     }
 
                     dwYCnt++;
@@ -167,7 +167,7 @@ namespace OneTrackClient
                     else if (dwInYUV > 255)
                         dwInYUV = 255;
 
-                    *(sbyte*)(pYUV + dwYCnt) = (sbyte)(dwInYUV - 128); // scan
+                    *(pYUV + dwYCnt) = (sbyte)(dwInYUV - 128); // scan
 
                     if (dwLoopEx % 2 == 0 && dwLoop % 2 == 0)
                     {
@@ -178,7 +178,7 @@ namespace OneTrackClient
                         else if (dwInYUV > 255)
                             dwInYUV = 255;
 
-                        *(sbyte*)pU++ = (sbyte)(dwInYUV - 128); // scan u
+                        *pU++ = (sbyte)(dwInYUV - 128); // scan u
                     }
 
                     if (dwLoopEx % 2 == 0 && dwLoop % 2 == 0)
@@ -190,7 +190,7 @@ namespace OneTrackClient
                         else if (dwInYUV > 255)
                             dwInYUV = 255;
 
-                        *(sbyte*)pV++ = (sbyte)(dwInYUV - 128); // scan v
+                        *pV++ = (sbyte)(dwInYUV - 128); // scan v
                     }
 
                     dwYCnt++;
@@ -257,7 +257,7 @@ namespace OneTrackClient
                     else if (dwInYUV > 255)
                         dwInYUV = 255;
 
-                    *(sbyte*)(pYUV + dwYCnt) = (sbyte)dwInYUV; // scan
+                    *(pYUV + dwYCnt) = (sbyte)dwInYUV; // scan
 
                     if (dwLoopEx % 2 == 0 && dwLoop % 2 == 0)
                     {
@@ -268,7 +268,7 @@ namespace OneTrackClient
                         else if (dwInYUV > 255)
                             dwInYUV = 255;
 
-                        *(sbyte*)pU++ = (sbyte)dwInYUV; // scan u
+                        *pU++ = (sbyte)dwInYUV; // scan u
                     }
 
                     if (dwLoopEx % 2 == 0 && dwLoop % 2 == 0)
@@ -280,7 +280,7 @@ namespace OneTrackClient
                         else if (dwInYUV > 255)
                             dwInYUV = 255;
 
-                        *(sbyte*)pV++ = (sbyte)dwInYUV; // scan v
+                        *pV++ = (sbyte)dwInYUV; // scan v
                     }
 
                     dwYCnt++;
@@ -342,7 +342,7 @@ namespace OneTrackClient
                     else if (dwInYUV > 255)
                         dwInYUV = 255;
 
-                    *(sbyte*)(pYUV + dwYCnt) = (sbyte)dwInYUV; // scan
+                    *(pYUV + dwYCnt) = (sbyte)dwInYUV; // scan
 
                     if (dwLoopEx % 2 == 0 && dwLoop % 2 == 0)
                     {
@@ -353,7 +353,7 @@ namespace OneTrackClient
                         else if (dwInYUV > 255)
                             dwInYUV = 255;
 
-                        *(sbyte*)pU++ = (sbyte)dwInYUV; // scan u
+                        *pU++ = (sbyte)dwInYUV; // scan u
                     }
 
                     if (dwLoopEx % 2 == 0 && dwLoop % 2 == 0)
@@ -365,7 +365,7 @@ namespace OneTrackClient
                         else if (dwInYUV > 255)
                             dwInYUV = 255;
 
-                        *(sbyte*)pV++ = (sbyte)dwInYUV; // scan v
+                        *pV++ = (sbyte)dwInYUV; // scan v
                     }
 
                     dwYCnt++;
@@ -425,9 +425,9 @@ namespace OneTrackClient
             pUInit = (sbyte*)pYV12 + dwWidthHeight + dwUVSwapCnt;
             pVSwap = (sbyte*)pYV12c + dwWidthHeight;
 
-            global::Module1.memcpy((sbyte*)pYV12c, (sbyte*)pYV12, (uint)dwWidthHeight);
-            global::Module1.memcpy((sbyte*)pUSwap, (sbyte*)pVInit, (uint)dwUVSwapCnt);
-            global::Module1.memcpy((sbyte*)pVSwap, (sbyte*)pUInit, (uint)dwUVSwapCnt);
+            global::Module1.memcpy(pYV12c, pYV12, (uint)dwWidthHeight);
+            global::Module1.memcpy(pUSwap, pVInit, (uint)dwUVSwapCnt);
+            global::Module1.memcpy(pVSwap, pUInit, (uint)dwUVSwapCnt);
         }
 
         /// <summary>
@@ -449,9 +449,9 @@ namespace OneTrackClient
             byteTemp = 0;
             for (loop = 0; loop < dwUVSwapCnt; loop++)
             {
-                byteTemp = *(sbyte*)pVSwap;
-                *(sbyte*)pVSwap = *(sbyte*)pUSwap;
-                *(sbyte*)pUSwap = byteTemp;
+                byteTemp = *pVSwap;
+                *pVSwap = *pUSwap;
+                *pUSwap = byteTemp;
                 pVSwap++;
                 pUSwap++;
             }
@@ -475,9 +475,9 @@ namespace OneTrackClient
             pUInit = (sbyte*)pYV12b + dwWidthHeight + dwUVSwapCnt;
             pVSwap = (sbyte*)pYV12c + dwWidthHeight;
 
-            global::Module1.memcpy((sbyte*)pYV12c, (sbyte*)pYV12b, (uint)dwWidthHeight);
-            global::Module1.memcpy((sbyte*)pUSwap, (sbyte*)pVInit, (uint)dwUVSwapCnt);
-            global::Module1.memcpy((sbyte*)pVSwap, (sbyte*)pUInit, (uint)dwUVSwapCnt);
+            global::Module1.memcpy(pYV12c, pYV12b, (uint)dwWidthHeight);
+            global::Module1.memcpy(pUSwap, pVInit, (uint)dwUVSwapCnt);
+            global::Module1.memcpy(pVSwap, pUInit, (uint)dwUVSwapCnt);
 
             // Runs after the copies so the conversion works on pYV12c alone.
             Module1.YV12btoYV12(pYV12c, nWidth, nHeight);
@@ -499,9 +499,9 @@ namespace OneTrackClient
             byteTemp = 0;
             for (loop = 0; loop < dwUVSwapCnt; loop++)
             {
-                byteTemp = *(sbyte*)pVSwap;
-                *(sbyte*)pVSwap = *(sbyte*)pUSwap;
-                *(sbyte*)pUSwap = byteTemp;
+                byteTemp = *pVSwap;
+                *pVSwap = *pUSwap;
+                *pUSwap = byteTemp;
                 pVSwap++;
                 pUSwap++;
             }
@@ -520,13 +520,13 @@ namespace OneTrackClient
         {
             // Width*Height*3/2 bytes: the Y plane plus two quarter-size chroma planes, e.g. 460800
             // for 640x480. The product is computed in int before the cast to uint.
-            global::Module1.memcpy((sbyte*)pYV12bOut, (sbyte*)pYV12bIn, (uint)(Width * Height + Width * Height / 2));
+            global::Module1.memcpy(pYV12bOut, pYV12bIn, (uint)(Width * Height + Width * Height / 2));
         }
 
         unsafe internal static void YV12toYV12(byte* pYV12Out, byte* pYV12In, int Width, int Height)
         {
 
-            global::Module1.memcpy((sbyte*)pYV12Out, (sbyte*)pYV12In, (uint)(Width * Height + Width * Height / 2));
+            global::Module1.memcpy(pYV12Out, pYV12In, (uint)(Width * Height + Width * Height / 2));
         }
 
         /// <summary>
@@ -536,19 +536,19 @@ namespace OneTrackClient
         unsafe internal static void Rgb16toRgb16(byte* pRGB16Out, byte* pRGB16In, int Width, int Height)
         {
 
-            global::Module1.memcpy((sbyte*)pRGB16Out, (sbyte*)pRGB16In, (uint)(Width * Height * 2));
+            global::Module1.memcpy(pRGB16Out, pRGB16In, (uint)(Width * Height * 2));
         }
 
         unsafe internal static void Rgb24toRgb24(byte* pRGB24Out, byte* pRGB24In, int Width, int Height)
         {
 
-            global::Module1.memcpy((sbyte*)pRGB24Out, (sbyte*)pRGB24In, (uint)(Width * Height * 3));
+            global::Module1.memcpy(pRGB24Out, pRGB24In, (uint)(Width * Height * 3));
         }
 
         unsafe internal static void Rgb32toRgb32(byte* pRGB32Out, byte* pRGB32In, int Width, int Height)
         {
 
-            global::Module1.memcpy((sbyte*)pRGB32Out, (sbyte*)pRGB32In, (uint)(Width * Height * 4));
+            global::Module1.memcpy(pRGB32Out, pRGB32In, (uint)(Width * Height * 4));
         }
 
         unsafe internal static void Rgb24toRgb24Reverse(byte* pRGB24Out, byte* pRGB24In, int Width, int Height)
@@ -605,7 +605,7 @@ namespace OneTrackClient
                     // Y-16. The chroma bytes are already centred on zero and are used unchanged. A
                     // stored 107 (Y=235) with zero chroma gives 1.164*219 = 254.9, truncated to
                     // 254.
-                    Y = 1.164 * ((*pY) + 128 - 16) + 2.018 * *(sbyte*)(pU + i);
+                    Y = 1.164 * ((*pY) + 128 - 16) + 2.018 * *(pU + i);
                     dwInYUV = (int)Y;
                     if (dwInYUV < 0)
                         dwInYUV = 0;
@@ -615,7 +615,7 @@ namespace OneTrackClient
                     #endregion
 
                     #region G
-                    Y = 1.164 * ((*pY) + 128 - 16) + -0.813 * *(sbyte*)(pV + i) + -0.391 * *(sbyte*)(pU + i);
+                    Y = 1.164 * ((*pY) + 128 - 16) + -0.813 * *(pV + i) + -0.391 * *(pU + i);
                     dwInYUV = (int)Y;
                     if (dwInYUV < 0)
                         dwInYUV = 0;
@@ -625,7 +625,7 @@ namespace OneTrackClient
                     #endregion
 
                     #region R
-                    Y = 1.164 * ((*pY) + 128 - 16) + 1.596 * *(sbyte*)(pV + i);
+                    Y = 1.164 * ((*pY) + 128 - 16) + 1.596 * *(pV + i);
                     dwInYUV = (int)Y;
                     if (dwInYUV < 0)
                         dwInYUV = 0;
@@ -698,7 +698,7 @@ namespace OneTrackClient
                     i = loop / 2;
 
                     #region B
-                    Y = 1.164 * ((*pY) + 128 - 16) + 2.018 * *(sbyte*)(pU + i);
+                    Y = 1.164 * ((*pY) + 128 - 16) + 2.018 * *(pU + i);
                     dwInYUV = (int)Y;
                     if (dwInYUV < 0)
                         dwInYUV = 0;
@@ -712,7 +712,7 @@ namespace OneTrackClient
                     #endregion
 
                     #region G
-                    Y = 1.164 * ((*pY) + 128 - 16) + -0.813 * *(sbyte*)(pV + i) + -0.391 * *(sbyte*)(pU + i);
+                    Y = 1.164 * ((*pY) + 128 - 16) + -0.813 * *(pV + i) + -0.391 * *(pU + i);
                     dwInYUV = (int)Y;
                     if (dwInYUV < 0)
                         dwInYUV = 0;
@@ -723,7 +723,7 @@ namespace OneTrackClient
                     #endregion
 
                     #region R
-                    Y = 1.164 * ((*pY) + 128 - 16) + 1.596 * *(sbyte*)(pV + i);
+                    Y = 1.164 * ((*pY) + 128 - 16) + 1.596 * *(pV + i);
                     dwInYUV = (int)Y;
                     if (dwInYUV < 0)
                         dwInYUV = 0;
@@ -736,11 +736,11 @@ namespace OneTrackClient
                     OutRGB16 = 0;
                     // Red goes to bits 10..14, green to 5..9 and blue to 0..4. White (31,31,31)
                     // packs to 0x7FFF, the inverse of the unpacking in Rgb16atoYV12.
-                    Out16_2 = (ushort)((ushort)Out16_2 << 10);
+                    Out16_2 = (ushort)(Out16_2 << 10);
                     OutRGB16 = (ushort)(OutRGB16 | Out16_2);
-                    Out16_1 = (ushort)((ushort)Out16_1 << 5);
-                    OutRGB16 = (ushort)((ushort)OutRGB16 | Out16_1);
-                    OutRGB16 = (ushort)((ushort)OutRGB16 | Out16_0);
+                    Out16_1 = (ushort)(Out16_1 << 5);
+                    OutRGB16 = (ushort)(OutRGB16 | Out16_1);
+                    OutRGB16 = (ushort)(OutRGB16 | Out16_0);
 
                     #endregion
 
@@ -771,8 +771,8 @@ namespace OneTrackClient
             double Y = 0;
             int dwInYUV = 0;
 
-            byte* pY = (byte*)pYV12;
-            byte* pU = (byte*)pYV12 + Width * Height;
+            byte* pY = pYV12;
+            byte* pU = pYV12 + Width * Height;
             byte* pV = pU + Width * Height / 4;
             int loop;
             int loop2;
@@ -793,7 +793,7 @@ namespace OneTrackClient
                     #region B
                     // pU and pV are byte pointers here, so each chroma value is read as 0..255 and
                     // centred by subtracting 128.
-                    Y = 1.164 * ((*pY) - 16) + 2.018 * (*(byte*)(pU + i) - 128);
+                    Y = 1.164 * ((*pY) - 16) + 2.018 * (*(pU + i) - 128);
                     dwInYUV = (int)Y;
                     if (dwInYUV < 0)
                         dwInYUV = 0;
@@ -803,7 +803,7 @@ namespace OneTrackClient
                     #endregion
 
                     #region G
-                    Y = 1.164 * ((*pY) - 16) + -0.813 * (*(byte*)(pV + i) - 128) + -0.391 * (*(byte*)(pU + i) - 128);
+                    Y = 1.164 * ((*pY) - 16) + -0.813 * (*(pV + i) - 128) + -0.391 * (*(pU + i) - 128);
                     dwInYUV = (int)Y;
                     if (dwInYUV < 0)
                         dwInYUV = 0;
@@ -813,7 +813,7 @@ namespace OneTrackClient
                     #endregion
 
                     #region R
-                    Y = 1.164 * ((*pY) - 16) + 1.596 * (*(byte*)(pV + i) - 128);
+                    Y = 1.164 * ((*pY) - 16) + 1.596 * (*(pV + i) - 128);
                     dwInYUV = (int)Y;
                     if (dwInYUV < 0)
                         dwInYUV = 0;
@@ -855,8 +855,8 @@ namespace OneTrackClient
             double Y = 0;
             int dwInYUV = 0;
 
-            byte* pY = (byte*)pYV12;
-            byte* pU = (byte*)pYV12 + Width * Height;
+            byte* pY = pYV12;
+            byte* pU = pYV12 + Width * Height;
             byte* pV = pU + Width * Height / 4;
             int loop;
             int loop2;
@@ -884,7 +884,7 @@ namespace OneTrackClient
                     i = loop / 2;
 
                     #region B
-                    Y = 1.164 * ((*pY) - 16) + 2.018 * (*(byte*)(pU + i) - 128);
+                    Y = 1.164 * ((*pY) - 16) + 2.018 * (*(pU + i) - 128);
                     dwInYUV = (int)Y;
                     if (dwInYUV < 0)
                         dwInYUV = 0;
@@ -896,7 +896,7 @@ namespace OneTrackClient
                     #endregion
 
                     #region G
-                    Y = 1.164 * ((*pY) - 16) + -0.813 * (*(byte*)(pV + i) - 128) + -0.391 * (*(byte*)(pU + i) - 128);
+                    Y = 1.164 * ((*pY) - 16) + -0.813 * (*(pV + i) - 128) + -0.391 * (*(pU + i) - 128);
                     dwInYUV = (int)Y;
                     if (dwInYUV < 0)
                         dwInYUV = 0;
@@ -907,7 +907,7 @@ namespace OneTrackClient
                     #endregion
 
                     #region R
-                    Y = 1.164 * ((*pY) - 16) + 1.596 * (*(byte*)(pV + i) - 128);
+                    Y = 1.164 * ((*pY) - 16) + 1.596 * (*(pV + i) - 128);
                     dwInYUV = (int)Y;
                     if (dwInYUV < 0)
                         dwInYUV = 0;
@@ -918,11 +918,11 @@ namespace OneTrackClient
                     #endregion
 
                     OutRGB16 = 0;
-                    Out16_2 = (ushort)((ushort)Out16_2 << 10);
+                    Out16_2 = (ushort)(Out16_2 << 10);
                     OutRGB16 = (ushort)(OutRGB16 | Out16_2);
-                    Out16_1 = (ushort)((ushort)Out16_1 << 5);
-                    OutRGB16 = (ushort)((ushort)OutRGB16 | Out16_1);
-                    OutRGB16 = (ushort)((ushort)OutRGB16 | Out16_0);
+                    Out16_1 = (ushort)(Out16_1 << 5);
+                    OutRGB16 = (ushort)(OutRGB16 | Out16_1);
+                    OutRGB16 = (ushort)(OutRGB16 | Out16_0);
 
                     #endregion
 
@@ -1010,21 +1010,21 @@ namespace OneTrackClient
                     // matches no loop index and is not drawn. The other edges are clipped to the
                     // frame.
                     if (loop_width == x1 && loop_height >= y1 && loop_height <= y2)
-                        *(sbyte*)(pYByte + loop_width) = -127;
+                        *(pYByte + loop_width) = -127;
                     else if (loop_width == x2 && loop_height >= y1 && loop_height <= y2)
-                        *(sbyte*)(pYByte + loop_width) = -127;
+                        *(pYByte + loop_width) = -127;
                     else if (loop_height == y1 && loop_width >= x1 && loop_width <= x2)
-                        *(sbyte*)(pYByte + loop_width) = -127;
+                        *(pYByte + loop_width) = -127;
                     else if (loop_height == y2 && loop_width >= x1 && loop_width <= x2)
-                        *(sbyte*)(pYByte + loop_width) = -127;
+                        *(pYByte + loop_width) = -127;
                     else if (loop_width == x1 + 1 && loop_height >= y1 + 1 && loop_height <= y2 + 1)
-                        *(sbyte*)(pYByte + loop_width) = 127;
+                        *(pYByte + loop_width) = 127;
                     else if (loop_width == x2 + 1 && loop_height >= y1 + 1 && loop_height <= y2 + 1)
-                        *(sbyte*)(pYByte + loop_width) = 127;
+                        *(pYByte + loop_width) = 127;
                     else if (loop_height == y1 + 1 && loop_width >= x1 + 1 && loop_width <= x2 + 1)
-                        *(sbyte*)(pYByte + loop_width) = 127;
+                        *(pYByte + loop_width) = 127;
                     else if (loop_height == y2 + 1 && loop_width >= x1 + 1 && loop_width <= x2 + 1)
-                        *(sbyte*)(pYByte + loop_width) = 127;
+                        *(pYByte + loop_width) = 127;
                 }
                 // Advances one full row. The Y plane has no padding, so the stride equals dwWidth.
                 pYByte += dwWidth;
