@@ -70,15 +70,13 @@ internal partial class Module1 {
     /// </summary>
     internal static unsafe void OnCameraNotification(void * pContext, uint nNotifyType,
       uint nNotifySubType) {
-        uint VscClientNotifyTypes_pNotifyType;
         CCameraInstance* pClient = (CCameraInstance*) pContext;
 
-      VscClientNotifyTypes_pNotifyType = nNotifyType ;
-      if(VscClientNotifyTypes_pNotifyType == 21) {
+      if(nNotifyType == 21) {
         ReadPositionValues(pClient);
-      } else if(VscClientNotifyTypes_pNotifyType == 22) {
+      } else if(nNotifyType == 22) {
         RefreshStatusValue(pClient);
-      } else if(VscClientNotifyTypes_pNotifyType == 24) {
+      } else if(nNotifyType == 24) {
         RefreshOnlineFlag(pClient);
       }
     }

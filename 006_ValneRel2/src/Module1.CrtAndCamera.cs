@@ -745,8 +745,7 @@ internal partial class Module1
     {
         // The destination is treated as 260 bytes. strcpy_s fails rather than truncating when the
         // source plus its terminator does not fit.
-        int __unnamed001 = strcpy_s((sbyte*)_Dest, 260, _Source);
-        return __unnamed001;
+        return strcpy_s((sbyte*)_Dest, 260, _Source);
     }
 
     /// <summary>
@@ -1097,8 +1096,7 @@ internal partial class Module1
 
     internal unsafe static int GetCameraStatus(CCameraInstance* b)
     {
-        int __unnamed001 = GetClientStatus(*((int*)((byte*)b + 112)));
-        return __unnamed001;
+        return GetClientStatus(*((int*)((byte*)b + 112)));
     }
 
     /// <summary>
@@ -1116,8 +1114,7 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal unsafe static bool IsPtzBusy(CCameraInstance* b)
     {
-        bool __unnamed001 = *((bool*)b + 224);
-        return __unnamed001;
+        return *((bool*)b + 224);
     }
 
     /// <summary>
@@ -1130,8 +1127,7 @@ internal partial class Module1
         {
             *((short*)((byte*)b + 226)) = 0;
         }
-        short __unnamed001 = *((short*)((byte*)b + 226));
-        return __unnamed001;
+        return *((short*)((byte*)b + 226));
     }
 
     /// <summary>

@@ -14,20 +14,16 @@ internal partial class Module1
 	[System.Diagnostics.DebuggerStepThrough()]
 	internal static unsafe GcHandleSlot* SetGcHandleTarget(GcHandleSlot* b, ValneRel2.PlaybackForm form)
 	{
-		GcHandleSlot* slot;
 		IntPtr handlePtr = new IntPtr(*((int*)(b)));
 		System.Runtime.InteropServices.GCHandle handle = (System.Runtime.InteropServices.GCHandle)handlePtr;
 		handle.Target = form;
-		slot = b;
-		return slot;
+		return b;
 	}
 	internal static unsafe ValneRel2.PlaybackForm GetGcHandleTarget(GcHandleSlot* b)
 	{
-		ValneRel2.PlaybackForm target;
 		IntPtr handlePtr = new IntPtr(*((int*)(b)));
 		System.Runtime.InteropServices.GCHandle handle = (System.Runtime.InteropServices.GCHandle)handlePtr;
-		target = (ValneRel2.PlaybackForm)handle.Target;
-		return target;
+		return (ValneRel2.PlaybackForm)handle.Target;
 	}
 	/// <summary>
 	/// Layout: offset 0 holds the event source, 4 the application name buffer, 8 a semaphore of
@@ -172,19 +168,16 @@ internal partial class Module1
 	}
 	internal static unsafe sbyte* FindLastChar(sbyte* _Str, int _Ch)
 	{
-		sbyte* b = FindLastCharNative(_Str, _Ch);
-		return b;
+		return FindLastCharNative(_Str, _Ch);
 	}
 	[System.STAThread()]
 	internal static int Main(string[] args)
 	{
-		int b = 0;
 		// Visual styles and text rendering must be set before the first form is created.
 		System.Windows.Forms.Application.EnableVisualStyles();
 		System.Windows.Forms.Application.SetCompatibleTextRenderingDefault(false);
 		System.Windows.Forms.Application.Run(new ValneRel2.MainForm());
-		b = 0;
-		return b;
+		return 0;
 	}
 	internal static unsafe CWatchdogClient2* InitWatchdog(CWatchdogClient2* b)
 	{
@@ -260,7 +253,6 @@ internal partial class Module1
 		long load;
 		long total;
 		uint now = GetTickCount();
-		int result;
 		// The result is cached for 500 ms so frequent callers do not resample; unsigned
 		// subtraction keeps the interval right across the GetTickCount wrap.
 		if ( (uint)((int)now - *((int*)((uint)b + 56))) >= 500u)
@@ -299,8 +291,7 @@ internal partial class Module1
 			}
 			*((int*)((uint)b + 60)) = (int)load;
 		}
-		result =  *((int*)((uint)b + 60));
-		return result;
+		return *((int*)((uint)b + 60));
 	}
 	internal static unsafe void SetDisplayWindowHandle(CDisplayWindowList* b, NativeWindowHandle* hWnd)
 	{

@@ -753,8 +753,7 @@ internal partial class Module1 {
                 BeginPtzCommand((CCameraInstance*)*(int*)((byte*)b + 16 + i * 4));
             }
         }
-        int result = connectResult;
-        return result;
+        return connectResult;
     }
 
     /// <summary>
