@@ -43,11 +43,11 @@ namespace ValneRel2
 		{
 			System.ComponentModel.ComponentResourceManager componentResourceManager = new System.ComponentModel.ComponentResourceManager(typeof(LocalSetupForm));
 			this.UILocalSetupDlg = new LocalSetupDlg();
-			((Control)this).SuspendLayout();
-			((Control)this.UILocalSetupDlg).Location = new System.Drawing.Point(0, 0);
-			((Control)this.UILocalSetupDlg).Name = "UILocalSetupDlg";
-			((Control)this.UILocalSetupDlg).Size = new System.Drawing.Size(430, 379);
-			((Control)this.UILocalSetupDlg).TabIndex = 0;
+			this.SuspendLayout();
+			this.UILocalSetupDlg.Location = new System.Drawing.Point(0, 0);
+			this.UILocalSetupDlg.Name = "UILocalSetupDlg";
+			this.UILocalSetupDlg.Size = new System.Drawing.Size(430, 379);
+			this.UILocalSetupDlg.TabIndex = 0;
 			this.UILocalSetupDlg.ButtonDeleteGroup += new SimpleEventHandler(UILocalSetupDlg_ButtonDeleteGroup);
 			this.UILocalSetupDlg.ButtonCancel += new EventHandler(UILocalSetupDlg_ButtonCancel);
 			this.UILocalSetupDlg.ButtonAddServer += new EventHandler(UILocalSetupDlg_ButtonAddServer);
@@ -58,25 +58,26 @@ namespace ValneRel2
 			this.UILocalSetupDlg.ButtonModifyServer += new SimpleEventHandler(UILocalSetupDlg_ButtonModifyServer);
 			this.UILocalSetupDlg.SwitchOrderServer += new SimpleEventHandler(UILocalSetupDlg_SwitchOrderServer);
 			this.UILocalSetupDlg.SwitchOrderGroup += new SimpleEventHandler(UILocalSetupDlg_SwitchOrderGroup);
-			((ContainerControl)this).AutoScaleMode = AutoScaleMode.None;
+			this.AutoScaleMode = AutoScaleMode.None;
+			// Control's ClientSize, not Form's (whose setter also marks the client size as set).
 			((Control)this).ClientSize = new System.Drawing.Size(442, 391);
-			((Control)this).Controls.Add((Control)(object)this.UILocalSetupDlg);
-			((Form)this).FormBorderStyle = FormBorderStyle.FixedDialog;
-			((Form)this).Icon = (System.Drawing.Icon)componentResourceManager.GetObject("$this.Icon");
-			((Form)this).MaximizeBox = false;
-			((Form)this).MinimizeBox = false;
-			((Control)this).Name = "LocalSetupForm";
-			((Form)this).ShowInTaskbar = false;
-			((Form)this).StartPosition = FormStartPosition.CenterParent;
-			((Control)this).Text = "LocalSetupForm";
-			((Form)this).Load += new EventHandler(LocalSetupForm_Load);
-			((Control)this).ResumeLayout(false);
+			this.Controls.Add(this.UILocalSetupDlg);
+			this.FormBorderStyle = FormBorderStyle.FixedDialog;
+			this.Icon = (System.Drawing.Icon)componentResourceManager.GetObject("$this.Icon");
+			this.MaximizeBox = false;
+			this.MinimizeBox = false;
+			this.Name = "LocalSetupForm";
+			this.ShowInTaskbar = false;
+			this.StartPosition = FormStartPosition.CenterParent;
+			this.Text = "LocalSetupForm";
+			this.Load += new EventHandler(LocalSetupForm_Load);
+			this.ResumeLayout(false);
 		}
 
 		private void LocalSetupForm_Load(object sender, EventArgs e)
 		{
-			((Control)this.UILocalSetupDlg).Location = new System.Drawing.Point(0, 0);
-			((Control)this.UILocalSetupDlg).Size = new System.Drawing.Size(((Control)this).Width, ((Control)this).Height);
+			this.UILocalSetupDlg.Location = new System.Drawing.Point(0, 0);
+			this.UILocalSetupDlg.Size = new System.Drawing.Size(this.Width, this.Height);
 			LoadOemSkin();
 			// Starts false so that closing the window without Accept counts as a cancel.
 			m_bSelectedAccept = false;
@@ -124,7 +125,7 @@ namespace ValneRel2
 			// "C:\App" gives the folder "C:\App\Captions".
 			text = text + "\\Captions";
 			CGlobalUtils.ReadIniFileS(ref value, "LABELS", "LB_WINDOW_TITLE", "Client Setup", text, "ClientSetup.ini");
-			((Control)this).Text = value;
+			this.Text = value;
 			CGlobalUtils.ReadIniFileS(ref m_oMsgDeleteServer1, "MESSAGES", "MSG_DELETE_SERVER1", "Delete Server", text, "ClientSetup.ini");
 			CGlobalUtils.ReadIniFileS(ref m_oMsgDeleteServer2, "MESSAGES", "MSG_DELETE_SERVER2", "Are you sure you want to delete the selected server?", text, "ClientSetup.ini");
 			CGlobalUtils.ReadIniFileS(ref m_oMsgDeleteGroup1, "MESSAGES", "MSG_DELETE_GROUP1", "Delete Group", text, "ClientSetup.ini");
@@ -155,14 +156,14 @@ namespace ValneRel2
 
 		protected void ShowHourglass()
 		{
-			((Control)this).UseWaitCursor = true;
-			((Control)this).Cursor = Cursors.WaitCursor;
+			this.UseWaitCursor = true;
+			this.Cursor = Cursors.WaitCursor;
 		}
 
 		protected void HideHourglass()
 		{
-			((Control)this).Cursor = Cursors.Default;
-			((Control)this).UseWaitCursor = false;
+			this.Cursor = Cursors.Default;
+			this.UseWaitCursor = false;
 		}
 
 		private void UILocalSetupDlg_ButtonAccept(object sender, EventArgs e)
@@ -170,7 +171,7 @@ namespace ValneRel2
 			ShowHourglass();
 			RefreshFromUserInterface();
 			m_bSelectedAccept = true;
-			((Form)this).Close();
+			this.Close();
 		}
 
 		private unsafe void UILocalSetupDlg_ButtonAddGroup(object sender, EventArgs e)
@@ -185,7 +186,7 @@ namespace ValneRel2
 		{
 			ShowHourglass();
 			m_bSelectedAccept = false;
-			((Form)this).Close();
+			this.Close();
 		}
 
 		private unsafe void UILocalSetupDlg_ButtonDeleteGroup(object sender, SimpleEventArgs e)

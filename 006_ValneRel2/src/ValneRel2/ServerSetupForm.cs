@@ -57,23 +57,24 @@ namespace ValneRel2
 		{
 			System.ComponentModel.ComponentResourceManager componentResourceManager = new System.ComponentModel.ComponentResourceManager(typeof(ServerSetupForm));
 			this.UIServerSetupDlg = new ServerSetupDlg();
-			((Control)this).SuspendLayout();
-			((Control)this.UIServerSetupDlg).Location = new System.Drawing.Point(0, 0);
-			((Control)this.UIServerSetupDlg).Name = "UIServerSetupDlg";
-			((Control)this.UIServerSetupDlg).Size = new System.Drawing.Size(304, 261);
-			((Control)this.UIServerSetupDlg).TabIndex = 0;
+			this.SuspendLayout();
+			this.UIServerSetupDlg.Location = new System.Drawing.Point(0, 0);
+			this.UIServerSetupDlg.Name = "UIServerSetupDlg";
+			this.UIServerSetupDlg.Size = new System.Drawing.Size(304, 261);
+			this.UIServerSetupDlg.TabIndex = 0;
 			this.UIServerSetupDlg.ButtonAccept += new EventHandler(UIServerSetupDlg_ButtonAccept);
 			this.UIServerSetupDlg.ButtonCancel += new EventHandler(UIServerSetupDlg_ButtonCancel);
-			((ContainerControl)this).AutoScaleMode = AutoScaleMode.None;
+			this.AutoScaleMode = AutoScaleMode.None;
+			// Control's ClientSize, not Form's (whose setter also marks the client size as set).
 			((Control)this).ClientSize = new System.Drawing.Size(316, 273);
-			((Control)this).Controls.Add((Control)(object)this.UIServerSetupDlg);
-			((Form)this).Icon = (System.Drawing.Icon)componentResourceManager.GetObject("$this.Icon");
-			((Control)this).Name = "ServerSetupForm";
-			((Form)this).ShowInTaskbar = false;
-			((Form)this).StartPosition = FormStartPosition.CenterParent;
-			((Control)this).Text = "ServerSetupForm";
-			((Form)this).Load += new EventHandler(ServerSetupForm_Load);
-			((Control)this).ResumeLayout(false);
+			this.Controls.Add(this.UIServerSetupDlg);
+			this.Icon = (System.Drawing.Icon)componentResourceManager.GetObject("$this.Icon");
+			this.Name = "ServerSetupForm";
+			this.ShowInTaskbar = false;
+			this.StartPosition = FormStartPosition.CenterParent;
+			this.Text = "ServerSetupForm";
+			this.Load += new EventHandler(ServerSetupForm_Load);
+			this.ResumeLayout(false);
 		}
 
 		[return: MarshalAsAttribute(UnmanagedType.U1)]
@@ -109,8 +110,8 @@ namespace ValneRel2
 
 		private void ServerSetupForm_Load(object sender, EventArgs e)
 		{
-			((Control)this.UIServerSetupDlg).Location = new System.Drawing.Point(0, 0);
-			((Control)this.UIServerSetupDlg).Size = new System.Drawing.Size(((Control)this).Width, ((Control)this).Height);
+			this.UIServerSetupDlg.Location = new System.Drawing.Point(0, 0);
+			this.UIServerSetupDlg.Size = new System.Drawing.Size(this.Width, this.Height);
 			LoadOemSkin();
 			// Reset on every load so that closing without Accept reports a cancel.
 			m_bSelectedAccept = false;
@@ -124,7 +125,7 @@ namespace ValneRel2
 			captionsPath = m_sInstalledPath + "\\Captions";
 			text = "";
 			CGlobalUtils.ReadIniFileS(ref text, "LABELS", "LB_SERVER_WINDOW_TITLE", "Servers Configuration", captionsPath, "ClientSetup.ini");
-			((Control)this).Text = text;
+			this.Text = text;
 			UIServerSetupDlg.LoadOemSkin(m_sInstalledPath);
 		}
 
@@ -142,13 +143,13 @@ namespace ValneRel2
 			UIServerSetupDlg.SetServerName(m_sServerName);
 			UIServerSetupDlg.SetAddress(m_sAddress);
 			UIServerSetupDlg.SetLocalOrRemote(m_bLocalOrRemote);
-			UIServerSetupDlg.SetServerPort((long)m_nPort);
+			UIServerSetupDlg.SetServerPort(m_nPort);
 		}
 
 		protected void ShowHourglass()
 		{
-			((Control)this).UseWaitCursor = true;
-			((Control)this).Cursor = Cursors.WaitCursor;
+			this.UseWaitCursor = true;
+			this.Cursor = Cursors.WaitCursor;
 		}
 
 		private void UIServerSetupDlg_ButtonAccept(object sender, EventArgs e)
@@ -156,14 +157,14 @@ namespace ValneRel2
 			ShowHourglass();
 			RefreshFromUserInterface();
 			m_bSelectedAccept = true;
-			((Form)this).Close();
+			this.Close();
 		}
 
 		private void UIServerSetupDlg_ButtonCancel(object sender, EventArgs e)
 		{
 			ShowHourglass();
 			m_bSelectedAccept = false;
-			((Form)this).Close();
+			this.Close();
 		}
 
 		/// <summary>
