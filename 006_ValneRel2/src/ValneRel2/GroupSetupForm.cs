@@ -76,8 +76,7 @@ namespace ValneRel2
 		[return: MarshalAs(UnmanagedType.I1)]
 		public bool bSelectedAccept()
 		{
-			bool bSelectedAccept = m_bSelectedAccept;
-			return bSelectedAccept;
+			return m_bSelectedAccept;
 		}
 
 		private void GroupSetupForm_Load(object sender, System.EventArgs e)

@@ -119,7 +119,6 @@ namespace ValneRel2
 			string text = null;
 			string pInstalledPath = null;
 			string value = null;
-			text = null;
 			text = new string(m_pInstalledPath);
 			// Captions are read from "<installed path>\Captions\ClientSetup.ini". For example,
 			// "C:\App" gives the folder "C:\App\Captions".
@@ -140,11 +139,10 @@ namespace ValneRel2
 		/// </summary>
 		protected unsafe void RefreshFromUserInterface()
 		{
-			bool flag = true;
 			bool alwaysOnTopCheck = UILocalSetupDlg.GetAlwaysOnTopCheck();
 			Module1.SetAlwaysOnTop(m_pConfigTemp, alwaysOnTopCheck);
 			// A checked video box maps to interface mode 0, an unchecked one to mode 1.
-			if (UILocalSetupDlg.GetShowVideoCheck() == flag)
+			if (UILocalSetupDlg.GetShowVideoCheck())
 			{
 				Module1.SetInterfaceMode(m_pConfigTemp, 0);
 			}
@@ -192,8 +190,7 @@ namespace ValneRel2
 		private unsafe void UILocalSetupDlg_ButtonDeleteGroup(object sender, SimpleEventArgs e)
 		{
 			int nGroupSelected = (int)e.nParam1;
-			bool num = UILocalSetupDlg.ShowMessageBox(m_oMsgDeleteGroup1, m_oMsgDeleteGroup2, 1L);
-			if (num)
+			if (UILocalSetupDlg.ShowMessageBox(m_oMsgDeleteGroup1, m_oMsgDeleteGroup2, 1L))
 			{
 				// The config changes only after the user confirms, and the lists are then refilled
 				// so that the shown indices match it again.
@@ -205,8 +202,7 @@ namespace ValneRel2
 		private unsafe void UILocalSetupDlg_ButtonDeleteServer(object sender, SimpleEventArgs e)
 		{
 			int nServerSelected = (int)e.nParam1;
-			bool num = UILocalSetupDlg.ShowMessageBox(m_oMsgDeleteServer1, m_oMsgDeleteServer2, 1L);
-			if (num)
+			if (UILocalSetupDlg.ShowMessageBox(m_oMsgDeleteServer1, m_oMsgDeleteServer2, 1L))
 			{
 				Module1.DeleteServer(m_pConfigTemp, nServerSelected);
 				FillUserInterface();

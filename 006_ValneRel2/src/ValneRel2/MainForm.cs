@@ -68,11 +68,7 @@ namespace ValneRel2
 			Module1.CoUninitialize();
 			if (this.components != null)
 			{
-				System.IDisposable b = this.components;
-				if (b != null)
-				{
-					b.Dispose();
-				}
+				this.components.Dispose();
 			}
 		}
 

@@ -622,16 +622,14 @@ namespace ValneRel2
         
         private void UIPlaybackDlg1_CheckShowDetectionBoxes(object sender, SimpleEventArgs e)
         {
-            bool mustShowBoxes = e.nParam1 == 1L;
-            this.m_bMustShowBoxes = mustShowBoxes;
+            this.m_bMustShowBoxes = e.nParam1 == 1L;
             // Invoke runs RefreshResolution on the form's thread and waits until it finishes.
             base.Invoke(new MethodInvoker(this.RefreshResolution));
         }
         
         private void UIPlaybackDlg1_CheckShowTimestamp(object sender, SimpleEventArgs e)
         {
-            bool mustShowTimestamp = e.nParam1 == 1L;
-            this.m_bMustShowTimestamp = mustShowTimestamp;
+            this.m_bMustShowTimestamp = e.nParam1 == 1L;
             base.Invoke(new MethodInvoker(this.RefreshResolution));
         }
         
@@ -671,8 +669,7 @@ namespace ValneRel2
         
         private void UIPlaybackDlg1_ScreenshotVisibilityChanged(object sender, SimpleEventArgs e)
         {
-            bool screenshotVisible = e.nParam1 == 1L;
-            this.m_bScreenshotVisible = screenshotVisible;
+            this.m_bScreenshotVisible = e.nParam1 == 1L;
             if (this.m_bScreenshotVisible)
             {
                 this.PaintScreenshot(false);

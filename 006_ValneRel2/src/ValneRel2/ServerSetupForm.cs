@@ -180,10 +180,9 @@ namespace ValneRel2
 			}
 			try
 			{
-				Container container = components;
-				if (container != null)
+				if (components != null)
 				{
-					container.Dispose();
+					components.Dispose();
 				}
 			}
 			finally
