@@ -538,8 +538,8 @@ namespace ValneRel2
 
 		private void UIMainDlg_PtzAbsolutePositionning(object sender, SimpleEventArgs e)
 		{
-			float fPanPos = (float)e.nParam1;
-			float fTiltPos = (float)e.nParam2;
+			float fPanPos = e.nParam1;
+			float fTiltPos = e.nParam2;
 			// The three flags select pan and tilt only, so the zoom argument of 0 is not applied.
 			Module1.ControlPanTiltZoom(m_pMultiServerInstance, m_nCurrentCamIdx, fPanPos, fTiltPos, 
 				0, true, true, false);

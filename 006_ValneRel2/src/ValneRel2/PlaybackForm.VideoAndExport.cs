@@ -216,7 +216,7 @@ namespace ValneRel2
                 // Each box becomes a red (colour 4) rectangle in frame coordinates.
                 for (int i = 0; i < nRectCount; i++)
                 {
-                    stColorRect* rect = (stColorRect*)((long)this.m_pColorRectArray + (long)i * 20L);
+                    stColorRect* rect = (stColorRect*)((long)this.m_pColorRectArray + i * 20L);
                     rect->rc.left = pObjectArray[i].x1;
                     rect->rc.top = pObjectArray[i].y1;
                     rect->rc.right = pObjectArray[i].x2;
@@ -288,7 +288,7 @@ namespace ValneRel2
             if (saveFileDialog.ShowDialog(this) == DialogResult.OK)
             {
                 CGlobalUtils.StringToCharPtr(this.m_pTemporaryFileName, 260, saveFileDialog.FileName);
-                Module1.memcpy((void*)this.m_pExportStartTime, (void*)this.m_pCurrentFrameTime, 32u);
+                Module1.memcpy(this.m_pExportStartTime, this.m_pCurrentFrameTime, 32u);
                 Module1.copyCalendarDayFromTime(this.m_pExportEndTime, this.m_pCurrentFrameTime);
                 *(long*)this.m_pExportEndTime = *(long*)this.m_pExportEndTime + 864000000000L;
                 this.m_nExportByteCount = 0L;

@@ -197,14 +197,14 @@ namespace ValneRel2
                 // For example, slot 2's port is read at byte 2 * 1036 + 520 = 2592. Every reader
                 // in this class uses these same offsets, so a layout change must touch all of
                 // them.
-                Module1.CopyToShortBuffer((CameraSlot*)((long)this.m_pCameraElement + (long)this.m_nCameraCount * 1036L), pServerName);
-                *(int*)((long)this.m_pCameraElement + (long)this.m_nCameraCount * 1036L + 256L) = nCamNo;
-                *(byte*)((long)this.m_pCameraElement + (long)this.m_nCameraCount * 1036L + 260L) = (bLocked ? (byte)1 : (byte)0);
-                *(byte*)((long)this.m_pCameraElement + (long)this.m_nCameraCount * 1036L + 261L) = (bLocalServer ? (byte)1 : (byte)0);
-                Module1.CopyToShortBuffer((CameraSlot*)((long)this.m_pCameraElement + (long)this.m_nCameraCount * 1036L + 262L), pAddress);
-                *(int*)((long)this.m_pCameraElement + (long)this.m_nCameraCount * 1036L + 520L) = nPort;
-                Module1.CopyToShortBuffer((CameraSlot*)((long)this.m_pCameraElement + (long)this.m_nCameraCount * 1036L + 524L), pUsername);
-                Module1.CopyToShortBuffer((CameraSlot*)((long)this.m_pCameraElement + (long)this.m_nCameraCount * 1036L + 780L), pPassword);
+                Module1.CopyToShortBuffer((CameraSlot*)((long)this.m_pCameraElement + this.m_nCameraCount * 1036L), pServerName);
+                *(int*)((long)this.m_pCameraElement + this.m_nCameraCount * 1036L + 256L) = nCamNo;
+                *(byte*)((long)this.m_pCameraElement + this.m_nCameraCount * 1036L + 260L) = (bLocked ? (byte)1 : (byte)0);
+                *(byte*)((long)this.m_pCameraElement + this.m_nCameraCount * 1036L + 261L) = (bLocalServer ? (byte)1 : (byte)0);
+                Module1.CopyToShortBuffer((CameraSlot*)((long)this.m_pCameraElement + this.m_nCameraCount * 1036L + 262L), pAddress);
+                *(int*)((long)this.m_pCameraElement + this.m_nCameraCount * 1036L + 520L) = nPort;
+                Module1.CopyToShortBuffer((CameraSlot*)((long)this.m_pCameraElement + this.m_nCameraCount * 1036L + 524L), pUsername);
+                Module1.CopyToShortBuffer((CameraSlot*)((long)this.m_pCameraElement + this.m_nCameraCount * 1036L + 780L), pPassword);
                 this.m_nCameraCount++;
                 // Group mode is set when any newly added camera differs from the one before it in
                 // server name, address or port. Once set, only ClearCameraList resets it, so a
@@ -219,15 +219,15 @@ namespace ValneRel2
                     int nIdxAfter = nIdx - 1;
                     // Only adjacent entries are compared, not every pair. A list like A, B, A is
                     // caught at the second entry anyway.
-                    if (Module1.strcmp((sbyte*)((long)this.m_pCameraElement + (long)nIdx * 1036L), (sbyte*)((long)this.m_pCameraElement + (long)nIdxAfter * 1036L)) != 0)
+                    if (Module1.strcmp((sbyte*)((long)this.m_pCameraElement + nIdx * 1036L), (sbyte*)((long)this.m_pCameraElement + nIdxAfter * 1036L)) != 0)
                     {
                         this.m_bGroupMode = true;
                     }
-                    if (Module1.strcmp((sbyte*)((long)this.m_pCameraElement + (long)nIdx * 1036L + 262L), (sbyte*)((long)this.m_pCameraElement + (long)nIdxAfter * 1036L + 262L)) != 0)
+                    if (Module1.strcmp((sbyte*)((long)this.m_pCameraElement + nIdx * 1036L + 262L), (sbyte*)((long)this.m_pCameraElement + nIdxAfter * 1036L + 262L)) != 0)
                     {
                         this.m_bGroupMode = true;
                     }
-                    if (*(int*)((long)this.m_pCameraElement + (long)nIdx * 1036L + 520L) != *(int*)((long)this.m_pCameraElement + (long)nIdxAfter * 1036L + 520L))
+                    if (*(int*)((long)this.m_pCameraElement + nIdx * 1036L + 520L) != *(int*)((long)this.m_pCameraElement + nIdxAfter * 1036L + 520L))
                     {
                         this.m_bGroupMode = true;
                     }
@@ -253,7 +253,7 @@ namespace ValneRel2
             }
             else
             {
-                Module1.openConnection(this.m_pPlaybackViewer, (*(byte*)((long)this.m_pCameraElement + (long)this.m_nCamIdx * 1036L + 261L) != 0), (sbyte*)((long)this.m_pCameraElement + (long)this.m_nCamIdx * 1036L + 262L), *(int*)((long)this.m_pCameraElement + (long)this.m_nCamIdx * 1036L + 520L), *(int*)((long)this.m_pCameraElement + (long)this.m_nCamIdx * 1036L + 256L), (sbyte*)((long)this.m_pCameraElement + (long)this.m_nCamIdx * 1036L + 524L), (sbyte*)((long)this.m_pCameraElement + (long)this.m_nCamIdx * 1036L + 780L));
+                Module1.openConnection(this.m_pPlaybackViewer, (*(byte*)((long)this.m_pCameraElement + this.m_nCamIdx * 1036L + 261L) != 0), (sbyte*)((long)this.m_pCameraElement + this.m_nCamIdx * 1036L + 262L), *(int*)((long)this.m_pCameraElement + this.m_nCamIdx * 1036L + 520L), *(int*)((long)this.m_pCameraElement + this.m_nCamIdx * 1036L + 256L), (sbyte*)((long)this.m_pCameraElement + this.m_nCamIdx * 1036L + 524L), (sbyte*)((long)this.m_pCameraElement + this.m_nCamIdx * 1036L + 780L));
                 // The return value is whatever the viewer reports after opening. Zero means
                 // connected; SwitchCamera treats 105 as refused access.
                 result = Module1.pollConnectionStatus(this.m_pPlaybackViewer);
@@ -306,7 +306,7 @@ namespace ValneRel2
             this.UIPlaybackDlg1.SelectCamera(this.m_nCamIdx);
             for (int i = 0; i < this.m_nCameraCount; i++)
             {
-                this.UIPlaybackDlg1.LockCamera(i, *(byte*)((long)this.m_pCameraElement + (long)i * 1036L + 260L) != 0);
+                this.UIPlaybackDlg1.LockCamera(i, *(byte*)((long)this.m_pCameraElement + i * 1036L + 260L) != 0);
             }
         }
         
@@ -374,14 +374,14 @@ namespace ValneRel2
                 pctDone = cdiff * 100L / playbackTimeDiff;
             }
             int lKiloBytes = (int)(nExportByteCount / 1024L);
-            this.UIPlaybackDlg1.SetExportProgress2((int)pctDone, lKiloBytes, (int)Module1.getUTCYear(pFrameTime), (int)Module1.getUTCMonth(pFrameTime), (int)Module1.getUTCDay(pFrameTime), (int)Module1.getUTCHour(pFrameTime), (int)Module1.getUTCMin(pFrameTime), (int)Module1.getUTCSec(pFrameTime), (int)Module1.getUTCMilliSec(pFrameTime));
+            this.UIPlaybackDlg1.SetExportProgress2((int)pctDone, lKiloBytes, Module1.getUTCYear(pFrameTime), Module1.getUTCMonth(pFrameTime), Module1.getUTCDay(pFrameTime), Module1.getUTCHour(pFrameTime), Module1.getUTCMin(pFrameTime), Module1.getUTCSec(pFrameTime), Module1.getUTCMilliSec(pFrameTime));
             // Status 1 means the export is still running. Any other value ends it; status 3 also
             // resets the shown size to 0 KB before the dialog is marked done.
             if (nExportStatus != 1)
             {
                 if (nExportStatus == 3)
                 {
-                    this.UIPlaybackDlg1.SetExportProgress2((int)pctDone, 0, (int)Module1.getUTCYear(pFrameTime), (int)Module1.getUTCMonth(pFrameTime), (int)Module1.getUTCDay(pFrameTime), (int)Module1.getUTCHour(pFrameTime), (int)Module1.getUTCMin(pFrameTime), (int)Module1.getUTCSec(pFrameTime), (int)Module1.getUTCMilliSec(pFrameTime));
+                    this.UIPlaybackDlg1.SetExportProgress2((int)pctDone, 0, Module1.getUTCYear(pFrameTime), Module1.getUTCMonth(pFrameTime), Module1.getUTCDay(pFrameTime), Module1.getUTCHour(pFrameTime), Module1.getUTCMin(pFrameTime), Module1.getUTCSec(pFrameTime), Module1.getUTCMilliSec(pFrameTime));
                 }
                 this.UIPlaybackDlg1.SetExportProgressAsDone();
                 this.UIPlaybackDlg1.SetStatus(nExportStatus);
@@ -421,7 +421,7 @@ namespace ValneRel2
                     this.UIPlaybackDlg1.ShowVideoNotAvailable(false);
                 }
             }
-            this.UIPlaybackDlg1.SetUtcFrameTime((int)Module1.getUTCYear(this.m_pCurrentFrameTime), (int)Module1.getUTCMonth(this.m_pCurrentFrameTime), (int)Module1.getUTCDay(this.m_pCurrentFrameTime), (int)Module1.getUTCHour(this.m_pCurrentFrameTime), (int)Module1.getUTCMin(this.m_pCurrentFrameTime), (int)Module1.getUTCSec(this.m_pCurrentFrameTime), (int)Module1.getUTCMilliSec(this.m_pCurrentFrameTime));
+            this.UIPlaybackDlg1.SetUtcFrameTime(Module1.getUTCYear(this.m_pCurrentFrameTime), Module1.getUTCMonth(this.m_pCurrentFrameTime), Module1.getUTCDay(this.m_pCurrentFrameTime), Module1.getUTCHour(this.m_pCurrentFrameTime), Module1.getUTCMin(this.m_pCurrentFrameTime), Module1.getUTCSec(this.m_pCurrentFrameTime), Module1.getUTCMilliSec(this.m_pCurrentFrameTime));
             if (this.m_bExporting)
             {
                 // The status is read once: the viewer's thread may set the final one in between.
@@ -525,12 +525,12 @@ namespace ValneRel2
             strServerName = "";
             if (this.m_bGroupMode)
             {
-                strServerName = new string((sbyte*)((long)this.m_pCameraElement + (long)this.m_nCamIdx * 1036L));
+                strServerName = new string((sbyte*)((long)this.m_pCameraElement + this.m_nCamIdx * 1036L));
                 // In group mode the one filter box matching the current camera number is checked,
                 // out of 16.
                 for (int i = 0; i < 16; i++)
                 {
-                    if (i == *(int*)((long)this.m_pCameraElement + (long)this.m_nCamIdx * 1036L + 256L))
+                    if (i == *(int*)((long)this.m_pCameraElement + this.m_nCamIdx * 1036L + 256L))
                     {
                         this.UIPlaybackDlg1.SetCameraFilterCheck(i, true);
                     }
@@ -554,7 +554,7 @@ namespace ValneRel2
             // dialog, and that address is cut to 32 bits.
             int serverInfo = (int)((long)this.m_pServerInfo + 272L);
             this.UIPlaybackDlg1.SetTimeZoneInfo(serverInfo);
-            Module1.freeBuffer((void *)cameraName);
+            Module1.freeBuffer(cameraName);
         }
         
         protected override void WndProc(ref Message m)
