@@ -36,10 +36,10 @@ namespace ValneRel2
 			m_pInstalledPath = (SByte*)Module1.AllocateMemory(260);
 			m_pMsgConfigInUse1 = (SByte*)Module1.AllocateMemory(256);
 			m_pMsgConfigInUse2 = (SByte*)Module1.AllocateMemory(256);
-			m_oMsgWizardReexecute1 = (SByte*)Module1.AllocateMemory(256);
-			m_oMsgWizardReexecute2 = (SByte*)Module1.AllocateMemory(256);
-			m_oMsgInvalidBridgeCam1 = (SByte*)Module1.AllocateMemory(256);
-			m_oMsgInvalidBridgeCam2 = (SByte*)Module1.AllocateMemory(256);
+			m_pMsgWizardReexecute1 = (SByte*)Module1.AllocateMemory(256);
+			m_pMsgWizardReexecute2 = (SByte*)Module1.AllocateMemory(256);
+			m_pMsgInvalidBridgeCam1 = (SByte*)Module1.AllocateMemory(256);
+			m_pMsgInvalidBridgeCam2 = (SByte*)Module1.AllocateMemory(256);
 			m_phBigVideoWnd = (NativeWindowHandle**)Module1.AllocateMemory((uint)(16 * sizeof(NativeWindowHandle*)));
 			m_phSmallVideoWnd = (NativeWindowHandle**)Module1.AllocateMemory((uint)(16 * sizeof(NativeWindowHandle*)));
 
@@ -59,7 +59,7 @@ namespace ValneRel2
 			m_pMultiServerInstance = Module1.InitMultiServer(
 				(CMultiServerInstance*)Module1.AllocateMemory((uint)sizeof(CMultiServerInstance)));
 			Module1.UpdatePath(m_pMultiServerInstance, m_pInstalledPath);
-			m_nAutoLogonGroup = -1;
+			m_nAutoLogonListIdx = -1;
 
 			m_oAppMessageFilter = new CAppMessageFilter();
 			m_oAppMessageFilter.Initialize(this);
@@ -110,16 +110,16 @@ namespace ValneRel2
 			CGlobalUtils.StringToCharPtr(m_pMsgConfigInUse2, 256, value);
 			CGlobalUtils.ReadIniFileS(ref value, "MESSAGES", "MSG_WIZARD_REEXECUTE1", "Setup Wizard",
 				sPathCaptions, "Main.ini");
-			CGlobalUtils.StringToCharPtr(m_oMsgWizardReexecute1, 256, value);
+			CGlobalUtils.StringToCharPtr(m_pMsgWizardReexecute1, 256, value);
 			CGlobalUtils.ReadIniFileS(ref value, "MESSAGES", "MSG_WIZARD_REEXECUTE2",
 				"The setup wizard has already been run. Do you want to run it again?", sPathCaptions, "Main.ini");
-			CGlobalUtils.StringToCharPtr(m_oMsgWizardReexecute2, 256, value);
+			CGlobalUtils.StringToCharPtr(m_pMsgWizardReexecute2, 256, value);
 			CGlobalUtils.ReadIniFileS(ref value, "MESSAGES", "MSG_INVALID_BRIDGE_CAM1", "Bridge",
 				sPathCaptions, "Main.ini");
-			CGlobalUtils.StringToCharPtr(m_oMsgInvalidBridgeCam1, 256, value);
+			CGlobalUtils.StringToCharPtr(m_pMsgInvalidBridgeCam1, 256, value);
 			CGlobalUtils.ReadIniFileS(ref value, "MESSAGES", "MSG_INVALID_BRIDGE_CAM2",
 				"The selected camera cannot be used for the bridge.", sPathCaptions, "Main.ini");
-			CGlobalUtils.StringToCharPtr(m_oMsgInvalidBridgeCam2, 256, value);
+			CGlobalUtils.StringToCharPtr(m_pMsgInvalidBridgeCam2, 256, value);
 
 			UIMainDlg.LoadOemSkin(sInstalledPath);
 		}
@@ -373,18 +373,18 @@ namespace ValneRel2
 		protected void ReadAutoLogonParameters()
 		{
 			bool bAutoLogonEnabled = false;
-			int nAutoLogonServer = -1;
+			int nAutoLogonListIdx = -1;
 			SByte* pAutoLogonName = stackalloc SByte[256];
 			SByte* pAutoLogonPassword = stackalloc SByte[256];
 
-			m_nAutoLogonGroup = -1;
-			if (Module1.ReadAutoLogon(m_pConfigClientSystem, &bAutoLogonEnabled, &nAutoLogonServer,
+			m_nAutoLogonListIdx = -1;
+			if (Module1.ReadAutoLogon(m_pConfigClientSystem, &bAutoLogonEnabled, &nAutoLogonListIdx,
 				pAutoLogonName, pAutoLogonPassword) && bAutoLogonEnabled)
 			{
-				m_nAutoLogonGroup = nAutoLogonServer;
+				m_nAutoLogonListIdx = nAutoLogonListIdx;
 				Module1.ClearCameras(m_pMultiServerInstance);
-				AddServersToInstance(m_nAutoLogonGroup, pAutoLogonName, pAutoLogonPassword, true);
-				UIMainDlg.SelectServer(m_nAutoLogonGroup + 1);
+				AddServersToInstance(m_nAutoLogonListIdx, pAutoLogonName, pAutoLogonPassword, true);
+				UIMainDlg.SelectServer(m_nAutoLogonListIdx + 1);
 			}
 		}
 
@@ -660,8 +660,8 @@ namespace ValneRel2
 			{
 				if (nDialogNo == 7)
 				{
-					UIMainDlg.ShowMessageBox(new string(m_oMsgInvalidBridgeCam1),
-						new string(m_oMsgInvalidBridgeCam2), 1);
+					UIMainDlg.ShowMessageBox(new string(m_pMsgInvalidBridgeCam1),
+						new string(m_pMsgInvalidBridgeCam2), 1);
 				}
 				return;
 			}
@@ -832,19 +832,19 @@ namespace ValneRel2
 			Module1.FreeMemory(m_pInstalledPath);
 			Module1.FreeMemory(m_pMsgConfigInUse1);
 			Module1.FreeMemory(m_pMsgConfigInUse2);
-			Module1.FreeMemory(m_oMsgWizardReexecute1);
-			Module1.FreeMemory(m_oMsgWizardReexecute2);
-			Module1.FreeMemory(m_oMsgInvalidBridgeCam1);
-			Module1.FreeMemory(m_oMsgInvalidBridgeCam2);
+			Module1.FreeMemory(m_pMsgWizardReexecute1);
+			Module1.FreeMemory(m_pMsgWizardReexecute2);
+			Module1.FreeMemory(m_pMsgInvalidBridgeCam1);
+			Module1.FreeMemory(m_pMsgInvalidBridgeCam2);
 			Module1.FreeMemory(m_phBigVideoWnd);
 			Module1.FreeMemory(m_phSmallVideoWnd);
 			m_pInstalledPath = null;
 			m_pMsgConfigInUse1 = null;
 			m_pMsgConfigInUse2 = null;
-			m_oMsgWizardReexecute1 = null;
-			m_oMsgWizardReexecute2 = null;
-			m_oMsgInvalidBridgeCam1 = null;
-			m_oMsgInvalidBridgeCam2 = null;
+			m_pMsgWizardReexecute1 = null;
+			m_pMsgWizardReexecute2 = null;
+			m_pMsgInvalidBridgeCam1 = null;
+			m_pMsgInvalidBridgeCam2 = null;
 			m_phBigVideoWnd = null;
 			m_phSmallVideoWnd = null;
 		}

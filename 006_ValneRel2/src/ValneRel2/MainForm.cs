@@ -27,7 +27,7 @@ namespace ValneRel2
 		private NativeWindowHandle** m_phSmallVideoWnd;
 		private int m_nCurrentViewMode;
 		private int m_nCurrentCamIdx;
-		private int m_nAutoLogonGroup;
+		private int m_nAutoLogonListIdx;
 		private int m_nInterfaceMode;
 		private bool m_bInConfigDialog;
 		private bool m_bClosing;
@@ -39,10 +39,10 @@ namespace ValneRel2
 		private int m_nInterfaceThreadEventNo;
 		private SByte* m_pMsgConfigInUse1;
 		private SByte* m_pMsgConfigInUse2;
-		private SByte* m_oMsgWizardReexecute1;
-		private SByte* m_oMsgWizardReexecute2;
-		private SByte* m_oMsgInvalidBridgeCam1;
-		private SByte* m_oMsgInvalidBridgeCam2;
+		private SByte* m_pMsgWizardReexecute1;
+		private SByte* m_pMsgWizardReexecute2;
+		private SByte* m_pMsgInvalidBridgeCam1;
+		private SByte* m_pMsgInvalidBridgeCam2;
 		private System.Threading.Mutex m_pMutex;
 		private CNotifyCallback* m_pNotifyCallback;
 
