@@ -13,7 +13,7 @@ namespace ValneRel2
 		/// </summary>
 		public unsafe LocalSetupForm()
 		{
-			bool disposing = false;
+			bool bConstructed = false;
 			try
 			{
 				this.InitializeComponent();
@@ -21,11 +21,11 @@ namespace ValneRel2
 				m_pInstalledPath = (sbyte*)Module1.AllocateMemory(260u);
 				m_pConfigTemp = (CConfigClientSystem*)Module1.AllocateMemory(12u);
 				Module1.CreateConfigClientSystem(m_pConfigTemp);
-				disposing = true;
+				bConstructed = true;
 			}
 			finally
 			{
-				if (!disposing)
+				if (!bConstructed)
 				{
 					base.Dispose(true);
 				}

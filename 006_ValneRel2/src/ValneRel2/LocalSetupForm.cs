@@ -116,21 +116,21 @@ namespace ValneRel2
 
 		protected unsafe void LoadOemSkin()
 		{
-			string text = null;
-			string pInstalledPath = null;
-			string value = null;
-			text = new string(m_pInstalledPath);
+			string sPathCaptions = null;
+			string sInstalledPath = null;
+			string sWindowTitle = null;
+			sPathCaptions = new string(m_pInstalledPath);
 			// Captions are read from "<installed path>\Captions\ClientSetup.ini". For example,
 			// "C:\App" gives the folder "C:\App\Captions".
-			text = text + "\\Captions";
-			CGlobalUtils.ReadIniFileS(ref value, "LABELS", "LB_WINDOW_TITLE", "Client Setup", text, "ClientSetup.ini");
-			this.Text = value;
-			CGlobalUtils.ReadIniFileS(ref m_oMsgDeleteServer1, "MESSAGES", "MSG_DELETE_SERVER1", "Delete Server", text, "ClientSetup.ini");
-			CGlobalUtils.ReadIniFileS(ref m_oMsgDeleteServer2, "MESSAGES", "MSG_DELETE_SERVER2", "Are you sure you want to delete the selected server?", text, "ClientSetup.ini");
-			CGlobalUtils.ReadIniFileS(ref m_oMsgDeleteGroup1, "MESSAGES", "MSG_DELETE_GROUP1", "Delete Group", text, "ClientSetup.ini");
-			CGlobalUtils.ReadIniFileS(ref m_oMsgDeleteGroup2, "MESSAGES", "MSG_DELETE_GROUP2", "Are you sure you want to delete the selected group?", text, "ClientSetup.ini");
-			pInstalledPath = new string(m_pInstalledPath);
-			UILocalSetupDlg.LoadOemSkin(pInstalledPath);
+			sPathCaptions = sPathCaptions + "\\Captions";
+			CGlobalUtils.ReadIniFileS(ref sWindowTitle, "LABELS", "LB_WINDOW_TITLE", "Client Setup", sPathCaptions, "ClientSetup.ini");
+			this.Text = sWindowTitle;
+			CGlobalUtils.ReadIniFileS(ref m_oMsgDeleteServer1, "MESSAGES", "MSG_DELETE_SERVER1", "Delete Server", sPathCaptions, "ClientSetup.ini");
+			CGlobalUtils.ReadIniFileS(ref m_oMsgDeleteServer2, "MESSAGES", "MSG_DELETE_SERVER2", "Are you sure you want to delete the selected server?", sPathCaptions, "ClientSetup.ini");
+			CGlobalUtils.ReadIniFileS(ref m_oMsgDeleteGroup1, "MESSAGES", "MSG_DELETE_GROUP1", "Delete Group", sPathCaptions, "ClientSetup.ini");
+			CGlobalUtils.ReadIniFileS(ref m_oMsgDeleteGroup2, "MESSAGES", "MSG_DELETE_GROUP2", "Are you sure you want to delete the selected group?", sPathCaptions, "ClientSetup.ini");
+			sInstalledPath = new string(m_pInstalledPath);
+			UILocalSetupDlg.LoadOemSkin(sInstalledPath);
 		}
 
 		/// <summary>

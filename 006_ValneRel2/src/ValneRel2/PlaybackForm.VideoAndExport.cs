@@ -16,7 +16,7 @@ namespace ValneRel2
         /// </summary>
         public unsafe PlaybackForm()
         {
-            bool disposing = false;
+            bool bConstructed = false;
             try
             {
                 this.InitializeComponent();
@@ -61,11 +61,11 @@ namespace ValneRel2
                 this.m_pMsgAccessRefused2 = this.AllocateMessage("You do not have access to this camera.");
                 this.m_nCurrentResolution = 0;
                 this.m_nCurrentQuality = 75;
-                disposing = true;
+                bConstructed = true;
             }
             finally
             {
-                if (!disposing)
+                if (!bConstructed)
                 {
                     base.Dispose(true);
                 }

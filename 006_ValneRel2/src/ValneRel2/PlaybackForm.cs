@@ -216,18 +216,18 @@ namespace ValneRel2
                 else
                 {
                     int nIdx = this.m_nCameraCount - 1;
-                    int nIdxAfter = nIdx - 1;
+                    int nIdxBefore = nIdx - 1;
                     // Only adjacent entries are compared, not every pair. A list like A, B, A is
                     // caught at the second entry anyway.
-                    if (Module1.strcmp((sbyte*)((long)this.m_pCameraElement + nIdx * 1036L), (sbyte*)((long)this.m_pCameraElement + nIdxAfter * 1036L)) != 0)
+                    if (Module1.strcmp((sbyte*)((long)this.m_pCameraElement + nIdx * 1036L), (sbyte*)((long)this.m_pCameraElement + nIdxBefore * 1036L)) != 0)
                     {
                         this.m_bGroupMode = true;
                     }
-                    if (Module1.strcmp((sbyte*)((long)this.m_pCameraElement + nIdx * 1036L + 262L), (sbyte*)((long)this.m_pCameraElement + nIdxAfter * 1036L + 262L)) != 0)
+                    if (Module1.strcmp((sbyte*)((long)this.m_pCameraElement + nIdx * 1036L + 262L), (sbyte*)((long)this.m_pCameraElement + nIdxBefore * 1036L + 262L)) != 0)
                     {
                         this.m_bGroupMode = true;
                     }
-                    if (*(int*)((long)this.m_pCameraElement + nIdx * 1036L + 520L) != *(int*)((long)this.m_pCameraElement + nIdxAfter * 1036L + 520L))
+                    if (*(int*)((long)this.m_pCameraElement + nIdx * 1036L + 520L) != *(int*)((long)this.m_pCameraElement + nIdxBefore * 1036L + 520L))
                     {
                         this.m_bGroupMode = true;
                     }
@@ -312,10 +312,10 @@ namespace ValneRel2
         
         protected unsafe void SwitchCamera(int nCamIdx)
         {
-            string pMessage = null;
-            string pMessage2 = null;
-            string pMessage3 = null;
-            string pMessage4 = null;
+            string sAccessRefused1 = null;
+            string sAccessRefused2 = null;
+            string sConnectionFailed2 = null;
+            string sConnectionFailed1 = null;
             this.m_nCamIdx = nCamIdx;
             // The resolution is reset before the pause and reconnect, so the new camera starts
             // from the same playback mode no matter what the old one was doing.
@@ -326,18 +326,18 @@ namespace ValneRel2
             {
                 if (rc == 105)
                 {
-                    pMessage = new string(this.m_pMsgAccessRefused1);
-                    pMessage2 = new string(this.m_pMsgAccessRefused2);
-                    this.UIPlaybackDlg1.ShowMessageBox(pMessage, pMessage2, 2);
+                    sAccessRefused1 = new string(this.m_pMsgAccessRefused1);
+                    sAccessRefused2 = new string(this.m_pMsgAccessRefused2);
+                    this.UIPlaybackDlg1.ShowMessageBox(sAccessRefused1, sAccessRefused2, 2);
                     // A refused camera is locked in the dialog so it cannot be chosen again. Other
                     // connection failures leave it selectable.
                     this.UIPlaybackDlg1.LockCamera(this.m_nCamIdx, true);
                 }
                 else
                 {
-                    pMessage4 = new string(this.m_pMsgConnectionFailed1);
-                    pMessage3 = new string(this.m_pMsgConnectionFailed2);
-                    this.UIPlaybackDlg1.ShowMessageBox(pMessage4, pMessage3, 2);
+                    sConnectionFailed1 = new string(this.m_pMsgConnectionFailed1);
+                    sConnectionFailed2 = new string(this.m_pMsgConnectionFailed2);
+                    this.UIPlaybackDlg1.ShowMessageBox(sConnectionFailed1, sConnectionFailed2, 2);
                 }
                 this.UIPlaybackDlg1.SetLogFileName("empty");
             }
@@ -363,15 +363,15 @@ namespace ValneRel2
         
         protected unsafe void UpdateExportProgress(CVstTime *pFrameTime, long nExportByteCount, int nExportStatus)
         {
-            long playbackTimeDiff = Module1.getTimeDiff(this.m_pExportEndTime, this.m_pExportStartTime);
+            long exportRange = Module1.getTimeDiff(this.m_pExportEndTime, this.m_pExportStartTime);
             long pctDone = 0L;
-            long cdiff = Module1.getTimeDiff(pFrameTime, this.m_pExportStartTime);
-            if (playbackTimeDiff > 0)
+            long frameOffset = Module1.getTimeDiff(pFrameTime, this.m_pExportStartTime);
+            if (exportRange > 0)
             {
                 // Progress is the elapsed part of the export range in percent. For a range of 600
                 // units with the frame 150 units in, that gives 150 * 100 / 600 = 25. An empty or
                 // reversed range leaves it at 0 and avoids dividing by zero.
-                pctDone = cdiff * 100L / playbackTimeDiff;
+                pctDone = frameOffset * 100L / exportRange;
             }
             int lKiloBytes = (int)(nExportByteCount / 1024L);
             this.UIPlaybackDlg1.SetExportProgress2((int)pctDone, lKiloBytes, Module1.getUTCYear(pFrameTime), Module1.getUTCMonth(pFrameTime), Module1.getUTCDay(pFrameTime), Module1.getUTCHour(pFrameTime), Module1.getUTCMin(pFrameTime), Module1.getUTCSec(pFrameTime), Module1.getUTCMilliSec(pFrameTime));
@@ -487,25 +487,25 @@ namespace ValneRel2
         protected void FillUserInterface()
         {
             this.UIPlaybackDlg1.SetDateToday();
-            int ncomboResularity = 0;
+            int nComboResolution = 0;
             // Maps the stored resolution to a combo index: 0 to 0, 1 to 1, anything else to 2. The
             // reverse map in ComboResolutionChanged turns index 2 into 3.
             if (this.m_nCurrentResolution == 0)
             {
-                ncomboResularity = 0;
+                nComboResolution = 0;
             }
             else
             {
                 if (this.m_nCurrentResolution == 1)
                 {
-                    ncomboResularity = 1;
+                    nComboResolution = 1;
                 }
                 else
                 {
-                    ncomboResularity = 2;
+                    nComboResolution = 2;
                 }
             }
-            this.UIPlaybackDlg1.SetResolution(ncomboResularity);
+            this.UIPlaybackDlg1.SetResolution(nComboResolution);
             this.UIPlaybackDlg1.SetQuality(this.m_nCurrentQuality);
             // Connecting the initial camera happens here, after the dialog holds its date,
             // resolution and quality, because SwitchCamera reads the date back from the dialog.
@@ -518,10 +518,10 @@ namespace ValneRel2
             string strCameraName = null;
             // A fresh 256-byte buffer is used for each call and is freed at the end of this
             // method.
-            sbyte *cameraName = (sbyte*)Module1.allocateBuffer(256u);
-            *cameraName = 0;
-            Module1.getCameraName(this.m_pPlaybackViewer, cameraName, 256);
-            strCameraName = new string(cameraName);
+            sbyte *pCameraName = (sbyte*)Module1.allocateBuffer(256u);
+            *pCameraName = 0;
+            Module1.getCameraName(this.m_pPlaybackViewer, pCameraName, 256);
+            strCameraName = new string(pCameraName);
             strServerName = "";
             if (this.m_bGroupMode)
             {
@@ -552,9 +552,9 @@ namespace ValneRel2
             Module1.fromTimeZone(this.m_pExportEndTime, (_TIME_ZONE_INFORMATION*)((long)this.m_pServerInfo + 272L));
             // Pointer arithmetic cast to int passes the address of the time zone structure to the
             // dialog, and that address is cut to 32 bits.
-            int serverInfo = (int)((long)this.m_pServerInfo + 272L);
-            this.UIPlaybackDlg1.SetTimeZoneInfo(serverInfo);
-            Module1.freeBuffer(cameraName);
+            int timeZoneInfo = (int)((long)this.m_pServerInfo + 272L);
+            this.UIPlaybackDlg1.SetTimeZoneInfo(timeZoneInfo);
+            Module1.freeBuffer(pCameraName);
         }
         
         protected override void WndProc(ref Message m)
@@ -597,9 +597,9 @@ namespace ValneRel2
         
         private void UIPlaybackDlg1_ButtonCamera(object sender, SimpleEventArgs e)
         {
-            int nParam = (int)e.nParam1;
+            int nCamIdx = (int)e.nParam1;
             this.ShowHourglass(2000u);
-            this.SwitchCamera(nParam);
+            this.SwitchCamera(nCamIdx);
         }
         
         private void UIPlaybackDlg1_DateTimeChanged(object sender, DayTimeEventArgs e)
@@ -635,13 +635,13 @@ namespace ValneRel2
         
         private unsafe void UIPlaybackDlg1_ButtonImageMove(object sender, SimpleEventArgs e)
         {
-            int nParam = (int)e.nParam1;
+            int nMove = (int)e.nParam1;
             // Every change to the screenshot tools is made while holding this semaphore with an
             // infinite wait. When the wait does not return 0, the action is dropped.
             uint waitstatus = Module1.WaitForSingleObject(this.m_hSemaphore, uint.MaxValue);
             if (waitstatus == 0u)
             {
-                switch (nParam)
+                switch (nMove)
                 {
                     case 0:
                         Module1.moveImageMinusX(this.m_pScreenshotTools);
@@ -678,7 +678,7 @@ namespace ValneRel2
         
         private unsafe void UIPlaybackDlg1_ScreenshotWndRectDrawn(object sender, PositionEventArgs e)
         {
-            int cpy = (int)e.nY2;
+            int y2 = (int)e.nY2;
             int x = (int)e.nX1;
             int x2 = (int)e.nX2;
             int y = (int)e.nY1;
@@ -686,12 +686,12 @@ namespace ValneRel2
             if (waitstatus == 0u)
             {
                 int absx = Module1.abs(x2 - x);
-                int absy = Module1.abs(cpy - y);
+                int absy = Module1.abs(y2 - y);
                 // A drag smaller than 5 pixels on either axis counts as a click and tracks a point
                 // instead of a rectangle.
                 if (absx >= 5 && absy >= 5)
                 {
-                    Module1.setTrackedRect(this.m_pScreenshotTools, x, y, x2, cpy);
+                    Module1.setTrackedRect(this.m_pScreenshotTools, x, y, x2, y2);
                 }
                 else
                 {
@@ -718,14 +718,14 @@ namespace ValneRel2
         
         private void UIPlaybackDlg1_ComboResolutionChanged(object sender, SimpleEventArgs e)
         {
-            int nParam = (int)e.nParam1;
-            if (nParam == 0)
+            int nComboIdx = (int)e.nParam1;
+            if (nComboIdx == 0)
             {
                 this.m_nCurrentResolution = 0;
             }
             else
             {
-                if (nParam == 1)
+                if (nComboIdx == 1)
                 {
                     this.m_nCurrentResolution = 1;
                 }
@@ -748,9 +748,9 @@ namespace ValneRel2
         {
             if (this.m_bHourglassAutoHide)
             {
-                uint tc = Module1.GetTickCount();
+                uint nTickCount = Module1.GetTickCount();
                 // On expiry the hourglass is hidden and the cursor is put back to the default.
-                if (tc >= this.m_nHourglassAutoHideTime)
+                if (nTickCount >= this.m_nHourglassAutoHideTime)
                 {
                     this.m_bHourglassAutoHide = false;
                     this.HideHourglass();
@@ -762,9 +762,9 @@ namespace ValneRel2
         {
         }
 
-        protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool b)
+        protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
-            if (b)
+            if (disposing)
             {
                 try
                 {

@@ -31,7 +31,7 @@ namespace ValneRel2
 		/// </summary>
 		public ServerSetupForm()
 		{
-			bool disposing = false;
+			bool bConstructed = false;
 			try
 			{
 				this.InitializeComponent();
@@ -42,11 +42,11 @@ namespace ValneRel2
 				m_bLocalOrRemote = false;
 				// Default port, kept until SetOriginalConfig supplies the server's own.
 				m_nPort = 9393;
-				disposing = true;
+				bConstructed = true;
 			}
 			finally
 			{
-				if (!disposing)
+				if (!bConstructed)
 				{
 					base.Dispose(true);
 				}
@@ -120,12 +120,12 @@ namespace ValneRel2
 
 		protected void LoadOemSkin()
 		{
-			string text = null;
+			string sWindowTitle = null;
 			string captionsPath = null;
 			captionsPath = m_sInstalledPath + "\\Captions";
-			text = "";
-			CGlobalUtils.ReadIniFileS(ref text, "LABELS", "LB_SERVER_WINDOW_TITLE", "Servers Configuration", captionsPath, "ClientSetup.ini");
-			this.Text = text;
+			sWindowTitle = "";
+			CGlobalUtils.ReadIniFileS(ref sWindowTitle, "LABELS", "LB_SERVER_WINDOW_TITLE", "Servers Configuration", captionsPath, "ClientSetup.ini");
+			this.Text = sWindowTitle;
 			UIServerSetupDlg.LoadOemSkin(m_sInstalledPath);
 		}
 
