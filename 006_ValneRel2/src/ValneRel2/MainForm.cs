@@ -27,7 +27,7 @@ namespace ValneRel2
 		private NativeWindowHandle** m_phSmallVideoWnd;
 		private int m_nCurrentViewMode;
 		private int m_nCurrentCamIdx;
-		private int m_nAutoLogonGroup;
+		private int m_nAutoLogonListIdx;
 		private int m_nInterfaceMode;
 		private bool m_bInConfigDialog;
 		private bool m_bClosing;
@@ -39,10 +39,10 @@ namespace ValneRel2
 		private int m_nInterfaceThreadEventNo;
 		private SByte* m_pMsgConfigInUse1;
 		private SByte* m_pMsgConfigInUse2;
-		private SByte* m_oMsgWizardReexecute1;
-		private SByte* m_oMsgWizardReexecute2;
-		private SByte* m_oMsgInvalidBridgeCam1;
-		private SByte* m_oMsgInvalidBridgeCam2;
+		private SByte* m_pMsgWizardReexecute1;
+		private SByte* m_pMsgWizardReexecute2;
+		private SByte* m_pMsgInvalidBridgeCam1;
+		private SByte* m_pMsgInvalidBridgeCam2;
 		private System.Threading.Mutex m_pMutex;
 		private CNotifyCallback* m_pNotifyCallback;
 
@@ -68,11 +68,7 @@ namespace ValneRel2
 			Module1.CoUninitialize();
 			if (this.components != null)
 			{
-				System.IDisposable b = this.components;
-				if (b != null)
-				{
-					b.Dispose();
-				}
+				this.components.Dispose();
 			}
 		}
 
@@ -542,8 +538,8 @@ namespace ValneRel2
 
 		private void UIMainDlg_PtzAbsolutePositionning(object sender, SimpleEventArgs e)
 		{
-			float fPanPos = (float)e.nParam1;
-			float fTiltPos = (float)e.nParam2;
+			float fPanPos = e.nParam1;
+			float fTiltPos = e.nParam2;
 			// The three flags select pan and tilt only, so the zoom argument of 0 is not applied.
 			Module1.ControlPanTiltZoom(m_pMultiServerInstance, m_nCurrentCamIdx, fPanPos, fTiltPos, 
 				0, true, true, false);
