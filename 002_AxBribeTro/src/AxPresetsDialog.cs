@@ -533,7 +533,7 @@ namespace AxBribeTro
             {
                 throw new AxHost.InvalidActiveXStateException("GetVideoWnd", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = ((int)(this.ocx.GetVideoWnd()));
+            int returnValue = this.ocx.GetVideoWnd();
             return returnValue;
         }
         
@@ -547,7 +547,7 @@ namespace AxBribeTro
             {
                 throw new AxHost.InvalidActiveXStateException("GetPresetCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = ((int)(this.ocx.GetPresetCount()));
+            int returnValue = this.ocx.GetPresetCount();
             return returnValue;
         }
         
@@ -561,7 +561,7 @@ namespace AxBribeTro
             {
                 throw new AxHost.InvalidActiveXStateException("GetPresetName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ((bool)(this.ocx.GetPresetName(index, ref name)));
+            bool returnValue = this.ocx.GetPresetName(index, ref name);
             return returnValue;
         }
         
@@ -601,7 +601,7 @@ namespace AxBribeTro
             {
                 throw new AxHost.InvalidActiveXStateException("ShowMessageBox", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = ((bool)(this.ocx.ShowMessageBox(title, description, icon)));
+            bool returnValue = this.ocx.ShowMessageBox(title, description, icon);
             return returnValue;
         }
         
@@ -624,7 +624,7 @@ namespace AxBribeTro
             {
                 throw new AxHost.InvalidActiveXStateException("GetZoomLevel", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = ((int)(this.ocx.GetZoomLevel()));
+            int returnValue = this.ocx.GetZoomLevel();
             return returnValue;
         }
         

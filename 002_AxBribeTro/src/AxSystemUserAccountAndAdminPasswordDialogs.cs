@@ -237,7 +237,7 @@ namespace AxBribeTro {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetTcpPort", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            this.ocx.SetTcpPort(((int)(nPort)));
+            this.ocx.SetTcpPort(nPort);
         }
         
         public virtual int GetTcpPort() {
@@ -252,7 +252,7 @@ namespace AxBribeTro {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetUdpPort", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            this.ocx.SetUdpPort(((int)(nPort)));
+            this.ocx.SetUdpPort(nPort);
         }
         
         public virtual int GetUdpPort() {
@@ -271,7 +271,7 @@ namespace AxBribeTro {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowMessageBox", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.ShowMessageBox(title, description, ((int)(icon)));
+            bool retVal = this.ocx.ShowMessageBox(title, description, icon);
             return retVal;
         }
         
@@ -334,7 +334,7 @@ namespace AxBribeTro {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SelectAlarmDevice", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            this.ocx.SelectAlarmDevice(((int)(nDeviceNo)));
+            this.ocx.SelectAlarmDevice(nDeviceNo);
         }
         
         public virtual int GetAlarmDevice() {
@@ -803,7 +803,7 @@ namespace AxBribeTro {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowMessageBox", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.ShowMessageBox(title, description, ((int)(icon)));
+            bool retVal = this.ocx.ShowMessageBox(title, description, icon);
             return retVal;
         }
         
