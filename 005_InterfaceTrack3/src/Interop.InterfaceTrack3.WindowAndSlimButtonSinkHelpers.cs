@@ -50,7 +50,7 @@ public sealed class __EventLogWnd_SinkHelper : __EventLogWnd
 
 
 
-    public void EventSelected(int a)
+    public void EventSelected(int nEventTimeInSeconds)
 
     {
 
@@ -60,7 +60,7 @@ public sealed class __EventLogWnd_SinkHelper : __EventLogWnd
 
             // The field is public and may be replaced between the null check and the call; a
             // handler cleared on another thread in that gap would make this call throw.
-            m_EventSelectedDelegate(a);
+            m_EventSelectedDelegate(nEventTimeInSeconds);
 
         }
 
@@ -474,7 +474,7 @@ public sealed class __BorderLessWnd_SinkHelper : __BorderLessWnd
 
 
 
-    public void WindowRightClick2(int a, int b, int c, int d)
+    public void WindowRightClick2(int x1, int y1, int Width, int Height)
 
     {
 
@@ -483,7 +483,7 @@ public sealed class __BorderLessWnd_SinkHelper : __BorderLessWnd
         {
 
             // The four values are passed on unchanged and in the same order as received.
-            m_WindowRightClick2Delegate(a, b, c, d);
+            m_WindowRightClick2Delegate(x1, y1, Width, Height);
 
         }
 
@@ -509,7 +509,7 @@ public sealed class __BorderLessWnd_SinkHelper : __BorderLessWnd
 
 
 
-    public void WindowDblClick(int a, int b, int c, int d)
+    public void WindowDblClick(int x1, int y1, int Width, int Height)
 
     {
 
@@ -517,7 +517,7 @@ public sealed class __BorderLessWnd_SinkHelper : __BorderLessWnd
 
         {
 
-            m_WindowDblClickDelegate(a, b, c, d);
+            m_WindowDblClickDelegate(x1, y1, Width, Height);
 
         }
 
@@ -577,7 +577,7 @@ public sealed class __BorderLessWnd_SinkHelper : __BorderLessWnd
 
 
 
-    public void WindowRectDrawn(int a, int b, int c, int d, int e, int f)
+    public void WindowRectDrawn(int x1, int y1, int X2, int Y2, int Width, int Height)
 
     {
 
@@ -587,7 +587,7 @@ public sealed class __BorderLessWnd_SinkHelper : __BorderLessWnd
 
             // All six values are passed on in the order received; this helper does not check or
             // reorder them.
-            m_WindowRectDrawnDelegate(a, b, c, d, e, f);
+            m_WindowRectDrawnDelegate(x1, y1, X2, Y2, Width, Height);
 
         }
 
@@ -613,7 +613,7 @@ public sealed class __BorderLessWnd_SinkHelper : __BorderLessWnd
 
 
 
-    public void MouseDown(ref short a, ref short b, ref float c, ref float d)
+    public void MouseDown(ref short Button, ref short Shift, ref float X, ref float Y)
 
     {
 
@@ -622,8 +622,8 @@ public sealed class __BorderLessWnd_SinkHelper : __BorderLessWnd
         {
 
             // The handler receives the same ref locations the native caller passed, so any value
-            // it assigns to a, b, c or d is what the caller sees once this method returns.
-            m_MouseDownDelegate(ref a, ref b, ref c, ref d);
+            // it assigns to Button, Shift, X or Y is what the caller sees once this method returns.
+            m_MouseDownDelegate(ref Button, ref Shift, ref X, ref Y);
 
         }
 
@@ -649,7 +649,7 @@ public sealed class __BorderLessWnd_SinkHelper : __BorderLessWnd
 
 
 
-    public void MouseMove(ref short a, ref short b, ref float c, ref float d)
+    public void MouseMove(ref short Button, ref short Shift, ref float X, ref float Y)
 
     {
 
@@ -659,7 +659,7 @@ public sealed class __BorderLessWnd_SinkHelper : __BorderLessWnd
 
             // Values the handler writes through these ref parameters go back to the native caller
             // as it is notified of each move.
-            m_MouseMoveDelegate(ref a, ref b, ref c, ref d);
+            m_MouseMoveDelegate(ref Button, ref Shift, ref X, ref Y);
 
         }
 
@@ -685,7 +685,7 @@ public sealed class __BorderLessWnd_SinkHelper : __BorderLessWnd
 
 
 
-    public void MouseUp(ref short a, ref short b, ref float c, ref float d)
+    public void MouseUp(ref short Button, ref short Shift, ref float X, ref float Y)
 
     {
 
@@ -695,7 +695,7 @@ public sealed class __BorderLessWnd_SinkHelper : __BorderLessWnd
 
             // As with MouseDown and MouseMove, changes the handler makes to the arguments flow
             // back to the caller.
-            m_MouseUpDelegate(ref a, ref b, ref c, ref d);
+            m_MouseUpDelegate(ref Button, ref Shift, ref X, ref Y);
 
         }
 

@@ -52,20 +52,20 @@ namespace InterfaceTrack3
         /// The four integers are passed to the handler unchanged and in the same order; no meaning
         /// is assigned to them here.
         /// </summary>
-        public void WindowRightClick2(int a, int b, int c, int d)
+        public void WindowRightClick2(int x1, int y1, int Width, int Height)
         {
             if (this.m_WindowRightClick2Delegate != null)
             {
-                this.m_WindowRightClick2Delegate(a, b, c, d);
+                this.m_WindowRightClick2Delegate(x1, y1, Width, Height);
                 return;
             }
         }
 
-        public void WindowDblClick(int a, int b, int c, int d)
+        public void WindowDblClick(int x1, int y1, int Width, int Height)
         {
             if (this.m_WindowDblClickDelegate != null)
             {
-                this.m_WindowDblClickDelegate(a, b, c, d);
+                this.m_WindowDblClickDelegate(x1, y1, Width, Height);
                 return;
             }
         }
@@ -82,11 +82,11 @@ namespace InterfaceTrack3
         /// <summary>
         /// Six integers are forwarded unchanged, in order, to the rectangle-drawn handler.
         /// </summary>
-        public void WindowRectDrawn(int a, int b, int c, int d, int e, int f)
+        public void WindowRectDrawn(int x1, int y1, int X2, int Y2, int Width, int Height)
         {
             if (this.m_WindowRectDrawnDelegate != null)
             {
-                this.m_WindowRectDrawnDelegate(a, b, c, d, e, f);
+                this.m_WindowRectDrawnDelegate(x1, y1, X2, Y2, Width, Height);
                 return;
             }
         }
