@@ -118,8 +118,8 @@ namespace AxBribeTro
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowMessageBox", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool e = this.ocx.ShowMessageBox(title, description, icon);
-            return e;
+            bool retVal = this.ocx.ShowMessageBox(title, description, icon);
+            return retVal;
         }
         
         /// <summary>
