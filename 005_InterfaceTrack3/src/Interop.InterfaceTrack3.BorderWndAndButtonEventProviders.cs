@@ -30,7 +30,7 @@ namespace InterfaceTrack3
 			// A failing HRESULT is thrown as an exception before m_ConnectionPoint is assigned.
 			// The provider stays unconnected, and the next add calls Init again.
 			m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmpConnectionPoint);
-			this.m_ConnectionPoint = (IConnectionPoint) tmpConnectionPoint;
+			this.m_ConnectionPoint = tmpConnectionPoint;
 			// A fresh list is created on every connect, because removing the last handler drops
 			// the old list.
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -477,7 +477,7 @@ namespace InterfaceTrack3
             // one.
             Guid g = new Guid( 0xe172b9ae, 0xb5c4, 0x4fe7, 0x9a, 0xc1, 0x5b, 0x86, 0xe1, 0x45, 0xd6, 0x16);
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmpConnectionPoint);
-            this.m_ConnectionPoint = (IConnectionPoint) tmpConnectionPoint;
+            this.m_ConnectionPoint = tmpConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
 
         }
@@ -561,7 +561,7 @@ namespace InterfaceTrack3
             // The IID of this button's event interface, distinct from the other providers.
             Guid g = new Guid( 0xa6eebb0d, 0xfbd4, 0x442c, 0xb4, 0x58, 0xc1, 0xd5, 0x0c, 0x2e, 0x7a, 0xcf);
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmpConnectionPoint);
-            this.m_ConnectionPoint = (IConnectionPoint) tmpConnectionPoint;
+            this.m_ConnectionPoint = tmpConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
 
         }
@@ -641,7 +641,7 @@ namespace InterfaceTrack3
             // The IID of this button's event interface, distinct from the other providers.
             Guid g = new Guid( 0x22c807b6, 0xae27, 0x46db, 0xb9, 0xf6, 0xb5, 0x62, 0x72, 0xa4, 0x43, 0xad);
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmpConnectionPoint);
-            this.m_ConnectionPoint = (IConnectionPoint) tmpConnectionPoint;
+            this.m_ConnectionPoint = tmpConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
 
         }

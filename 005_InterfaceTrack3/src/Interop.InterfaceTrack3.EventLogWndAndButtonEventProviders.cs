@@ -21,7 +21,7 @@ namespace InterfaceTrack3
 				197, 239, 48, 55, 90, 47, 142, 71, 152, 138, 125, 73, 31, 148, 151, 135
 			});
 			m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out tempConnectionPoint);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) tempConnectionPoint;
+			m_ConnectionPoint = tempConnectionPoint;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 		public event __EventLogWnd_EventSelectedEventHandler EventSelected { add
@@ -112,7 +112,7 @@ namespace InterfaceTrack3
 				115, 22, 163, 13, 35, 136, 231, 66, 135, 83, 101, 45, 99, 11, 66, 231
 			});
 			m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out tempConnectionPoint);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) tempConnectionPoint;
+			m_ConnectionPoint = tempConnectionPoint;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 		public event __TinySlimButton_ButtonClickedEventHandler ButtonClicked { add
@@ -184,7 +184,7 @@ namespace InterfaceTrack3
 				125, 194, 199, 121, 252, 128, 114, 75, 135, 46, 195, 224, 227, 86, 238, 24
 			});
 			m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out tempConnectionPoint);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) tempConnectionPoint;
+			m_ConnectionPoint = tempConnectionPoint;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 		/// <summary>

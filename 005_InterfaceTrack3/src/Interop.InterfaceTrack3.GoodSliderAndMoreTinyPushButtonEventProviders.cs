@@ -36,7 +36,7 @@ namespace InterfaceTrack3
 			// A failed lookup throws, which leaves m_ConnectionPoint null so the next add tries
 			// again.
 			this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out pp);
-			this.m_ConnectionPoint = (global::System.Runtime.InteropServices.ComTypes.IConnectionPoint)pp;
+			this.m_ConnectionPoint = pp;
 			this.m_aEventSinkHelpers = new global::System.Collections.ArrayList();
 		}
 
@@ -232,7 +232,7 @@ namespace InterfaceTrack3
 				159
 			});
 			this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out pp);
-			this.m_ConnectionPoint = (global::System.Runtime.InteropServices.ComTypes.IConnectionPoint)pp;
+			this.m_ConnectionPoint = pp;
 			this.m_aEventSinkHelpers = new global::System.Collections.ArrayList();
 		}
 

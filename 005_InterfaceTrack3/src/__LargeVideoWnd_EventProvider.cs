@@ -44,7 +44,7 @@ namespace InterfaceTrack3
             // Asks the container for the connection point of the event interface with this IID.
             // Init always runs under the caller's lock.
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out cp);
-            m_ConnectionPoint = (IConnectionPoint)cp;
+            m_ConnectionPoint = cp;
             // Created together with the connection point and dropped together with it in the
             // remove methods, so the two are null or non-null at the same time.
             m_aEventSinkHelpers = new ArrayList();

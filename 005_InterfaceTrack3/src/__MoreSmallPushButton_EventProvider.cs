@@ -11,7 +11,7 @@ namespace InterfaceTrack3
 			global::System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
 			global::System.Guid eventsId = new global::System.Guid(new byte[] { 0x4D, 0x1B, 0x4D, 0xD0, 0x69, 0xCA, 0x9B, 0x4F, 0x9F, 0x18, 0xA1, 0x20, 0x0A, 0x9D, 0xBB, 0x0A });
 			this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsId, out tempConnectionPoint);
-			this.m_ConnectionPoint = (global::System.Runtime.InteropServices.ComTypes.IConnectionPoint)tempConnectionPoint;
+			this.m_ConnectionPoint = tempConnectionPoint;
 			this.m_aEventSinkHelpers = new global::System.Collections.ArrayList();
 		}
 		public event global::InterfaceTrack3.__MoreSmallPushButton_ButtonClickedEventHandler ButtonClicked { add
