@@ -12,7 +12,7 @@ namespace ValneRel2
 	{
 		/// <summary>
 		/// Captions of the connection status numbers that the connection manager records
-		/// (Module1.cpp.cs Connect/Disconnect, Module1.3.cs): 4, 5 and 6 stand for the server's
+		/// (Module1.MultiServer.cs Connect/Disconnect, Module1.ConfigAndConnection.cs): 4, 5 and 6 stand for the server's
 		/// refusal codes 101, 102 and 103.
 		/// </summary>
 		private static readonly string[] m_oStatusCaptions = new string[] {
@@ -455,7 +455,7 @@ namespace ValneRel2
 		}
 
 		/// <summary>
-		/// The buttons follow IsDialogPermitted (module1.7.cs): 1 General, 2 Zone (detection
+		/// The buttons follow IsDialogPermitted (Module1.Permissions.cs): 1 General, 2 Zone (detection
 		/// mask), 3 Preset, 4 Tour, 5 Alarm, 6 Profile, 7 Bridge, 8 Schedule, 9 System,
 		/// 10 Recording, 11 Camera; 12 (cameras with flag 256) is taken for playback and 13 (any
 		/// camera that may be viewed) for the event log.
