@@ -1,5 +1,5 @@
 // The six sink helpers of MyRemoteInterface.cs (moved here unchanged); they implement the source
-// interfaces built from __GoodSlider.cs, Interop.BribeTro.85.cs, __EmailSettingsDialog.cs and OneTrakEventSource.cs.
+// interfaces built from __GoodSlider.cs, ClassAndSourceInterfaces.WizardDialog-AlarmDialog2.cs, __EmailSettingsDialog.cs and OneTrakEventSource.cs.
 using System.Runtime.InteropServices;
 
 namespace BribeTro
