@@ -37,7 +37,7 @@ namespace BribeTro
             // m_ConnectionPoint is assigned. The provider then stays uninitialized and the next
             // add tries again.
             m_ConnectionPointContainer.FindConnectionPoint(ref guid, out connectionPoint);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)connectionPoint;
+            m_ConnectionPoint = connectionPoint;
             // A fresh list on every Init pairs with the remove methods setting it to null when the
             // last sink goes, so a later add never sees stale helpers.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -854,7 +854,7 @@ namespace BribeTro
             guid = new System.Guid(guidBytes);
             // A failure here throws before m_ConnectionPoint is set, so the next add retries.
             m_ConnectionPointContainer.FindConnectionPoint(ref guid, out connectionPoint);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)connectionPoint;
+            m_ConnectionPoint = connectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
             return;
         }
@@ -998,7 +998,7 @@ namespace BribeTro
             guid = new System.Guid(guidBytes);
             // A failure here throws before m_ConnectionPoint is set, so the next add retries.
             m_ConnectionPointContainer.FindConnectionPoint(ref guid, out connectionPoint);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)connectionPoint;
+            m_ConnectionPoint = connectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
             return;
         }

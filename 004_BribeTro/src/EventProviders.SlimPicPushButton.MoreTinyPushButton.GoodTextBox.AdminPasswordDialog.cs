@@ -24,7 +24,7 @@ namespace BribeTro
             System.Guid eventGuid = new System.Guid(new byte[]
             { 0xbc,0x4d,0x26,0xab,0x39,0x43,0x8b,0x47,0xa8,0xb8,0x51,0x72,0x32,0x2d,0xf3,0x7b});
             m_ConnectionPointContainer.FindConnectionPoint(ref eventGuid, out tempObject);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tempObject;
+            m_ConnectionPoint = tempObject;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -198,7 +198,7 @@ namespace BribeTro
             // The connection point is looked up only on the first add after construction or after
             // a full unsubscribe.
             m_ConnectionPointContainer.FindConnectionPoint(ref eventGuid, out tempObject);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tempObject;
+            m_ConnectionPoint = tempObject;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -345,7 +345,7 @@ namespace BribeTro
             System.Guid eventGuid = new System.Guid(new byte[]
             { 0xfa,0x82,0x3a,0xab,0x96,0x1b,0x07,0x4a,0x8c,0xca,0x9b,0x48,0xd9,0x21,0xe4,0xd7});
             m_ConnectionPointContainer.FindConnectionPoint(ref eventGuid, out tempObject);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tempObject;
+            m_ConnectionPoint = tempObject;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -548,7 +548,7 @@ namespace BribeTro
             System.Guid eventGuid = new System.Guid(new byte[]
             { 0xfd,0xfe,0xb5,0xba,0x99,0x93,0xed,0x45,0xab,0x38,0x45,0x38,0x2b,0x7a,0x50,0x7f});
             m_ConnectionPointContainer.FindConnectionPoint(ref eventGuid, out tempObject);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tempObject;
+            m_ConnectionPoint = tempObject;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 

@@ -55,7 +55,7 @@ namespace BribeTro
                 124
             });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref id, out pCP);
-            this.m_ConnectionPoint = ((IConnectionPoint)(pCP));
+            this.m_ConnectionPoint = pCP;
             // A new list is made on each Init, so helpers from a connection that was released are
             // never carried over into the new one.
             this.m_aEventSinkHelpers = new ArrayList();
@@ -130,7 +130,7 @@ namespace BribeTro
                             // different delegate instance for the same method on the same object
                             // also matches.
                             if (((sinkHelper.m_ButtonAcceptDelegate != null) 
-                                        && (sinkHelper.m_ButtonAcceptDelegate.Equals(((object)(handler))) == true)))
+                                        && (sinkHelper.m_ButtonAcceptDelegate.Equals(handler) == true)))
                             {
                                 // The method returns right after removing, so the index shift
                                 // caused by RemoveAt never affects the loop.
@@ -213,7 +213,7 @@ namespace BribeTro
                         {
                             sinkHelper = ((__SystemDialog_SinkHelper)(this.m_aEventSinkHelpers[i]));
                             if (((sinkHelper.m_ButtonCancelDelegate != null) 
-                                        && (sinkHelper.m_ButtonCancelDelegate.Equals(((object)(handler))) == true)))
+                                        && (sinkHelper.m_ButtonCancelDelegate.Equals(handler) == true)))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(i);
                                 this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -286,7 +286,7 @@ namespace BribeTro
                         {
                             sinkHelper = ((__SystemDialog_SinkHelper)(this.m_aEventSinkHelpers[i]));
                             if (((sinkHelper.m_ButtonAddUserDelegate != null) 
-                                        && (sinkHelper.m_ButtonAddUserDelegate.Equals(((object)(handler))) == true)))
+                                        && (sinkHelper.m_ButtonAddUserDelegate.Equals(handler) == true)))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(i);
                                 this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -359,7 +359,7 @@ namespace BribeTro
                         {
                             sinkHelper = ((__SystemDialog_SinkHelper)(this.m_aEventSinkHelpers[i]));
                             if (((sinkHelper.m_ButtonModifyUserDelegate != null) 
-                                        && (sinkHelper.m_ButtonModifyUserDelegate.Equals(((object)(handler))) == true)))
+                                        && (sinkHelper.m_ButtonModifyUserDelegate.Equals(handler) == true)))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(i);
                                 this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -432,7 +432,7 @@ namespace BribeTro
                         {
                             sinkHelper = ((__SystemDialog_SinkHelper)(this.m_aEventSinkHelpers[i]));
                             if (((sinkHelper.m_ButtonDeleteUserDelegate != null) 
-                                        && (sinkHelper.m_ButtonDeleteUserDelegate.Equals(((object)(handler))) == true)))
+                                        && (sinkHelper.m_ButtonDeleteUserDelegate.Equals(handler) == true)))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(i);
                                 this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -505,7 +505,7 @@ namespace BribeTro
                         {
                             sinkHelper = ((__SystemDialog_SinkHelper)(this.m_aEventSinkHelpers[i]));
                             if (((sinkHelper.m_ButtonActivateDelegate != null) 
-                                        && (sinkHelper.m_ButtonActivateDelegate.Equals(((object)(handler))) == true)))
+                                        && (sinkHelper.m_ButtonActivateDelegate.Equals(handler) == true)))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(i);
                                 this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -578,7 +578,7 @@ namespace BribeTro
                         {
                             sinkHelper = ((__SystemDialog_SinkHelper)(this.m_aEventSinkHelpers[i]));
                             if (((sinkHelper.m_ButtonRemoveDelegate != null) 
-                                        && (sinkHelper.m_ButtonRemoveDelegate.Equals(((object)(handler))) == true)))
+                                        && (sinkHelper.m_ButtonRemoveDelegate.Equals(handler) == true)))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(i);
                                 this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -651,7 +651,7 @@ namespace BribeTro
                         {
                             sinkHelper = ((__SystemDialog_SinkHelper)(this.m_aEventSinkHelpers[i]));
                             if (((sinkHelper.m_ButtonFtpSettingsDelegate != null) 
-                                        && (sinkHelper.m_ButtonFtpSettingsDelegate.Equals(((object)(handler))) == true)))
+                                        && (sinkHelper.m_ButtonFtpSettingsDelegate.Equals(handler) == true)))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(i);
                                 this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -724,7 +724,7 @@ namespace BribeTro
                         {
                             sinkHelper = ((__SystemDialog_SinkHelper)(this.m_aEventSinkHelpers[i]));
                             if (((sinkHelper.m_ButtonEmailSettingsDelegate != null) 
-                                        && (sinkHelper.m_ButtonEmailSettingsDelegate.Equals(((object)(handler))) == true)))
+                                        && (sinkHelper.m_ButtonEmailSettingsDelegate.Equals(handler) == true)))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(i);
                                 this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -797,7 +797,7 @@ namespace BribeTro
                         {
                             sinkHelper = ((__SystemDialog_SinkHelper)(this.m_aEventSinkHelpers[i]));
                             if (((sinkHelper.m_ButtonLicenseSettingsDelegate != null) 
-                                        && (sinkHelper.m_ButtonLicenseSettingsDelegate.Equals(((object)(handler))) == true)))
+                                        && (sinkHelper.m_ButtonLicenseSettingsDelegate.Equals(handler) == true)))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(i);
                                 this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -870,7 +870,7 @@ namespace BribeTro
                         {
                             sinkHelper = ((__SystemDialog_SinkHelper)(this.m_aEventSinkHelpers[i]));
                             if (((sinkHelper.m_ButtonWizardDelegate != null) 
-                                        && (sinkHelper.m_ButtonWizardDelegate.Equals(((object)(handler))) == true)))
+                                        && (sinkHelper.m_ButtonWizardDelegate.Equals(handler) == true)))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(i);
                                 this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -953,7 +953,7 @@ namespace BribeTro
                 17
             });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref id, out pCP);
-            this.m_ConnectionPoint = ((IConnectionPoint)(pCP));
+            this.m_ConnectionPoint = pCP;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -1010,7 +1010,7 @@ namespace BribeTro
                         {
                             sinkHelper = ((__EditGridZones_SinkHelper)(this.m_aEventSinkHelpers[i]));
                             if (((sinkHelper.m_SelChangeDelegate != null) 
-                                        && (sinkHelper.m_SelChangeDelegate.Equals(((object)(handler))) == true)))
+                                        && (sinkHelper.m_SelChangeDelegate.Equals(handler) == true)))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(i);
                                 this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);

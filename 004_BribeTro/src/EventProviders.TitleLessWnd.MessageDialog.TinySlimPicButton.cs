@@ -50,7 +50,7 @@ namespace BribeTro
             // A failing lookup surfaces as an exception before either field is assigned.
             // m_ConnectionPoint then stays null and the next add retries the lookup.
             m_ConnectionPointContainer.FindConnectionPoint(ref eventGuid, out cp);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(cp));
+            this.m_ConnectionPoint = cp;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -78,13 +78,13 @@ namespace BribeTro
                     int cookie = 0;
                     // If Advise throws, the helper is never listed, so remove cannot later
                     // unadvise a cookie that was never granted.
-                    this.m_ConnectionPoint.Advise(((object)(sinkHelper)), out cookie);
+                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                     // The cookie is the only handle Unadvise accepts for this exact sink.
                     sinkHelper.m_dwCookie = cookie;
                     // Only this event's delegate field is set on the helper. The remove loops rely
                     // on the other delegate fields staying null.
                     sinkHelper.m_WindowClickDelegate = value;
-                    this.m_aEventSinkHelpers.Add(((object)(sinkHelper)));
+                    this.m_aEventSinkHelpers.Add(sinkHelper);
                 }
                 finally {
                     // Runs even when Advise or Init throws, so a COM failure never leaves the lock
@@ -124,7 +124,7 @@ namespace BribeTro
                                         }
                                         // Last subscriber gone: the runtime wrapper's reference to
                                         // the connection point is dropped.
-                                        System.Runtime.InteropServices.Marshal.ReleaseComObject(((object)(this.m_ConnectionPoint)));
+                                        System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                         // Both fields are cleared together so the next add runs
                                         // Init and builds a new list.
                                         this.m_ConnectionPoint = null;
@@ -158,10 +158,10 @@ namespace BribeTro
                     BribeTro.__TitleLessWnd_SinkHelper sinkHelper = default;
                     sinkHelper = new BribeTro.__TitleLessWnd_SinkHelper();
                     int cookie = 0;
-                    this.m_ConnectionPoint.Advise(((object)(sinkHelper)), out cookie);
+                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                     sinkHelper.m_dwCookie = cookie;
                     sinkHelper.m_WindowRightClickDelegate = value;
-                    this.m_aEventSinkHelpers.Add(((object)(sinkHelper)));
+                    this.m_aEventSinkHelpers.Add(sinkHelper);
                 }
                 finally {
                     System.Threading.Monitor.Exit(this);
@@ -185,7 +185,7 @@ namespace BribeTro
                                         if ((count > 1)) {
                                             break;
                                         }
-                                        System.Runtime.InteropServices.Marshal.ReleaseComObject(((object)(this.m_ConnectionPoint)));
+                                        System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                         this.m_ConnectionPoint = null;
                                         this.m_aEventSinkHelpers = null;
                                         break;
@@ -216,10 +216,10 @@ namespace BribeTro
                     BribeTro.__TitleLessWnd_SinkHelper sinkHelper = default;
                     sinkHelper = new BribeTro.__TitleLessWnd_SinkHelper();
                     int cookie = 0;
-                    this.m_ConnectionPoint.Advise(((object)(sinkHelper)), out cookie);
+                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                     sinkHelper.m_dwCookie = cookie;
                     sinkHelper.m_WindowRightClick2Delegate = value;
-                    this.m_aEventSinkHelpers.Add(((object)(sinkHelper)));
+                    this.m_aEventSinkHelpers.Add(sinkHelper);
                 }
                 finally {
                     System.Threading.Monitor.Exit(this);
@@ -242,7 +242,7 @@ namespace BribeTro
                                         if ((count > 1)) {
                                             break;
                                         }
-                                        System.Runtime.InteropServices.Marshal.ReleaseComObject(((object)(this.m_ConnectionPoint)));
+                                        System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                         this.m_ConnectionPoint = null;
                                         this.m_aEventSinkHelpers = null;
                                         break;
@@ -273,10 +273,10 @@ namespace BribeTro
                     BribeTro.__TitleLessWnd_SinkHelper sinkHelper = default;
                     sinkHelper = new BribeTro.__TitleLessWnd_SinkHelper();
                     int cookie = 0;
-                    this.m_ConnectionPoint.Advise(((object)(sinkHelper)), out cookie);
+                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                     sinkHelper.m_dwCookie = cookie;
                     sinkHelper.m_WindowDblClickDelegate = value;
-                    this.m_aEventSinkHelpers.Add(((object)(sinkHelper)));
+                    this.m_aEventSinkHelpers.Add(sinkHelper);
                 }
                 finally {
                     System.Threading.Monitor.Exit(this);
@@ -299,7 +299,7 @@ namespace BribeTro
                                         if ((count > 1)) {
                                             break;
                                         }
-                                        System.Runtime.InteropServices.Marshal.ReleaseComObject(((object)(this.m_ConnectionPoint)));
+                                        System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                         this.m_ConnectionPoint = null;
                                         this.m_aEventSinkHelpers = null;
                                         break;
@@ -330,10 +330,10 @@ namespace BribeTro
                     BribeTro.__TitleLessWnd_SinkHelper sinkHelper = default;
                     sinkHelper = new BribeTro.__TitleLessWnd_SinkHelper();
                     int cookie = 0;
-                    this.m_ConnectionPoint.Advise(((object)(sinkHelper)), out cookie);
+                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                     sinkHelper.m_dwCookie = cookie;
                     sinkHelper.m_WindowRectDrawnDelegate = value;
-                    this.m_aEventSinkHelpers.Add(((object)(sinkHelper)));
+                    this.m_aEventSinkHelpers.Add(sinkHelper);
                 }
                 finally {
                     System.Threading.Monitor.Exit(this);
@@ -356,7 +356,7 @@ namespace BribeTro
                                         if ((count > 1)) {
                                             break;
                                         }
-                                        System.Runtime.InteropServices.Marshal.ReleaseComObject(((object)(this.m_ConnectionPoint)));
+                                        System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                         this.m_ConnectionPoint = null;
                                         this.m_aEventSinkHelpers = null;
                                         break;
@@ -387,10 +387,10 @@ namespace BribeTro
                     BribeTro.__TitleLessWnd_SinkHelper sinkHelper = default;
                     sinkHelper = new BribeTro.__TitleLessWnd_SinkHelper();
                     int cookie = 0;
-                    this.m_ConnectionPoint.Advise(((object)(sinkHelper)), out cookie);
+                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                     sinkHelper.m_dwCookie = cookie;
                     sinkHelper.m_MouseDownDelegate = value;
-                    this.m_aEventSinkHelpers.Add(((object)(sinkHelper)));
+                    this.m_aEventSinkHelpers.Add(sinkHelper);
                 }
                 finally {
                     System.Threading.Monitor.Exit(this);
@@ -413,7 +413,7 @@ namespace BribeTro
                                         if ((count > 1)) {
                                             break;
                                         }
-                                        System.Runtime.InteropServices.Marshal.ReleaseComObject(((object)(this.m_ConnectionPoint)));
+                                        System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                         this.m_ConnectionPoint = null;
                                         this.m_aEventSinkHelpers = null;
                                         break;
@@ -444,10 +444,10 @@ namespace BribeTro
                     BribeTro.__TitleLessWnd_SinkHelper sinkHelper = default;
                     sinkHelper = new BribeTro.__TitleLessWnd_SinkHelper();
                     int cookie = 0;
-                    this.m_ConnectionPoint.Advise(((object)(sinkHelper)), out cookie);
+                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                     sinkHelper.m_dwCookie = cookie;
                     sinkHelper.m_MouseMoveDelegate = value;
-                    this.m_aEventSinkHelpers.Add(((object)(sinkHelper)));
+                    this.m_aEventSinkHelpers.Add(sinkHelper);
                 }
                 finally {
                     System.Threading.Monitor.Exit(this);
@@ -470,7 +470,7 @@ namespace BribeTro
                                         if ((count > 1)) {
                                             break;
                                         }
-                                        System.Runtime.InteropServices.Marshal.ReleaseComObject(((object)(this.m_ConnectionPoint)));
+                                        System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                         this.m_ConnectionPoint = null;
                                         this.m_aEventSinkHelpers = null;
                                         break;
@@ -501,10 +501,10 @@ namespace BribeTro
                     BribeTro.__TitleLessWnd_SinkHelper sinkHelper = default;
                     sinkHelper = new BribeTro.__TitleLessWnd_SinkHelper();
                     int cookie = 0;
-                    this.m_ConnectionPoint.Advise(((object)(sinkHelper)), out cookie);
+                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                     sinkHelper.m_dwCookie = cookie;
                     sinkHelper.m_MouseUpDelegate = value;
-                    this.m_aEventSinkHelpers.Add(((object)(sinkHelper)));
+                    this.m_aEventSinkHelpers.Add(sinkHelper);
                 }
                 finally {
                     System.Threading.Monitor.Exit(this);
@@ -527,7 +527,7 @@ namespace BribeTro
                                         if ((count > 1)) {
                                             break;
                                         }
-                                        System.Runtime.InteropServices.Marshal.ReleaseComObject(((object)(this.m_ConnectionPoint)));
+                                        System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                         this.m_ConnectionPoint = null;
                                         this.m_aEventSinkHelpers = null;
                                         break;
@@ -593,7 +593,7 @@ namespace BribeTro
                         135});
             // A failing lookup throws before m_ConnectionPoint is set, so it stays null.
             m_ConnectionPointContainer.FindConnectionPoint(ref eventGuid, out cp);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(cp));
+            this.m_ConnectionPoint = cp;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -642,7 +642,7 @@ namespace BribeTro
                         69});
             // Throws before either field is set, so a later add can retry the lookup.
             m_ConnectionPointContainer.FindConnectionPoint(ref eventGuid, out cp);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(cp));
+            this.m_ConnectionPoint = cp;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -664,10 +664,10 @@ namespace BribeTro
                     int cookie = 0;
                     // If Advise throws, the helper is not listed and the lock is still released in
                     // finally.
-                    this.m_ConnectionPoint.Advise(((object)(sinkHelper)), out cookie);
+                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                     sinkHelper.m_dwCookie = cookie;
                     sinkHelper.m_ButtonClickedDelegate = value;
-                    this.m_aEventSinkHelpers.Add(((object)(sinkHelper)));
+                    this.m_aEventSinkHelpers.Add(sinkHelper);
                 }
                 finally {
                     System.Threading.Monitor.Exit(this);
@@ -697,7 +697,7 @@ namespace BribeTro
                                         // Last subscriber removed: the connection point reference
                                         // is dropped, and both fields are reset so the next add
                                         // reconnects.
-                                        System.Runtime.InteropServices.Marshal.ReleaseComObject(((object)(this.m_ConnectionPoint)));
+                                        System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                         this.m_ConnectionPoint = null;
                                         this.m_aEventSinkHelpers = null;
                                         break;

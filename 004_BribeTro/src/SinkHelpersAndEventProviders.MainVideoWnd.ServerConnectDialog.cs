@@ -131,7 +131,7 @@ namespace BribeTro
 			// This ComTypes signature turns a failing HRESULT into an exception. Init then stops
 			// before the list is created, m_ConnectionPoint stays null, and the next add retries.
 			m_ConnectionPointContainer.FindConnectionPoint(ref m_uuid, out pCP);
-			m_ConnectionPoint = (IConnectionPoint)pCP;
+			m_ConnectionPoint = pCP;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 
@@ -579,7 +579,7 @@ namespace BribeTro
 			// dialog sink implements.
 			m_uuid = new Guid(new byte[] {59,45,250,33,130,79,215,65,183,144,222,106,64,164,86,72});
 			m_ConnectionPointContainer.FindConnectionPoint(ref m_uuid, out pCP);
-			m_ConnectionPoint = (IConnectionPoint)pCP;
+			m_ConnectionPoint = pCP;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 

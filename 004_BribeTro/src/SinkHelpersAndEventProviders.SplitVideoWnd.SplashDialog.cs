@@ -49,7 +49,7 @@ namespace BribeTro {
             // FindConnectionPoint is declared without PreserveSig, so a failing lookup throws.
             // m_ConnectionPoint then stays null and the next add tries again.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref g_IID, out pCP);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            this.m_ConnectionPoint = pCP;
             // A new empty list is created on every Init, which only runs while no connection point
             // is held.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -538,7 +538,7 @@ namespace BribeTro {
                         41});
             // A failing lookup throws. m_ConnectionPoint stays null, so the next add retries Init.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref g_IID, out pCP);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            this.m_ConnectionPoint = pCP;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         

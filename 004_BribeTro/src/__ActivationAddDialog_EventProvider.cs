@@ -31,7 +31,7 @@ namespace BribeTro
             // Id of the event interface requested from the container.
             Guid tmp_Guid = new Guid(new byte[] { 221, 77, 246, 6, 235, 93, 226, 66, 135, 84, 158, 37, 154, 162, 168, 197 });
             m_ConnectionPointContainer.FindConnectionPoint(ref tmp_Guid, out tmp_ConnectionPoint);
-            m_ConnectionPoint = (IConnectionPoint)tmp_ConnectionPoint;
+            m_ConnectionPoint = tmp_ConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         public event __ActivationAddDialog_ButtonActivateOnlineEventHandler ButtonActivateOnline { add

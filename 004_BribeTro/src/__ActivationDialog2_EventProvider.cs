@@ -40,7 +40,7 @@ namespace BribeTro {
             // Through the ComTypes interface a failing HRESULT surfaces as an exception, so a
             // dialog without this event interface makes the calling add throw.
             m_ConnectionPointContainer.FindConnectionPoint(ref iid, out tmpConnectionPoint);
-            this.m_ConnectionPoint = ((IConnectionPoint)(tmpConnectionPoint));
+            this.m_ConnectionPoint = tmpConnectionPoint;
             this.m_aEventSinkHelpers = new ArrayList();
         }
         

@@ -48,7 +48,7 @@ namespace BribeTro
             // If this throws, m_ConnectionPoint is left null and the next add of any event
             // retries.
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            m_ConnectionPoint = pCP;
             // Only reached while m_ConnectionPoint is null, which is also when the list is null.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }

@@ -22,7 +22,7 @@ namespace BribeTro {
                 // are assigned. m_ConnectionPoint then stays null, and the next add tries Init
                 // again.
                 m_ConnectionPointContainer.FindConnectionPoint(ref b, out a);
-                m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)a;
+                m_ConnectionPoint = a;
                 // The list is created only here and cleared only together with m_ConnectionPoint.
                 // In these methods the two are either both null or both set.
                 m_aEventSinkHelpers = new System.Collections.ArrayList();

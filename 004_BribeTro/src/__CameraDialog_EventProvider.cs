@@ -37,7 +37,7 @@ namespace BribeTro {
           // which the first three groups are little-endian. Any edit has to keep that order.
           Guid g = new Guid(new byte[] {0xb6,0xa1,0x91,0xde,0x9a,0x57,0x34,0x43,0x9a,0x4b,0x85,0xc6,0xc6,0x10,0xd6,0x34});
           m_ConnectionPointContainer.FindConnectionPoint(ref g, out pConnectionPoint);
-          m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pConnectionPoint;
+          m_ConnectionPoint = pConnectionPoint;
           // The list is created after the connection point is found, so a failed lookup above
           // leaves the list null as well.
           m_aEventSinkHelpers = new ArrayList();

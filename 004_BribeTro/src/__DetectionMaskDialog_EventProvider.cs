@@ -43,7 +43,7 @@ namespace BribeTro {
             // COMException from the interop call. m_ConnectionPoint then stays null and the list
             // is not created.
             m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out tempConnectionPoint);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) tempConnectionPoint;
+            m_ConnectionPoint = tempConnectionPoint;
             // A new list is created on each Init. The list that an earlier teardown set to null is
             // not reused.
             m_aEventSinkHelpers = new System.Collections.ArrayList();

@@ -24,7 +24,7 @@ namespace BribeTro
             // The connection point is looked up by this event interface id.
             Guid tmp_Guid = new Guid(new byte[] { 232, 178, 39, 29, 155, 49, 53, 74, 159, 235, 3, 2, 226, 77, 163, 214 });
             m_ConnectionPointContainer.FindConnectionPoint(ref tmp_Guid, out tmp_ConnectionPoint);
-            m_ConnectionPoint = (IConnectionPoint)tmp_ConnectionPoint;
+            m_ConnectionPoint = tmp_ConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         public __EditGridSmall_EventProvider(object pRCW)

@@ -22,7 +22,7 @@ namespace BribeTro
 			IConnectionPoint connectionPoint = null;
 			Guid guid = new Guid(0x487EF9F3u, 32888, 19276, 129, 107, 122, 196, 126, 0, 190, 9);
 			m_ConnectionPointContainer.FindConnectionPoint(ref guid, out connectionPoint);
-			m_ConnectionPoint = (IConnectionPoint)connectionPoint;
+			m_ConnectionPoint = connectionPoint;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 

@@ -25,7 +25,7 @@ namespace BribeTro
 			IConnectionPoint connectionPoint = null;
 			Guid guid = new Guid(0xBF40007Au, 47796, 18283, 186, 106, 79, 134, 171, 102, 253, 230);
 			m_ConnectionPointContainer.FindConnectionPoint(ref guid, out connectionPoint);
-			m_ConnectionPoint = (IConnectionPoint)connectionPoint;
+			m_ConnectionPoint = connectionPoint;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 

@@ -53,7 +53,7 @@ namespace BribeTro
             // unsupported interface throws here. m_ConnectionPoint then stays null and the next
             // add calls Init again.
             m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out tmp);
-            m_ConnectionPoint = (IConnectionPoint)tmp;
+            m_ConnectionPoint = tmp;
             // The list is created only after a connection point was found, so an add that reaches
             // Advise always has both fields set.
             m_aEventSinkHelpers = new ArrayList();

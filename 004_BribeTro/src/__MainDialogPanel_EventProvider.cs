@@ -34,7 +34,7 @@ namespace BribeTro
             // fields stay null. The add_ method that called Init then fails, and a later add_
             // retries the lookup.
             m_ConnectionPointContainer.FindConnectionPoint(ref tmp_guid, out tempConnectionPoint);
-            m_ConnectionPoint = (IConnectionPoint)tempConnectionPoint;
+            m_ConnectionPoint = tempConnectionPoint;
             // One list serves all events, because every add_ method advises a separate helper on
             // the same connection point.
             m_aEventSinkHelpers = new ArrayList();
@@ -111,7 +111,7 @@ namespace BribeTro
                             // point's runtime wrapper, and both fields go back to null. The next
                             // add_ method then runs Init again and starts a new list, while the
                             // container from the constructor is kept.
-                            Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                            Marshal.ReleaseComObject(m_ConnectionPoint);
                             // After ReleaseComObject the wrapper must not be called again. Nulling
                             // it here is what makes the next add_ method re-run Init instead of
                             // calling Advise on a released object.
@@ -173,7 +173,7 @@ namespace BribeTro
                         // every event, not just BtnOptions.
                         if (count <= 1)
                         {
-                            Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                            Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -224,7 +224,7 @@ namespace BribeTro
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                         if (count <= 1)
                         {
-                            Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                            Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -274,7 +274,7 @@ namespace BribeTro
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                         if (count <= 1)
                         {
-                            Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                            Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -324,7 +324,7 @@ namespace BribeTro
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                         if (count <= 1)
                         {
-                            Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                            Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -373,7 +373,7 @@ namespace BribeTro
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                         if (count <= 1)
                         {
-                            Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                            Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -424,7 +424,7 @@ namespace BribeTro
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                         if (count <= 1)
                         {
-                            Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                            Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -473,7 +473,7 @@ namespace BribeTro
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                         if (count <= 1)
                         {
-                            Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                            Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -523,7 +523,7 @@ namespace BribeTro
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                         if (count <= 1)
                         {
-                            Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                            Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -572,7 +572,7 @@ namespace BribeTro
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                         if (count <= 1)
                         {
-                            Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                            Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -622,7 +622,7 @@ namespace BribeTro
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                         if (count <= 1)
                         {
-                            Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                            Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -672,7 +672,7 @@ namespace BribeTro
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                         if (count <= 1)
                         {
-                            Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                            Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -721,7 +721,7 @@ namespace BribeTro
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                         if (count <= 1)
                         {
-                            Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                            Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -770,7 +770,7 @@ namespace BribeTro
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                         if (count <= 1)
                         {
-                            Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                            Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -819,7 +819,7 @@ namespace BribeTro
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                         if (count <= 1)
                         {
-                            Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                            Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -868,7 +868,7 @@ namespace BribeTro
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                         if (count <= 1)
                         {
-                            Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                            Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -918,7 +918,7 @@ namespace BribeTro
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                         if (count <= 1)
                         {
-                            Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                            Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -967,7 +967,7 @@ namespace BribeTro
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                         if (count <= 1)
                         {
-                            Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                            Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -1016,7 +1016,7 @@ namespace BribeTro
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                         if (count <= 1)
                         {
-                            Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                            Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -1065,7 +1065,7 @@ namespace BribeTro
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                         if (count <= 1)
                         {
-                            Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                            Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -1115,7 +1115,7 @@ namespace BribeTro
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                         if (count <= 1)
                         {
-                            Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                            Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -1164,7 +1164,7 @@ namespace BribeTro
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                         if (count <= 1)
                         {
-                            Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                            Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -1213,7 +1213,7 @@ namespace BribeTro
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                         if (count <= 1)
                         {
-                            Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                            Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -1263,7 +1263,7 @@ namespace BribeTro
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                         if (count <= 1)
                         {
-                            Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                            Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -1312,7 +1312,7 @@ namespace BribeTro
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                         if (count <= 1)
                         {
-                            Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                            Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -1362,7 +1362,7 @@ namespace BribeTro
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                         if (count <= 1)
                         {
-                            Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                            Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -1411,7 +1411,7 @@ namespace BribeTro
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                         if (count <= 1)
                         {
-                            Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                            Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -1460,7 +1460,7 @@ namespace BribeTro
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                         if (count <= 1)
                         {
-                            Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                            Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -1509,7 +1509,7 @@ namespace BribeTro
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                         if (count <= 1)
                         {
-                            Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                            Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -1559,7 +1559,7 @@ namespace BribeTro
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                         if (count <= 1)
                         {
-                            Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                            Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -1608,7 +1608,7 @@ namespace BribeTro
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                         if (count <= 1)
                         {
-                            Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                            Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -1657,7 +1657,7 @@ namespace BribeTro
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                         if (count <= 1)
                         {
-                            Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                            Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -1706,7 +1706,7 @@ namespace BribeTro
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                         if (count <= 1)
                         {
-                            Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                            Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -1756,7 +1756,7 @@ namespace BribeTro
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                         if (count <= 1)
                         {
-                            Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                            Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -1805,7 +1805,7 @@ namespace BribeTro
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                         if (count <= 1)
                         {
-                            Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                            Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -1854,7 +1854,7 @@ namespace BribeTro
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                         if (count <= 1)
                         {
-                            Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                            Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -1903,7 +1903,7 @@ namespace BribeTro
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                         if (count <= 1)
                         {
-                            Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                            Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -1953,7 +1953,7 @@ namespace BribeTro
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                         if (count <= 1)
                         {
-                            Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                            Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -2002,7 +2002,7 @@ namespace BribeTro
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                         if (count <= 1)
                         {
-                            Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                            Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -2051,7 +2051,7 @@ namespace BribeTro
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                         if (count <= 1)
                         {
-                            Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                            Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -2101,7 +2101,7 @@ namespace BribeTro
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                         if (count <= 1)
                         {
-                            Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                            Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -2150,7 +2150,7 @@ namespace BribeTro
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                         if (count <= 1)
                         {
-                            Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                            Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }
@@ -2200,7 +2200,7 @@ namespace BribeTro
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                         if (count <= 1)
                         {
-                            Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                            Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                         }

@@ -58,7 +58,7 @@ namespace BribeTro
             // If the lookup throws, neither field below is assigned. m_ConnectionPoint stays null,
             // so the next add tries Init again.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+            this.m_ConnectionPoint = tempConnectionPoint;
             // A fresh list pairs with the new connection point. Cookies from an earlier, released
             // connection point must not be kept.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -87,14 +87,14 @@ namespace BribeTro
                 int tempCookie = 0;
                 // If Advise throws, nothing below runs and the list is unchanged, so the list only
                 // ever holds helpers that received a cookie.
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 // The cookie is the only handle to this registration, and Unadvise in the matching
                 // remove needs it.
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_PTZStopZoomOutDelegate = handler;
                 // The list is the only record of live registrations. Both remove and the
                 // last-handler release work from it.
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
         }
         
@@ -172,11 +172,11 @@ namespace BribeTro
                 }
                 __MainDialog_SinkHelper tempSinkHelper = new __MainDialog_SinkHelper();
                 int tempCookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 // Only this field is set, so only remove_ZoomSliderChanged can find this helper.
                 tempSinkHelper.m_ZoomSliderChangedDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
         }
         
@@ -233,10 +233,10 @@ namespace BribeTro
                 }
                 __MainDialog_SinkHelper tempSinkHelper = new __MainDialog_SinkHelper();
                 int tempCookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_PtzAbsolutePositionningDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
         }
         
@@ -294,10 +294,10 @@ namespace BribeTro
                 }
                 __MainDialog_SinkHelper tempSinkHelper = new __MainDialog_SinkHelper();
                 int tempCookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_BtnManualDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
         }
         
@@ -354,10 +354,10 @@ namespace BribeTro
                 }
                 __MainDialog_SinkHelper tempSinkHelper = new __MainDialog_SinkHelper();
                 int tempCookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_ComboServerChangedDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
         }
         
@@ -414,10 +414,10 @@ namespace BribeTro
                 }
                 __MainDialog_SinkHelper tempSinkHelper = new __MainDialog_SinkHelper();
                 int tempCookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_CheckBoxRememberMeDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
         }
         
@@ -474,10 +474,10 @@ namespace BribeTro
                 }
                 __MainDialog_SinkHelper tempSinkHelper = new __MainDialog_SinkHelper();
                 int tempCookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_AlarmOutputClickedDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
         }
         
@@ -533,10 +533,10 @@ namespace BribeTro
                 }
                 __MainDialog_SinkHelper tempSinkHelper = new __MainDialog_SinkHelper();
                 int tempCookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_BtnRecordDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
         }
         
@@ -592,10 +592,10 @@ namespace BribeTro
                 }
                 __MainDialog_SinkHelper tempSinkHelper = new __MainDialog_SinkHelper();
                 int tempCookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_BtnPlaybackDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
         }
         
@@ -651,10 +651,10 @@ namespace BribeTro
                 }
                 __MainDialog_SinkHelper tempSinkHelper = new __MainDialog_SinkHelper();
                 int tempCookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_BtnAviPlaybackDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
         }
         
@@ -710,10 +710,10 @@ namespace BribeTro
                 }
                 __MainDialog_SinkHelper tempSinkHelper = new __MainDialog_SinkHelper();
                 int tempCookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_BtnStopRecordDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
         }
         
@@ -769,10 +769,10 @@ namespace BribeTro
                 }
                 __MainDialog_SinkHelper tempSinkHelper = new __MainDialog_SinkHelper();
                 int tempCookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_BtnStopPlaybackDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
         }
         
@@ -828,10 +828,10 @@ namespace BribeTro
                 }
                 __MainDialog_SinkHelper tempSinkHelper = new __MainDialog_SinkHelper();
                 int tempCookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_BtnCallPresetDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
         }
         
@@ -887,10 +887,10 @@ namespace BribeTro
                 }
                 __MainDialog_SinkHelper tempSinkHelper = new __MainDialog_SinkHelper();
                 int tempCookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_BtnOptionsDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
         }
         
@@ -946,10 +946,10 @@ namespace BribeTro
                 }
                 __MainDialog_SinkHelper tempSinkHelper = new __MainDialog_SinkHelper();
                 int tempCookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_BtnConnectServerDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
         }
         
@@ -1005,10 +1005,10 @@ namespace BribeTro
                 }
                 __MainDialog_SinkHelper tempSinkHelper = new __MainDialog_SinkHelper();
                 int tempCookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_BtnDisconnectServerDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
         }
         
@@ -1065,10 +1065,10 @@ namespace BribeTro
                 }
                 __MainDialog_SinkHelper tempSinkHelper = new __MainDialog_SinkHelper();
                 int tempCookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_ViewChangedDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
         }
         
@@ -1124,10 +1124,10 @@ namespace BribeTro
                 }
                 __MainDialog_SinkHelper tempSinkHelper = new __MainDialog_SinkHelper();
                 int tempCookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_WindowRectDrawBeginDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
         }
         
@@ -1183,10 +1183,10 @@ namespace BribeTro
                 }
                 __MainDialog_SinkHelper tempSinkHelper = new __MainDialog_SinkHelper();
                 int tempCookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_WindowRectDrawnDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
         }
         
@@ -1243,10 +1243,10 @@ namespace BribeTro
                 }
                 __MainDialog_SinkHelper tempSinkHelper = new __MainDialog_SinkHelper();
                 int tempCookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_WindowRightClickDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
         }
         
@@ -1302,10 +1302,10 @@ namespace BribeTro
                 }
                 __MainDialog_SinkHelper tempSinkHelper = new __MainDialog_SinkHelper();
                 int tempCookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_WindowDblClickDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
         }
         
@@ -1361,10 +1361,10 @@ namespace BribeTro
                 }
                 __MainDialog_SinkHelper tempSinkHelper = new __MainDialog_SinkHelper();
                 int tempCookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_BtnSetTourTimeDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
         }
         
@@ -1420,10 +1420,10 @@ namespace BribeTro
                 }
                 __MainDialog_SinkHelper tempSinkHelper = new __MainDialog_SinkHelper();
                 int tempCookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_BtnGeneralDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
         }
         
@@ -1479,10 +1479,10 @@ namespace BribeTro
                 }
                 __MainDialog_SinkHelper tempSinkHelper = new __MainDialog_SinkHelper();
                 int tempCookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_BtnDetectionMaskDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
         }
         
@@ -1538,10 +1538,10 @@ namespace BribeTro
                 }
                 __MainDialog_SinkHelper tempSinkHelper = new __MainDialog_SinkHelper();
                 int tempCookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_BtnPresetsDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
         }
         
@@ -1597,10 +1597,10 @@ namespace BribeTro
                 }
                 __MainDialog_SinkHelper tempSinkHelper = new __MainDialog_SinkHelper();
                 int tempCookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_BtnTourDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
         }
         
@@ -1656,10 +1656,10 @@ namespace BribeTro
                 }
                 __MainDialog_SinkHelper tempSinkHelper = new __MainDialog_SinkHelper();
                 int tempCookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_BtnSystemDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
         }
         
@@ -1716,10 +1716,10 @@ namespace BribeTro
                 }
                 __MainDialog_SinkHelper tempSinkHelper = new __MainDialog_SinkHelper();
                 int tempCookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_BtnRecordingDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
         }
         
@@ -1775,10 +1775,10 @@ namespace BribeTro
                 }
                 __MainDialog_SinkHelper tempSinkHelper = new __MainDialog_SinkHelper();
                 int tempCookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_BtnProfilesDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
         }
         
@@ -1834,10 +1834,10 @@ namespace BribeTro
                 }
                 __MainDialog_SinkHelper tempSinkHelper = new __MainDialog_SinkHelper();
                 int tempCookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_BtnScheduleDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
         }
         
@@ -1893,10 +1893,10 @@ namespace BribeTro
                 }
                 __MainDialog_SinkHelper tempSinkHelper = new __MainDialog_SinkHelper();
                 int tempCookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_BtnScheduleRecordDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
         }
         
@@ -1952,10 +1952,10 @@ namespace BribeTro
                 }
                 __MainDialog_SinkHelper tempSinkHelper = new __MainDialog_SinkHelper();
                 int tempCookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_BtnAlarmDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
         }
         
@@ -2011,10 +2011,10 @@ namespace BribeTro
                 }
                 __MainDialog_SinkHelper tempSinkHelper = new __MainDialog_SinkHelper();
                 int tempCookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_BtnBridgeDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
         }
         
@@ -2070,10 +2070,10 @@ namespace BribeTro
                 }
                 __MainDialog_SinkHelper tempSinkHelper = new __MainDialog_SinkHelper();
                 int tempCookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_BtnCameraDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
         }
         
@@ -2129,10 +2129,10 @@ namespace BribeTro
                 }
                 __MainDialog_SinkHelper tempSinkHelper = new __MainDialog_SinkHelper();
                 int tempCookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_BtnEventLogDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
         }
         
@@ -2188,10 +2188,10 @@ namespace BribeTro
                 }
                 __MainDialog_SinkHelper tempSinkHelper = new __MainDialog_SinkHelper();
                 int tempCookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_PTZStartRightDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
         }
         
@@ -2247,10 +2247,10 @@ namespace BribeTro
                 }
                 __MainDialog_SinkHelper tempSinkHelper = new __MainDialog_SinkHelper();
                 int tempCookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_PTZStartLeftDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
         }
         
@@ -2306,10 +2306,10 @@ namespace BribeTro
                 }
                 __MainDialog_SinkHelper tempSinkHelper = new __MainDialog_SinkHelper();
                 int tempCookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_PTZStartUpDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
         }
         
@@ -2365,10 +2365,10 @@ namespace BribeTro
                 }
                 __MainDialog_SinkHelper tempSinkHelper = new __MainDialog_SinkHelper();
                 int tempCookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_PTZStartDownDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
         }
         
@@ -2424,10 +2424,10 @@ namespace BribeTro
                 }
                 __MainDialog_SinkHelper tempSinkHelper = new __MainDialog_SinkHelper();
                 int tempCookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_PTZStartUpLeftDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
         }
         
@@ -2482,10 +2482,10 @@ namespace BribeTro
                 }
                 __MainDialog_SinkHelper tempSinkHelper = new __MainDialog_SinkHelper();
                 int tempCookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_PTZStartUpRightDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
         }
         
@@ -2541,10 +2541,10 @@ namespace BribeTro
                 }
                 __MainDialog_SinkHelper tempSinkHelper = new __MainDialog_SinkHelper();
                 int tempCookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_PTZStartDownLeftDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
         }
         
@@ -2600,10 +2600,10 @@ namespace BribeTro
                 }
                 __MainDialog_SinkHelper tempSinkHelper = new __MainDialog_SinkHelper();
                 int tempCookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_PTZStartDownRightDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
         }
         
@@ -2660,10 +2660,10 @@ namespace BribeTro
                 }
                 __MainDialog_SinkHelper tempSinkHelper = new __MainDialog_SinkHelper();
                 int tempCookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_PTZStartZoomInDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
         }
         
@@ -2719,10 +2719,10 @@ namespace BribeTro
                 }
                 __MainDialog_SinkHelper tempSinkHelper = new __MainDialog_SinkHelper();
                 int tempCookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_PTZStartZoomOutDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
         }
         
@@ -2778,10 +2778,10 @@ namespace BribeTro
                 }
                 __MainDialog_SinkHelper tempSinkHelper = new __MainDialog_SinkHelper();
                 int tempCookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_PTZStopRightDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
         }
         
@@ -2836,10 +2836,10 @@ namespace BribeTro
                 }
                 __MainDialog_SinkHelper tempSinkHelper = new __MainDialog_SinkHelper();
                 int tempCookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_PTZStopLeftDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
         }
         
@@ -2895,10 +2895,10 @@ namespace BribeTro
                 }
                 __MainDialog_SinkHelper tempSinkHelper = new __MainDialog_SinkHelper();
                 int tempCookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_PTZStopUpDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
         }
         
@@ -2954,10 +2954,10 @@ namespace BribeTro
                 }
                 __MainDialog_SinkHelper tempSinkHelper = new __MainDialog_SinkHelper();
                 int tempCookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_PTZStopDownDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
         }
         
@@ -3012,10 +3012,10 @@ namespace BribeTro
                 }
                 __MainDialog_SinkHelper tempSinkHelper = new __MainDialog_SinkHelper();
                 int tempCookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_PTZStopUpLeftDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
         }
         
@@ -3071,10 +3071,10 @@ namespace BribeTro
                 }
                 __MainDialog_SinkHelper tempSinkHelper = new __MainDialog_SinkHelper();
                 int tempCookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_PTZStopUpRightDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
         }
         
@@ -3130,10 +3130,10 @@ namespace BribeTro
                 }
                 __MainDialog_SinkHelper tempSinkHelper = new __MainDialog_SinkHelper();
                 int tempCookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_PTZStopDownLeftDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
         }
         
@@ -3189,10 +3189,10 @@ namespace BribeTro
                 }
                 __MainDialog_SinkHelper tempSinkHelper = new __MainDialog_SinkHelper();
                 int tempCookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_PTZStopDownRightDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
         }
         
@@ -3249,10 +3249,10 @@ namespace BribeTro
                 }
                 __MainDialog_SinkHelper tempSinkHelper = new __MainDialog_SinkHelper();
                 int tempCookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_PTZStopZoomInDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
         }
         

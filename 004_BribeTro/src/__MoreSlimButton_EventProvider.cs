@@ -50,7 +50,7 @@ namespace BribeTro
                         109});
             // If this throws, m_ConnectionPoint is still null and the next add runs Init again.
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            m_ConnectionPoint = pCP;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         

@@ -47,7 +47,7 @@ namespace BribeTro
                         6});
             // If the container throws here, m_ConnectionPoint stays null and the next add retries.
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            m_ConnectionPoint = pCP;
             // Only reached while m_ConnectionPoint is null, which is also when the list is null.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }

@@ -46,7 +46,7 @@ namespace BribeTro
                         85});
             // On a throw, m_ConnectionPoint is still null and the next add retries.
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            m_ConnectionPoint = pCP;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         

@@ -22,7 +22,7 @@ namespace BribeTro
 			IConnectionPoint connectionPoint = null;
 			Guid guid = new Guid(0xACB354BCu, 43719, 16693, 166, 76, 121, 184, 152, 239, 130, 187);
 			m_ConnectionPointContainer.FindConnectionPoint(ref guid, out connectionPoint);
-			m_ConnectionPoint = (IConnectionPoint)connectionPoint;
+			m_ConnectionPoint = connectionPoint;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 

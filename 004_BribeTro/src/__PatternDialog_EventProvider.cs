@@ -40,7 +40,7 @@ namespace BribeTro
             // must match the interface the sink helper implements.
             g = new System.Guid(new byte[] { 223, 184, 44, 175, 253, 45, 220, 72, 145, 238, 192, 140, 143, 113, 9, 176 });
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out tempConnectionPoint);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+            m_ConnectionPoint = tempConnectionPoint;
             // Init only runs while the connection point is null, so replacing the list here never
             // discards live helpers.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -60,7 +60,7 @@ namespace BribeTro
                     tempInt = 0;
                     // Advise runs before the helper is stored. If it throws, nothing is added to
                     // the list and nothing is left to unadvise.
-                    m_ConnectionPoint.Advise(((object)(sinkHelper)), out tempInt);
+                    m_ConnectionPoint.Advise(sinkHelper, out tempInt);
                     // The cookie is the only handle Unadvise accepts for this one subscription.
                     sinkHelper.m_dwCookie = tempInt;
                     // Each helper carries a single delegate. Its other delegate fields stay null,
@@ -130,7 +130,7 @@ namespace BribeTro
                     sinkHelper = new __PatternDialog_SinkHelper();
                     System.Int32 tempInt;
                     tempInt = 0;
-                    m_ConnectionPoint.Advise(((object)(sinkHelper)), out tempInt);
+                    m_ConnectionPoint.Advise(sinkHelper, out tempInt);
                     sinkHelper.m_dwCookie = tempInt;
                     sinkHelper.m_ButtonCancelDelegate = value;
                     m_aEventSinkHelpers.Add(sinkHelper);
@@ -184,7 +184,7 @@ namespace BribeTro
                     sinkHelper = new __PatternDialog_SinkHelper();
                     System.Int32 tempInt;
                     tempInt = 0;
-                    m_ConnectionPoint.Advise(((object)(sinkHelper)), out tempInt);
+                    m_ConnectionPoint.Advise(sinkHelper, out tempInt);
                     sinkHelper.m_dwCookie = tempInt;
                     sinkHelper.m_SwitchOrderDelegate = value;
                     m_aEventSinkHelpers.Add(sinkHelper);
@@ -238,7 +238,7 @@ namespace BribeTro
                     sinkHelper = new __PatternDialog_SinkHelper();
                     System.Int32 tempInt;
                     tempInt = 0;
-                    m_ConnectionPoint.Advise(((object)(sinkHelper)), out tempInt);
+                    m_ConnectionPoint.Advise(sinkHelper, out tempInt);
                     sinkHelper.m_dwCookie = tempInt;
                     sinkHelper.m_PatternDeletedDelegate = value;
                     m_aEventSinkHelpers.Add(sinkHelper);
@@ -291,7 +291,7 @@ namespace BribeTro
                     sinkHelper = new __PatternDialog_SinkHelper();
                     System.Int32 tempInt;
                     tempInt = 0;
-                    m_ConnectionPoint.Advise(((object)(sinkHelper)), out tempInt);
+                    m_ConnectionPoint.Advise(sinkHelper, out tempInt);
                     sinkHelper.m_dwCookie = tempInt;
                     sinkHelper.m_PatternAddedDelegate = value;
                     m_aEventSinkHelpers.Add(sinkHelper);

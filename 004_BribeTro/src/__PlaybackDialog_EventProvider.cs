@@ -26,7 +26,7 @@ namespace BribeTro {
             // order the Guid byte-array constructor expects.
             System.Guid tmp = new System.Guid(new byte[] {234,97,30,2,231,208,255,67,150,173,52,44,22,138,62,140});
             m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCP);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
+            m_ConnectionPoint = pCP;
             // A fresh list is safe here because Init only runs when the previous list is null.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }

@@ -36,7 +36,7 @@ namespace BribeTro {
             // an exception, and the calling add then returns without a subscription.
             Guid g = new Guid(new byte[] { 50, 133, 172, 56, 250, 51, 231, 64, 186, 42, 143, 62, 139, 143, 202, 61 });
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp);
-            m_ConnectionPoint = (IConnectionPoint)tmp;
+            m_ConnectionPoint = tmp;
             // Created only after the lookup succeeded. A failed lookup leaves the connection point
             // null, so the next add tries Init again.
             m_aEventSinkHelpers = new System.Collections.ArrayList();

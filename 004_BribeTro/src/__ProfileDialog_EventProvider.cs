@@ -28,7 +28,7 @@ namespace BribeTro {
             // expects by ref.
             System.Guid tmp = new System.Guid (new byte[] {43,45,187,197,149,164,66,73,153,102,88,24,161,148,160,194});
             m_ConnectionPointContainer.FindConnectionPoint( ref tmp,  out pCP);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            m_ConnectionPoint = pCP;
             // One list holds the sinks of all six events; the remove methods search it by the
             // delegate field of their own event.
             m_aEventSinkHelpers = new System.Collections.ArrayList();

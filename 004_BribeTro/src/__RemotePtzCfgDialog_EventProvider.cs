@@ -31,7 +31,7 @@ namespace BribeTro
             // FindConnectionPoint looks up the control's event source by this interface id.
             Guid tmp_Guid = new Guid(new byte[] { 190, 112, 23, 240, 173, 207, 250, 70, 165, 209, 154, 222, 96, 148, 205, 201 });
             m_ConnectionPointContainer.FindConnectionPoint(ref tmp_Guid, out tmp_ConnectionPoint);
-            m_ConnectionPoint = (IConnectionPoint)tmp_ConnectionPoint;
+            m_ConnectionPoint = tmp_ConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         public event __RemotePtzCfgDialog_ButtonAcceptEventHandler ButtonAccept { add

@@ -36,7 +36,7 @@ namespace BribeTro
             m_ConnectionPointContainer.FindConnectionPoint(ref rGuid, out pCP);
 
             // Cache the IConnectionPoint
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP);
+            m_ConnectionPoint = pCP;
 
             // Instantiate our ArrayList of helpers
             m_aEventSinkHelpers = new System.Collections.ArrayList();

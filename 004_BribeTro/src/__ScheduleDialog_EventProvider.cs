@@ -22,7 +22,7 @@ namespace BribeTro
             // Interface id of the schedule dialog's event source, passed to FindConnectionPoint.
             System.Guid tmp_Guid = new System.Guid(new byte[] { 52, 73, 67, 119, 44, 250, 65, 71, 135, 198, 206, 26, 230, 54, 145, 245 });
             m_ConnectionPointContainer.FindConnectionPoint(ref tmp_Guid, out tmp_ConnectionPoint);
-            m_ConnectionPoint = (IConnectionPoint)tmp_ConnectionPoint;
+            m_ConnectionPoint = tmp_ConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         public event __ScheduleDialog_ButtonAcceptEventHandler ButtonAccept { add

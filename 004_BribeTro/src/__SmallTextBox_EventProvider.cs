@@ -37,7 +37,7 @@ namespace BribeTro {
                         121,
                         126});;
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCPOut);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCPOut));
+            this.m_ConnectionPoint = pCPOut;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         

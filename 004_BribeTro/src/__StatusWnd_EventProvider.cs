@@ -47,7 +47,7 @@ namespace BribeTro
                         21});
             // A throw leaves m_ConnectionPoint null, so a later add retries Init.
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            m_ConnectionPoint = pCP;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         

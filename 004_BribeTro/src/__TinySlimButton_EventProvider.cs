@@ -27,7 +27,7 @@ namespace BribeTro
             // Event interface id passed to FindConnectionPoint.
             Guid tmp_Guid = new Guid(new byte[] { 144, 197, 119, 38, 4, 163, 112, 67, 167, 37, 204, 68, 108, 204, 135, 140 });
             m_ConnectionPointContainer.FindConnectionPoint(ref tmp_Guid, out tmp_ConnectionPoint);
-            m_ConnectionPoint = (IConnectionPoint)tmp_ConnectionPoint;
+            m_ConnectionPoint = tmp_ConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         public event __TinySlimButton_ButtonClickedEventHandler ButtonClicked { add

@@ -48,7 +48,7 @@ namespace BribeTro {
             // not offer this interface the call throws rather than handing back null. In that case
             // both fields stay null and the calling add throws before Advise.
             m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pICP);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pICP));
+            m_ConnectionPoint = pICP;
             // This runs only when the connection point was null, which is also when the list is
             // null, so no live helpers are ever discarded here.
             m_aEventSinkHelpers = new System.Collections.ArrayList();

@@ -50,7 +50,7 @@ namespace BribeTro {
                         151,
                         58});;
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCPOut);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCPOut));
+            this.m_ConnectionPoint = pCPOut;
             // A fresh list each time the connection opens, so the list and the connection point
             // are set or null together.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();

@@ -46,7 +46,7 @@ namespace BribeTro
                         252});
             // A throw here leaves m_ConnectionPoint null, so a later add retries.
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            m_ConnectionPoint = pCP;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
