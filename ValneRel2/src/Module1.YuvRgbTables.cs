@@ -77,7 +77,7 @@ internal unsafe partial class Module1
     //
     // Description
     // This function creates the table of YUV to RGB conversion coefficients and stores it in pTable.
-    // The table should be 4096 ints long.
+    // The table should be 4352 ints long.
 
     internal static unsafe void CreateYuvtoRgbConversionTable(int* pTable)
     {
@@ -85,9 +85,9 @@ internal unsafe partial class Module1
         int* pY1164Table, pVrTable, pUbTable, pUgTable, pVgTable;
         double yTemp, vrTemp, ubTemp, ugTemp, vgTemp;
 
-        // Layout of five 256-int blocks: Y at 0, Ub 256, Ug 512, Vg 768, Vr 1024. Readers index by
-        // these offsets, so the order must not change. Only the first 1280 of the 4096 ints are
-        // written.
+        // Layout of five 256-int blocks: Y at 0, Ub 256, Ug 512, Vg 768, Vr 1024, then three
+        // 1024-entry clamp tables at 1280, 2304 and 3328. Readers index by these offsets, so the
+        // order must not change.
         pY1164Table = ((int*)pTable) + 0 * 256;
         pUbTable = ((int*)pTable) + 1 * 256;
         pVrTable = ((int*)pTable) + 4 * 256;
@@ -143,6 +143,16 @@ internal unsafe partial class Module1
             // Save the vr in the vr table.
             pVrTable[i] = vrTemp2;
         }
+
+        // Clamp tables for blue, green and red, entered 192, 192 and 320 entries in: entry k holds
+        // k - 192 (k - 320 for red) clamped to 0..255 and moved to that colour's byte of the pixel.
+        uint* pClampTable = (uint*)(pTable + 1280);
+        for (i = 0; i < 1024; i++)
+        {
+            pClampTable[i] = (uint)System.Math.Min(System.Math.Max(i - 192, 0), 255);
+            pClampTable[1024 + i] = (uint)System.Math.Min(System.Math.Max(i - 192, 0), 255) << 8;
+            pClampTable[2048 + i] = (uint)System.Math.Min(System.Math.Max(i - 320, 0), 255) << 16;
+        }
     }
 
     // Function Name: YV12btoRgb32Ex
@@ -151,7 +161,7 @@ internal unsafe partial class Module1
     // byte *pYV12b [in] - pointer to YV12B image.
     // int Width [in] - width of image in pixels (must be even).
     // int Height [in] - height of image in pixels (must be even).
-    // int *pTable [in] - Pointer to a 4096 int table containing conversion factors.
+    // int *pTable [in] - Pointer to a 4352 int table containing conversion factors.
     //                    Suggested YUV->RGB conversion factors are in CreateYuvtoRgbConversionTable() function.
     //
     // Description
@@ -176,7 +186,7 @@ internal unsafe partial class Module1
     // byte *pYV12b [in] - pointer to YV12B image.
     // int Width [in] - width of image in pixels (must be even).
     // int Height [in] - height of image in pixels (must be even).
-    // int *pTable [in] - Pointer to a 4096 int table containing conversion factors.
+    // int *pTable [in] - Pointer to a 4352 int table containing conversion factors.
     //                    Suggested YUV->RGB conversion factors are in CreateYuvtoRgbConversionTable() function.
     //
     // Description
@@ -198,7 +208,7 @@ internal unsafe partial class Module1
     // byte *pYV12b [in] - pointer to YV12B image.
     // int Width [in] - width of image in pixels (must be even).
     // int Height [in] - height of image in pixels (must be even).
-    // int *pTable [in] - Pointer to a 4096 int table containing conversion factors.
+    // int *pTable [in] - Pointer to a 4352 int table containing conversion factors.
     //                    Suggested YUV->RGB conversion factors are in CreateYuvtoRgbConversionTable() function.
     //
     // Description
@@ -220,7 +230,7 @@ internal unsafe partial class Module1
     // byte *pYV12 [in] - pointer to YV12 image.
     // int Width [in] - width of image in pixels (must be even).
     // int Height [in] - height of image in pixels (must be even).
-    // int *pTable [in] - Pointer to a 4096 int table containing conversion factors.
+    // int *pTable [in] - Pointer to a 4352 int table containing conversion factors.
     //                    Suggested YUV->RGB conversion factors are in CreateYuvtoRgbConversionTable() function.
     //
     // Description
@@ -244,7 +254,7 @@ internal unsafe partial class Module1
     // byte *pYV12 [in] - pointer to YV12 image.
     // int Width [in] - width of image in pixels (must be even).
     // int Height [in] - height of image in pixels (must be even).
-    // int *pTable [in] - Pointer to a 4096 int table containing conversion factors.
+    // int *pTable [in] - Pointer to a 4352 int table containing conversion factors.
     //                    Suggested YUV->RGB conversion factors are in CreateYuvtoRgbConversionTable() function.
     //
     // Description
@@ -261,7 +271,7 @@ internal unsafe partial class Module1
     // byte *pYV12 [in] - pointer to YV12 image.
     // int Width [in] - width of image in pixels (must be even).
     // int Height [in] - height of image in pixels (must be even).
-    // int *pTable [in] - Pointer to a 4096 int table containing conversion factors.
+    // int *pTable [in] - Pointer to a 4352 int table containing conversion factors.
     //                    Suggested YUV->RGB conversion factors are in CreateYuvtoRgbConversionTable() function.
     //
     // Description
@@ -285,7 +295,7 @@ internal unsafe partial class Module1
     // byte *pYUY2 [in] - pointer to YUY2 image.
     // int Width [in] - width of image in pixels (must be even).
     // int Height [in] - height of image in pixels (must be even).
-    // int *pTable [in] - Pointer to a 4096 int table containing conversion factors.
+    // int *pTable [in] - Pointer to a 4352 int table containing conversion factors.
     //                    Suggested YUV->RGB conversion factors are in CreateYuvtoRgbConversionTable() function.
     //
     // Description
@@ -304,7 +314,7 @@ internal unsafe partial class Module1
     // byte *pYUY2 [in] - pointer to YUY2 image.
     // int Width [in] - width of image in pixels (must be even).
     // int Height [in] - height of image in pixels (must be even).
-    // int *pTable [in] - Pointer to a 4096 int table containing conversion factors.
+    // int *pTable [in] - Pointer to a 4352 int table containing conversion factors.
     //                    Suggested YUV->RGB conversion factors are in CreateYuvtoRgbConversionTable() function.
     //
     // Description
@@ -322,7 +332,7 @@ internal unsafe partial class Module1
     // byte *pYUY2 [in] - pointer to YUY2 image.
     // int Width [in] - width of image in pixels (must be even).
     // int Height [in] - height of image in pixels (must be even).
-    // int *pTable [in] - Pointer to a 4096 int table containing conversion factors.
+    // int *pTable [in] - Pointer to a 4352 int table containing conversion factors.
     //                    Suggested YUV->RGB conversion factors are in CreateYuvtoRgbConversionTable() function.
     //
     // Description
@@ -664,7 +674,7 @@ internal unsafe partial class Module1
     // int width [in] - width of the YUV image and the RGB buffer (pixels).
     // int height [in] - height of the YUV image and the RGB bugger (lines).
     // DWORD *rgb [out] - output RGB buffer.
-    // int *pTable [in] - Pointer to a 4096 int table containing conversion factors for YUV->RGB conversion.
+    // int *pTable [in] - Pointer to a 4352 int table containing conversion factors for YUV->RGB conversion.
     //
     // Description
     // This is the optimized version of YUVRGBConversionV2(), it probably isn't faster.
@@ -726,7 +736,7 @@ internal unsafe partial class Module1
     // byte *v [out] - pointer to the V part of the YUY2 or YV12 image.
     // int width [in] - width of the YUV image and the RGB buffer (pixels).
     // int height [in] - height of the YUV image and the RGB bugger (lines).
-    // int *pTable [in] - Pointer to a 4096 int table containing conversion factors for RGB->YUV conversion.
+    // int *pTable [in] - Pointer to a 9216 int table containing conversion factors for RGB->YUV conversion.
     //
     // Description
     // This is the optimized version for RGBYUVConversionV3().
@@ -894,7 +904,7 @@ internal unsafe partial class Module1
     // int width [in] - width of the YUV image and the RGB buffer (pixels).
     // int height [in] - height of the YUV image and the RGB bugger (lines).
     // DWORD *rgb [out] - output RGB buffer.
-    // int *pTable [in] - Pointer to a 4096 int table containing conversion factors for YUV->RGB conversion.
+    // int *pTable [in] - Pointer to a 4352 int table containing conversion factors for YUV->RGB conversion.
     //
     // Description
     // This is the optimized version of YUVRGBConversionV3(), but it is about 50% slower.
@@ -953,7 +963,7 @@ internal unsafe partial class Module1
     // byte *v [out] - pointer to the V part of the YUY2 or YV12 image.
     // int width [in] - width of the YUV image and the RGB buffer (pixels).
     // int height [in] - height of the YUV image and the RGB bugger (lines).
-    // int *pTable [in] - Pointer to a 4096 int table containing conversion factors for RGB->YUV conversion.
+    // int *pTable [in] - Pointer to a 9216 int table containing conversion factors for RGB->YUV conversion.
     //
     // Description
     // This is the optimized version for RGBYUVConversionV3(), but it's about 50% slower.
