@@ -149,9 +149,9 @@ internal unsafe partial class Module1
         uint* pClampTable = (uint*)(pTable + 1280);
         for (i = 0; i < 1024; i++)
         {
-            pClampTable[i] = (uint)System.Math.Min(System.Math.Max(i - 192, 0), 255);
-            pClampTable[1024 + i] = (uint)System.Math.Min(System.Math.Max(i - 192, 0), 255) << 8;
-            pClampTable[2048 + i] = (uint)System.Math.Min(System.Math.Max(i - 320, 0), 255) << 16;
+            pClampTable[i] = ClampByte(i - 192);
+            pClampTable[1024 + i] = (uint)ClampByte(i - 192) << 8;
+            pClampTable[2048 + i] = (uint)ClampByte(i - 320) << 16;
         }
     }
 
